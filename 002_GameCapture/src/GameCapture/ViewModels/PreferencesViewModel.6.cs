@@ -1,0 +1,978 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Collections.Specialized;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows;
+using System.Windows.Threading;
+using BaseClasses;
+using Obvoto.BaseClasses;
+using Obvoto.BaseClasses.Localization;
+using Obvoto.BaseClasses.UI;
+using Obvoto.BaseClasses.WPF;
+using Obvoto.CaptureUtility.Properties;
+using Obvoto.RENVIREL;
+using TorraRia;
+using GameCapture.Models;
+
+namespace GameCapture.ViewModels
+{
+	public partial class PreferencesViewModel : NotifiableData, IDisposable
+	{
+		public PreferencesViewModel()
+		{
+		}
+
+		public PreferencesViewModel(MainViewModel parentViewModel)
+		{
+			this.mainViewModel = parentViewModel;
+			this.addCommand = new RelayCommand(new Action(this.ViewInitialized));
+			this.removeCommand = new RelayCommand(new Action(this.Save));
+			this.resetCommand = new RelayCommand(new Action(this.SaveAndCloseWindow));
+			this.applyCommand = new RelayCommand(new Action(this.CancelAndCloseWindow));
+			this.resetDefaultsRelayCommand = new RelayCommand(new Action(this.ResetDefaults));
+			this.Initialize_General();
+			this.Initialize_Device();
+			this.Initialize_Recording();
+			this.Initialize_Picture();
+			this.Initialize_Mic();
+			this.InitializeUI(false);
+			this.selectedTabIndexValue = App.AppSettings.Preferences_SelectedTabIndex;
+		}
+
+		public void Dispose()
+		{
+			this.Uninitialize_General();
+			this.Uninitialize_Device();
+			this.Uninitialize_Recording();
+			this.Uninitialize_Picture();
+			this.Uninitialize_Mic();
+		}
+
+		private void UpdateEncoderConfiguration()
+		{
+			// Does nothing unless an encoder, its output format and a maximum recording format are
+			// all present.
+			if (this.SelectedEncoder == null)
+			{
+				return;
+			}
+			EGAVVideoEncoderConfiguration egavvideoEncoderConfiguration = this.SelectedEncoder.OutputFormat;
+			if (egavvideoEncoderConfiguration == null)
+			{
+				return;
+			}
+			if (this.SelectedMaxRecordingVideoFormat == null)
+			{
+				return;
+			}
+			// Width and frame rate start from the chosen maximum and are then capped by the live
+			// source, so the encoder never gets more than the input provides.
+			int num = this.SelectedMaxRecordingVideoFormat.width;
+			int num2 = this.SelectedMaxRecordingVideoFormat.frameRateFps;
+			if (this.SourceInputFormat != null && this.SourceInputFormat.IsValid)
+			{
+				// For interlaced input the source output format is used instead of the input
+				// format, the same choice UpdateEncoderOutputWarning makes.
+				VideoFormat sourceInputFormat = this.SourceInputFormat.isInterlaced ? this.SourceOutputFormat : this.SourceInputFormat;
+				num = Math.Min(num, sourceInputFormat.width);
+				num2 = Math.Min(num2, sourceInputFormat.frameRateFps);
+			}
+			egavvideoEncoderConfiguration.mAspectRatio = new ALRAFENSizeInteger(16, 9);
+			egavvideoEncoderConfiguration.mSize.width = num;
+			// Height is derived from width at the fixed 16:9 ratio with integer division, e.g.
+			// 3840 gives 2160, 1920 gives 1080 and 1366 gives 768 (12294 / 16, truncated).
+			egavvideoEncoderConfiguration.mSize.height = egavvideoEncoderConfiguration.mSize.width * egavvideoEncoderConfiguration.mAspectRatio.height / egavvideoEncoderConfiguration.mAspectRatio.width;
+			egavvideoEncoderConfiguration.mFrameRateFps = (double)num2;
+			if (this.compressionType != null)
+			{
+				egavvideoEncoderConfiguration.mCompression = this.compressionType.StreamType;
+			}
+			bool flag = this.IsVideoHDR && null != this.currentEncoder && this.currentEncoder.SupportsHEVC && (egavvideoEncoderConfiguration.mCompression == EGAVVideoCompression.kEGAVVideoCompressionHEVC8 || egavvideoEncoderConfiguration.mCompression == EGAVVideoCompression.kEGAVVideoCompressionHEVC10);
+			egavvideoEncoderConfiguration.mCompression = (flag ? EGAVVideoCompression.kEGAVVideoCompressionHEVC10 : EGAVVideoCompression.kEGAVVideoCompressionH264);
+			this.SelectedEncoder.mForHDRRecording = flag;
+			// The format is taken only after size, rate and compression are final, because the bit
+			// rate and the min/max limits below are looked up from it.
+			EGAVVideoFormat egavvideoFormat = egavvideoEncoderConfiguration.GetAsVideoFormat(true);
+			EGAVVideoEncoderBitRateLimits mVideoEncoderBitRateLimits = ((EGAV_ENGINE_SETTINGS)App.EngineSettings.Settings).mVideoEncoderBitRateLimits;
+			egavvideoEncoderConfiguration.SetBitRate(mVideoEncoderBitRateLimits.GetBitrateMpbsForQuality(egavvideoFormat, this.RecordingQuality, this.SelectedEncoder.Type), false);
+			this.SelectedEncoder.OutputFormat = egavvideoEncoderConfiguration;
+			this.BitRateMin = string.Format(StringTable.GetString(1135), mVideoEncoderBitRateLimits.GetMinRecordingBitRateMbps(egavvideoFormat, this.SelectedEncoder.Type));
+			this.BitRateMax = string.Format(StringTable.GetString(1135), mVideoEncoderBitRateLimits.GetMaxRecordingBitRateMbps(egavvideoFormat, this.SelectedEncoder.Type));
+			CanvasViewModel canvasViewModel = this.ParentViewModel.CanvasViewModel;
+			if (canvasViewModel != null)
+			{
+				canvasViewModel.RefreshPreferencesDependencies();
+			}
+			App.TraceLine(TraceLevel.Info, StringTable.GetString(1122) + this.RecordingQuality.ToString() + StringTable.GetString(19399) + this.SelectedEncoder.OutputFormat.toString());
+		}
+
+		private void EnumerateVideoEncoders(bool forceUpdate)
+		{
+			// The output format is read only when an encoder is selected, so the trace line
+			// tolerates a null selection.
+			App.TraceLine(TraceLevel.Info, StringTable.GetString(1074) + ((this.SelectedEncoder != null) ? this.SelectedEncoder.OutputFormat.toString() : null));
+			if (forceUpdate)
+			{
+				// Marks the engine's encoder list dirty before it is queried, so a forced update
+				// does not reuse the earlier list.
+				TorraRia.Api.Instance.Engine.SetEncodersDirty();
+			}
+			ObservableCollection<EncoderDescriptor> encoders = new ObservableCollection<EncoderDescriptor>();
+			EGAVVideoEncoderDescriptorList availableEncoders = TorraRia.Api.Instance.Engine.GetAvailableEncoders();
+			EncoderDescriptor selectedEncoder = null;
+			EncoderDescriptor encoderDescriptor = null;
+			foreach (EGAVVideoEncoderDescriptor encoderDescriptor2 in availableEncoders)
+			{
+				EncoderDescriptor encoderDescriptor3 = new EncoderDescriptor(encoderDescriptor2);
+				encoders.Add(encoderDescriptor3);
+				if (encoderDescriptor3.MatchesSelector(App.EngineSettings.RecordingEncoderSelector))
+				{
+					selectedEncoder = encoderDescriptor3;
+				}
+				else if (encoderDescriptor3.Type == EGAVVideoEncoderType.kEGAVVideoEncoderHardware)
+				{
+					selectedEncoder = encoderDescriptor3;
+				}
+				if (encoderDescriptor3.IsAutomaticSelection)
+				{
+					encoderDescriptor = encoderDescriptor3;
+				}
+			}
+			// Fallbacks in order: a descriptor matched in the loop, then the automatic-selection
+			// entry, then the first available encoder; with no encoders the selection stays null.
+			if (selectedEncoder == null && encoderDescriptor != null)
+			{
+				selectedEncoder = encoderDescriptor;
+			}
+			if (selectedEncoder == null && availableEncoders.Count > 0)
+			{
+				selectedEncoder = new EncoderDescriptor(availableEncoders[0]);
+			}
+			// This runs on a worker thread, so the bound list and selection are handed to the UI
+			// dispatcher instead of being set here.
+			Application.Current.Dispatcher.BeginInvoke(new Action(delegate ()
+			{
+				this.VideoEncoders = encoders;
+				this.SelectedEncoder = selectedEncoder;
+			}), new object[0]);
+		}
+
+		private async Task EnumerateVideoEncodersAsync(bool forceUpdate)
+		{
+			await Task.Run(delegate ()
+			{
+				this.EnumerateVideoEncoders(forceUpdate);
+			});
+		}
+
+		private async Task EnumerateVideoCompressionTypesAsync()
+		{
+			await Task.Run(delegate ()
+			{
+				EGAVVideoEncoderConfiguration configuration = App.EngineSettings.Settings.mEncodingConfiguration;
+				EncoderCompressionTypes = new ObservableCollection<EncodingCompressionType>();
+				// Pass-through is always added first, so First() below always has an element.
+				EncodingCompressionType item = new EncodingCompressionType(EGAVVideoCompression.kEGAVVideoCompressionPassThrough);
+				EncoderCompressionTypes.Add(item);
+				EGAVVideoEncoderConfiguration encoderDescriptor = SelectedEncoder.OutputFormat;
+				if (encoderDescriptor.mCompression.HasFlag(EGAVVideoCompression.kEGAVVideoCompressionH264))
+				{
+					EncoderCompressionTypes.Add(new EncodingCompressionType(EGAVVideoCompression.kEGAVVideoCompressionH264));
+				}
+				// HEVC types are offered only when the encoder reports it can decode them.
+				if (encoderDescriptor.mCompression.HasFlag(EGAVVideoCompression.kEGAVVideoCompressionHEVC8) && encoderDescriptor.mCanDecode)
+				{
+					EncoderCompressionTypes.Add(new EncodingCompressionType(EGAVVideoCompression.kEGAVVideoCompressionHEVC8));
+				}
+				if (encoderDescriptor.mCompression.HasFlag(EGAVVideoCompression.kEGAVVideoCompressionHEVC10) && encoderDescriptor.mCanDecode)
+				{
+					EncoderCompressionTypes.Add(new EncodingCompressionType(EGAVVideoCompression.kEGAVVideoCompressionHEVC10));
+				}
+				// The saved compression is matched against the list in order, so the earliest
+				// matching entry wins; with no saved configuration the first entry is used.
+				EncodingCompressionType selectedEncoderCompressionType = (configuration != null) ? EncoderCompressionTypes.FirstOrDefault(delegate (EncodingCompressionType x)
+				{
+					if (configuration.mCompression.HasFlag(x.StreamType))
+					{
+						return true;
+					}
+					if (x.StreamType == EGAVVideoCompression.kEGAVVideoCompressionHEVC8)
+					{
+						return x.StreamType == configuration.mCompression;
+					}
+					return x.StreamType == configuration.mCompression;
+				}) : null;
+				if (selectedEncoderCompressionType == null)
+				{
+					selectedEncoderCompressionType = EncoderCompressionTypes.First<EncodingCompressionType>();
+				}
+				Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(delegate ()
+				{
+					// The current selection is kept in the list before switching, so the bound
+					// selection never points outside its items.
+					if (!EncoderCompressionTypes.Any((EncodingCompressionType x) => x.StreamType == EncoderCompressionType.StreamType))
+					{
+						EncoderCompressionTypes.Add(EncoderCompressionType);
+					}
+					// The encoder's output format gets the new compression before the property is
+					// set, so change handlers see a matching format.
+					SelectedEncoder.OutputFormat.mCompression = selectedEncoderCompressionType.StreamType;
+					EncoderCompressionType = selectedEncoderCompressionType;
+				}));
+			});
+		}
+
+		private async Task EnumerateVideoFormatsAsync()
+		{
+			await Task.Run(delegate ()
+			{
+				EGAVVideoFormatList egavvideoFormatList = TorraRia.Api.Instance.Device.GetEncodedVideoFormatList();
+				// Formats are sorted by quality first, so deduplicating by height below keeps the
+				// entry the sort placed first for each height.
+				SwigEGAV.EGAVVideoFormatListSortByQuality(egavvideoFormatList);
+				ObservableCollection<VideoFormat> filteredFormats = new ObservableCollection<VideoFormat>();
+				int num = App.EngineSettings.MaxVideoWidth;
+				int num2 = App.EngineSettings.MaxVideoFrameRate;
+				bool flag = this.ParentViewModel.SelectedViewIndex == 1 && !SwigEGAV.EGAVEngineIsTwitch();
+				if (flag)
+				{
+					this.GetRecordingPreviewFormat(false, out num, out num2);
+				}
+				// A preview limit of 2160 or more, or 1080 above 30 fps, is reduced to 1080 at 30
+				// fps.
+				if (flag && (num >= 2160 || (num == 1080 && num2 > 30)))
+				{
+					this.GetRecordingPreviewFormat(true, out num, out num2);
+				}
+				foreach (EGAVVideoFormat egavvideoFormat in egavvideoFormatList)
+				{
+					VideoFormat videoFormat = new VideoFormat(egavvideoFormat);
+					bool flag2 = !filteredFormats.Any((VideoFormat x) => x.height == videoFormat.height);
+					if (flag2)
+					{
+						filteredFormats.Add(videoFormat);
+					}
+				}
+				Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(delegate ()
+				{
+					if (!availableOutputFormats.Any((VideoFormat x) => x.Equals(SelectedMaxRecordingVideoFormat)))
+					{
+						availableOutputFormats.Add(SelectedMaxRecordingVideoFormat);
+					}
+					// The current maximum recording format is kept even when it exceeds the limit,
+					// so the bound selection stays in the list.
+					availableOutputFormats = new ObservableCollection<VideoFormat>(from x in filteredFormats
+																				   where x.Equals(SelectedMaxRecordingVideoFormat) || x.height <= num
+																				   select x);
+					SourceVideoFormat compressedPreviewVideoFormat;
+					if (!Enum.TryParse<SourceVideoFormat>(string.Format("{0}_{1}", new object[]
+					{
+						Resources.Loc_Prefix_Format_4K_or_Less,
+						CompressedVideoFormatRendering.ToString().ToFormat()
+					}), true, out compressedPreviewVideoFormat))
+					{
+						// When the composed name is not a known SourceVideoFormat, preview formats
+						// are capped at HD_1080p.
+						compressedPreviewVideoFormat = SourceVideoFormat.HD_1080p;
+					}
+					PreviewVideoFormats = new ObservableCollection<VideoFormat>(from c in filteredFormats
+																				where archivedType(c.height) <= (int)compressedPreviewVideoFormat
+																				select c);
+				}));
+			});
+		}
+
+		private async Task EnumeratePresetsAsync()
+		{
+			await Task.Run(delegate ()
+			{
+				ObservableCollection<EncoderPreset> presets = new ObservableCollection<EncoderPreset>();
+				foreach (string text in App.EngineSettings.Settings.mVideoEncoderPresetPaths)
+				{
+					string presetFolderPath = GameGainMediaManager.GetTemplateDirectory() + "\\" + App.EngineSettings.Settings.mVideoEncoderPresetFolder;
+					// Any ", " in the combined folder path becomes a path separator.
+					presetFolderPath = presetFolderPath.Replace(", ", "\\");
+					TorraRia.Api.Instance.Engine.SpewString(Obvoto.RENVIREL.Trace.Level.Debug, "Enumerating Presets \"" + text + "\" in folder \"" + presetFolderPath + "\"");
+					string[] array = Directory.GetFiles(presetFolderPath, text);
+					for (int i = 0; i < array.Length; i++)
+					{
+						FileInfo fileInfo = new FileInfo(array[i]);
+						// Engine presets are deduplicated by exact, case-sensitive path; the
+						// .ggpreset pass below compares case-insensitively.
+						bool flag = presets.FirstOrDefault((EncoderPreset x) => string.Equals(x.Path, fileInfo.FullName)) == null;
+						if (flag)
+						{
+							presets.Add(new EncoderPreset(fileInfo.FullName));
+						}
+					}
+				}
+				bool showAsRecommendedPreset = true;
+				// When default presets were reset and renamed, no preset is marked as recommended.
+				bool flag2 = ResetAndRenameDefaultPresets();
+				if (flag2)
+				{
+					showAsRecommendedPreset = false;
+				}
+				string[] presetsDirectories = new string[]
+				{
+					GameGainMediaManager.GetPresetsDirectory(),
+					GameGainMediaManager.GetTemplateDirectory()
+				};
+				foreach (string text2 in presetsDirectories)
+				{
+					bool flag3 = Directory.Exists(text2);
+					if (flag3)
+					{
+						string ggloPresetsPath = GameGainMediaManager.GetPresetsDirectory();
+						bool flag4 = text2 == ggloPresetsPath;
+						string[] ggloPresets;
+						// The presets directory is searched recursively, the template directory
+						// only at its top level.
+						if (flag4)
+						{
+							ggloPresets = Directory.EnumerateFiles(text2, "*.ggpreset", SearchOption.AllDirectories).ToArray<string>();
+						}
+						else
+						{
+							ggloPresets = Directory.EnumerateFiles(text2, "*.ggpreset", SearchOption.TopDirectoryOnly).ToArray<string>();
+						}
+						foreach (string path in ggloPresets)
+						{
+							EncoderPreset preset = null;
+							try
+							{
+								preset = new EncoderPreset(path);
+							}
+							catch (Exception ex)
+							{
+								bool flag5 = ex != null;
+								if (flag5)
+								{
+									GameCaptureMediaManager.ResetPresetsDirectory();
+									TorraRia.Api.Instance.Engine.SpewString(Obvoto.RENVIREL.Trace.Level.Error, "Presets folder corrupted. Path = " + text2);
+								}
+							}
+							bool flag6 = preset != null && !string.IsNullOrWhiteSpace(preset.Path) && presets.FirstOrDefault((EncoderPreset x) => string.Equals(x.Path, preset.Path, StringComparison.CurrentCultureIgnoreCase)) == null;
+							if (flag6)
+							{
+								preset.IsVisible = !presetIsHidden(Path.GetFileNameWithoutExtension(preset.Path));
+								// Only visible presets from the presets directory can be marked
+								// recommended.
+								bool flag7 = text2 == ggloPresetsPath && preset.IsVisible && showAsRecommendedPreset;
+								if (flag7)
+								{
+									preset.ShowAsRecommended = showAsRecommendedPreset;
+								}
+								presets.Add(preset);
+							}
+						}
+					}
+				}
+				Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(delegate ()
+				{
+					Presets = presets;
+					if (Presets.Any<EncoderPreset>())
+					{
+						// The saved preset name is compared case-insensitively with each path; the
+						// "Default" fallback applies only when nothing matched and no name is
+						// stored.
+						EncoderPreset selectedPreset = (from x in Presets
+														where string.Equals(x.Path, App.EngineSettings.Settings.mVideoEncoderPresetName, StringComparison.CurrentCultureIgnoreCase)
+														select x).FirstOrDefault<EncoderPreset>();
+						SelectedPreset = selectedPreset;
+						bool flag = SelectedPreset == null && App.EngineSettings.Settings.mVideoEncoderPresetName == "";
+						if (flag)
+						{
+							SelectedPreset = Presets.FirstOrDefault((EncoderPreset x) => string.Equals(x.Path, "Default"));
+						}
+					}
+				}));
+				Presets.CollectionChanged += delegate (object x, NotifyCollectionChangedEventArgs y)
+				{
+					// Rebuilds the list with visible presets only, sorted by SortString, then
+					// restores the previous selection by Equals; a selection that is now hidden
+					// becomes null.
+					Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(delegate ()
+					{
+						EncoderPreset previousSelectedPreset = SelectedPreset;
+						ObservableCollection<EncoderPreset> presets2 = Presets.Filter((EncoderPreset p) => p.IsVisible).Sort((EncoderPreset p1, EncoderPreset p2) => p1.SortString.CompareTo(p2.SortString));
+						Presets.Clear();
+						Presets = presets2;
+						SelectedPreset = Presets.FirstOrDefault((EncoderPreset p) => p.Equals(previousSelectedPreset));
+					}));
+				};
+			});
+		}
+
+		private void UpdateEncoderOutputWarning()
+		{
+			bool flag = false;
+			string outputFormatWarningTooltip = "";
+			if (SourceInputFormat != null)
+			{
+				if (SourceInputFormat.IsValid)
+				{
+					flag = ((SourceInputFormat.isInterlaced) ? SourceOutputFormat : SourceInputFormat).IsSmallerThan(SelectedMaxRecordingVideoFormat);
+					if (flag)
+					{
+						outputFormatWarningTooltip = string.Format(Loc.GetString(StringTable.GetString(1038)), SourceInputFormatString);
+					}
+				}
+			}
+			// Encoder capability bits are checked only when the source check raised no warning and
+			// the encoder type is unchanged; only the first missing bit, in the order 1, 16, 4,
+			// produces a message.
+			if (!flag && !HasEncoderTypeChanged() && SelectedEncoder != null)
+			{
+				if ((SelectedEncoder.FlagsDynamic & 1L) != 1L)
+				{
+					flag = true;
+					outputFormatWarningTooltip = string.Format(Loc.GetString(StringTable.GetString(1485)), new object[]
+					{
+						SelectedEncoder.Name,
+						SelectedMaxRecordingVideoFormat,
+						SelectedEncoder.OutputFormat.mSize.width,
+						SelectedEncoder.OutputFormat.mSize.height
+					});
+				}
+				else if ((SelectedEncoder.FlagsDynamic & 16L) != 16L)
+				{
+					flag = true;
+					outputFormatWarningTooltip = string.Format(Loc.GetString(StringTable.GetString(1430)), SelectedEncoder.Name, SelectedMaxRecordingVideoFormat, (int)SelectedEncoder.OutputFormat.mFrameRateFps);
+				}
+				else if ((SelectedEncoder.FlagsDynamic & 4L) != 4L)
+				{
+					EGAVVideoFormat asVideoFormat = SelectedEncoder.OutputFormat.GetAsVideoFormat(true);
+					double bitrateMpbsForQuality = ((EGAV_ENGINE_SETTINGS)App.EngineSettings.Settings).mVideoEncoderBitRateLimits.GetBitrateMpbsForQuality(asVideoFormat, RecordingQuality, SelectedEncoder.Type);
+					flag = true;
+					outputFormatWarningTooltip = string.Format(Loc.GetString(StringTable.GetString(1368)), SelectedEncoder.Name, bitrateMpbsForQuality);
+				}
+			}
+			// The tooltip is set before the flag, so the text is current when the warning appears;
+			// with no warning it is cleared.
+			OutputFormatWarningTooltip = outputFormatWarningTooltip;
+			ShowOutputFormatWarning = flag;
+		}
+
+		private void GetRecordingPreviewFormat(bool reducedFormat, out int videoHeight, out int frameRateFps)
+		{
+			// The reduced format is fixed at 1080 and 30 fps; otherwise the preview maxima from
+			// engine settings are used.
+			if (reducedFormat)
+			{
+				videoHeight = 1080;
+
+				frameRateFps = 30;
+				return;
+			}
+			videoHeight = App.EngineSettings.MaxPreviewVideoHeight;
+
+			frameRateFps = App.EngineSettings.MaxPreviewFrameRateFps;
+		}
+
+		public MainViewModel ParentViewModel
+		{
+			get
+			{
+				return this.mainViewModel;
+			}
+		}
+
+		public int SelectedTabIndex
+		{
+			get
+			{
+				return this.selectedTabIndexValue;
+			}
+			set
+			{
+				// Persisting the index, raising OnTabIndexChanged and tracking happen only when
+				// the value actually changes.
+				if (this.SetProperty<int>(ref this.selectedTabIndexValue, value, StringTable.GetString(1312)))
+				{
+					App.AppSettings.Preferences_SelectedTabIndex = value;
+					// The delegate is copied to a local before the null check, so a handler
+					// removed on another thread between check and call cannot cause a null call.
+					Action onTabIndexChanged = this.stopHandler;
+					if (onTabIndexChanged != null)
+					{
+						onTabIndexChanged();
+					}
+					this.TrackPageView(this.selectedTabIndexValue);
+				}
+			}
+		}
+
+		public bool ShowHiddenSettings
+		{
+			get
+			{
+				return this.firmwareUpdateForced;
+			}
+			set
+			{
+				this.SetProperty<bool>(ref this.firmwareUpdateForced, value, StringTable.GetString(1299));
+			}
+		}
+
+		public bool SettingsChanged
+		{
+			get
+			{
+				return this.isLoadedFromSettings;
+			}
+			set
+			{
+				this.SetProperty<bool>(ref this.isLoadedFromSettings, value, StringTable.GetString(2812));
+			}
+		}
+
+		public bool SaveSettings
+		{
+			get
+			{
+				return this.isDirty;
+			}
+			set
+			{
+				this.SetProperty<bool>(ref this.isDirty, value, StringTable.GetString(2796));
+			}
+		}
+
+		public event Action OnCloseWindow
+		{
+			add
+			{
+				// Lock-free add: the exchange is retried until no other thread has replaced the
+				// delegate in between, so concurrent subscriptions are not lost.
+				Action current = this.closeWindowHandlers;
+				Action previous;
+				do
+				{
+					previous = current;
+					current = Interlocked.CompareExchange<Action>(ref this.closeWindowHandlers, (Action)Delegate.Combine(previous, value), previous);
+				}
+				while (current != previous);
+			}
+			remove
+			{
+				// Same retry loop as add, using Delegate.Remove.
+				Action current = this.closeWindowHandlers;
+				Action previous;
+				do
+				{
+					previous = current;
+					current = Interlocked.CompareExchange<Action>(ref this.closeWindowHandlers, (Action)Delegate.Remove(previous, value), previous);
+				}
+				while (current != previous);
+			}
+		}
+
+		public event Action OnTabIndexChanged
+		{
+			add
+			{
+				Action current = this.stopHandler;
+				Action previous;
+				do
+				{
+					previous = current;
+					current = Interlocked.CompareExchange<Action>(ref this.stopHandler, (Action)Delegate.Combine(previous, value), previous);
+				}
+				while (current != previous);
+			}
+			remove
+			{
+				Action current = this.stopHandler;
+				Action previous;
+				do
+				{
+					previous = current;
+					current = Interlocked.CompareExchange<Action>(ref this.stopHandler, (Action)Delegate.Remove(previous, value), previous);
+				}
+				while (current != previous);
+			}
+		}
+
+		public RelayCommand ViewInitializedCommand
+		{
+			get
+			{
+				return this.addCommand;
+			}
+		}
+
+		private void ViewInitialized()
+		{
+			this.InitializeView_General();
+			this.InitializeView_Device();
+			this.InitializeView_Recording();
+			this.InitializeView_Picture();
+			this.InitializeView_Mic();
+			this.TrackPageView(this.selectedTabIndexValue);
+		}
+
+		public RelayCommand SaveCommand
+		{
+			get
+			{
+				return this.removeCommand;
+			}
+		}
+
+		private void Save()
+		{
+			this.ApplySettings(false);
+		}
+
+		public RelayCommand SaveAndCloseWindowCommand
+		{
+			get
+			{
+				return this.resetCommand;
+			}
+		}
+
+		private void SaveAndCloseWindow()
+		{
+			bool flag = this.ApplySettings(true);
+			// The window closes only when ApplySettings returns true, which it does unless the
+			// flashback prompt is declined.
+			if (flag)
+			{
+				// SaveSettings is set before the close handlers run, so they can read whether to
+				// keep the changes.
+				this.SaveSettings = true;
+				Action onCloseWindow = this.closeWindowHandlers;
+				if (onCloseWindow != null)
+				{
+					onCloseWindow();
+				}
+			}
+		}
+
+		public RelayCommand CancelAndCloseWindowCommand
+		{
+			get
+			{
+				return this.applyCommand;
+			}
+		}
+
+		private void CancelAndCloseWindow()
+		{
+			this.SaveSettings = false;
+			Action onCloseWindow = this.closeWindowHandlers;
+			if (onCloseWindow != null)
+			{
+				onCloseWindow();
+			}
+		}
+
+		public RelayCommand ResetDefaultsCommand
+		{
+			get
+			{
+				return this.resetDefaultsRelayCommand;
+			}
+		}
+
+		private void ResetDefaults()
+		{
+			string c = Loc.GetString(StringTable.GetString(2787));
+			string text = Loc.GetString(StringTable.GetString(2738));
+			// Settings are reset only when the dialog returns OK.
+			if (AdvancedMessageBox.Show(StringTable.GetString(17304), c, text, Loc.GetString(StringTable.GetString(2690)), Loc.GetString(StringTable.GetString(19687)), System.Windows.Forms.MessageBoxIcon.Question, true, StringTable.GetString(19669), false) == System.Windows.Forms.DialogResult.OK)
+			{
+				this.ResetSettings();
+			}
+		}
+
+		private void InitializeUI(bool resettingDefaults = false)
+		{
+			// isBusy makes CheckForChanges return early while sections load, so loading values is
+			// not reported as a user change; picture settings are skipped when resetting defaults.
+			this.isBusy = true;
+			this.InitializeUI_General();
+			this.InitializeUI_Device(resettingDefaults);
+			this.InitializeUI_Recording();
+			if (!resettingDefaults)
+			{
+				this.InitializeUI_Picture();
+			}
+			this.InitializeUI_Mic();
+			this.isBusy = false;
+		}
+
+		private void CheckForChanges()
+		{
+			// While busy, SettingsChanged keeps its previous value.
+			if (this.isBusy)
+			{
+				return;
+			}
+			// Sections are checked in order and checking stops at the first section that reports a
+			// change.
+			bool flag = this.CheckForChanges_General();
+			if (!flag)
+			{
+				flag = this.CheckForChanges_Device();
+			}
+			if (!flag)
+			{
+				flag = this.CheckForChanges_Picture();
+			}
+			if (!flag)
+			{
+				flag = this.CheckForChanges_Recording(false);
+			}
+			if (!flag)
+			{
+				flag = this.CheckForChanges_Mic();
+			}
+			this.SettingsChanged = flag;
+		}
+
+		private bool ApplySettings(bool isClosing)
+		{
+			bool shouldToggleFlashbackRecording = App.EngineSettings.EnableFlashbackRecording;
+			// The prompt appears only when flashback recording is on both in engine settings and
+			// in this view and recording settings changed; declining returns false before anything
+			// is applied.
+			if (shouldToggleFlashbackRecording && EnableFlashbackRecording && CheckForChanges_Recording(true))
+			{
+				string message = Loc.GetString(StringTable.GetString(2637));
+				string message2 = Loc.GetString(StringTable.GetString(2585));
+				System.Windows.Forms.DialogResult dialogResult = AdvancedMessageBox.Show(StringTable.GetString(17304), message, message2, Loc.GetString(StringTable.GetString(3050)), Loc.GetString(StringTable.GetString(2992)), System.Windows.Forms.MessageBoxIcon.Question, true, StringTable.GetString(19669), false);
+				if (dialogResult != System.Windows.Forms.DialogResult.OK)
+				{
+					return false;
+				}
+			}
+			this.ApplySettings_Device_Encoder();
+			// The rest is queued asynchronously, so this method returns true before engine
+			// settings are written.
+			ActionHelper.ExecuteAsync(delegate ()
+			{
+				bool flashbackRecording = App.EngineSettings.EnableFlashbackRecording;
+				if (flashbackRecording)
+				{
+					// Flashback recording is turned off before the engine settings are replaced.
+					App.EngineSettings.EnableFlashbackRecording = false;
+				}
+				EGAVEngineSettings settings = App.EngineSettings.Settings;
+				EGAVVideoEncoderBitRateLimits newLimits = settings.mVideoEncoderBitRateLimits;
+				EGAVVideoEncoderConfiguration currentConfiguration = settings.mEncodingConfiguration;
+				if (currentConfiguration != null)
+				{
+					EGAVVideoEncoderBitRateLimit limitForPreset = GameGainMediaManager.GetEncoderLimitsByPreset(SelectedPreset);
+					// Limits are set for the stored configuration, and set again for the new one
+					// when the selected encoder's format differs.
+					newLimits.SetLimitsForSizeAndFrameRate(currentConfiguration.mFrameRateFps, currentConfiguration.mAspectRatio, currentConfiguration.mSize, currentConfiguration.mType, limitForPreset);
+					if (!currentConfiguration.Equals(this.SelectedEncoder.OutputFormat))
+					{
+						currentConfiguration = (EGAVVideoEncoderConfiguration)this.SelectedEncoder.OutputFormat.Clone();
+						settings.mEncodingConfiguration = currentConfiguration;
+						newLimits.SetLimitsForSizeAndFrameRate(currentConfiguration.mFrameRateFps, currentConfiguration.mAspectRatio, currentConfiguration.mSize, currentConfiguration.mType, limitForPreset);
+					}
+					else if (App.EngineSettings.VideoEncoderBitRateMpbs != (int)currentConfiguration.mBitRateInMpbs)
+					{
+						currentConfiguration.SetBitRate(App.EngineSettings.VideoEncoderBitRateMpbs, false);
+						settings.mEncodingConfiguration = currentConfiguration;
+					}
+				}
+				settings.mVideoEncoderBitRateLimits = newLimits;
+				App.EngineSettings.Settings = settings;
+			}, default(TimeSpan?), false);
+			return true;
+		}
+
+		public void RevertSettings()
+		{
+			ActionHelper.ExecuteAsync(delegate ()
+			{
+				this.isBusy = true;
+				this.RevertSettings_Device();
+				this.RevertSettings_Picture();
+				// Engine settings are fetched once, changed by each section through ref, and
+				// written back once.
+				EGAVEngineSettings settings = App.EngineSettings.Settings;
+				this.RevertEngineSettings_General(ref settings);
+				this.RevertEngineSettings_Device(ref settings);
+				this.RevertEngineSettings_Picture(ref settings);
+				this.RevertEngineSettings_Recording(ref settings);
+				this.RevertEngineSettings_Picture(ref settings);
+				App.EngineSettings.Settings = settings;
+				this.RevertSettings_General();
+				this.RevertSettings_Recording();
+				this.RevertSettings_Mic();
+				// isBusy is cleared before CheckForChanges, so the reverted state is compared
+				// once.
+				this.isBusy = false;
+				this.CheckForChanges();
+			}, default(TimeSpan?), false);
+		}
+
+		public void ResetSettings()
+		{
+			ActionHelper.ExecuteAsync(delegate ()
+			{
+				this.isBusy = true;
+				// Device and picture are reset before the engine settings reset.
+				this.ResetSettings_Device();
+				this.ResetSettings_Picture();
+				App.EngineSettings.Reset();
+				this.ResetSettings_General();
+				this.ResetSettings_Recording();
+				this.ResetSettings_Mic();
+				this.isBusy = false;
+				// InitializeUI sets and clears isBusy itself, so it runs after the flag is cleared
+				// here.
+				this.InitializeUI(true);
+				this.CheckForChanges();
+				// On view index 1 a reset also mutes audio and turns off video rendering.
+				if (this.ParentViewModel.SelectedViewIndex == 1)
+				{
+					App.EngineSettings.AudioMute = true;
+					App.EngineSettings.EnableVideoRendering = false;
+				}
+				this.ParentViewModel.CanvasViewModel.NotifyPropertyChangedAudioMute();
+				this.ParentViewModel.LibraryViewModel.UpdateLibraryAsync(true);
+			}, default(TimeSpan?), false);
+		}
+
+		/// <summary>
+		/// Every property set through this method re-runs CheckForChanges, but only when the value
+		/// changes.
+		/// </summary>
+		protected override bool SetProperty<T>(ref T field, T value, [CallerMemberName] string propertyName = "")
+		{
+			bool flag = base.SetProperty<T>(ref field, value, propertyName);
+			if (flag)
+			{
+				// Setting SettingsChanged re-enters CheckForChanges once; that pass computes the
+				// same value, SetProperty returns false, and the recursion stops.
+				this.CheckForChanges();
+			}
+			return flag;
+		}
+
+		private void TrackPageView(int selectedTab)
+		{
+		}
+
+		private ObservableCollection<VideoFormat> availableOutputFormats = new ObservableCollection<VideoFormat>();
+
+		private string softwareVersionText = "";
+
+		public bool automaticallyCheckForUpdates = true;
+
+		public string usageStatistics = "";
+
+		public bool enableUsageStatistics = true;
+
+		public string copyright = "";
+
+		private object sourceLock = new object();
+
+		private CaptureSettings multiviewInfo = new CaptureSettings();
+
+		private CaptureSettings deviceCapabilityCache = new CaptureSettings();
+
+		private ObservableCollection<SourceDescriptor> sourceDescriptors = new ObservableCollection<SourceDescriptor>();
+
+		private string firmwareVersionText = "";
+
+		private VideoFormat maxInputFormat = new VideoFormat(-1, -1, -1, false);
+
+		private VideoFormat inputFormatValue = new VideoFormat(-1, -1, -1, false);
+
+		private string inputFormatText = "";
+
+		private ObservableCollection<DeviceAudioInputModel> audioInputs = new ObservableCollection<DeviceAudioInputModel>();
+
+		private bool audioInputEnabled = true;
+
+		private bool audioInputSelected = true;
+
+		private ObservableCollection<DeviceHDMIColorRange> hdmiColorRangeList = new ObservableCollection<DeviceHDMIColorRange>();
+
+		private bool hdmiColorRangeEnabled = true;
+
+		private DeviceHDMIColorRange selectedHdmiColorRange = new DeviceHDMIColorRange(YuanColorRange.kYuanColorRangeAutomatic);
+
+		private ObservableCollection<DeviceEDIDMode> edidModeList = new ObservableCollection<DeviceEDIDMode>();
+
+		private DeviceEDIDMode selectedEdidMode = new DeviceEDIDMode(SwigEGAV.kPropertyVideoCaptureDeviceEDIDModeMix, true);
+
+		private ObservableCollection<DeviceEDID> edidDescriptors = new ObservableCollection<DeviceEDID>();
+
+		private DeviceEDID selectedEdid = new DeviceEDID(DeviceEDIDType.Default, "");
+
+		private bool activate3rdPartyFlag = true;
+
+		private ObservableCollection<USBTransferMode> usbTransferModeList = new ObservableCollection<USBTransferMode>();
+
+		private USBTransferMode selectedUsbTransferMode = new USBTransferMode();
+
+		private ObservableCollection<DeviceEncoderTargetSize> encoderTargetSizeList = new ObservableCollection<DeviceEncoderTargetSize>();
+
+		private DeviceEncoderTargetSize selectedEncoderTargetSize = new DeviceEncoderTargetSize(SwigEGAV.kPropertyVideoEncoderTargetSize2160p, true);
+
+		private bool settingsReset = true;
+
+		private readonly AudioSourceDescriptor defaultAudioSource = new AudioSourceDescriptor();
+
+		private ObservableCollection<AudioSourceDescriptor> audioInputAvailableSources = new ObservableCollection<AudioSourceDescriptor>();
+
+		private int audioInputGain = 100;
+
+		private ProcAmpValues currentPictureSettings = new ProcAmpValues(0L, 0L, 0L, 0L);
+
+		private ProcAmpValues savedPictureSettings = new ProcAmpValues(0L, 0L, 0L, 0L);
+
+		private ProcAmpValues defaultPictureSettings = new ProcAmpValues(SwigEGAV.k4kcuPictureSettingDef, SwigEGAV.k4kcuPictureSettingDef, SwigEGAV.k4kcuPictureSettingDef, SwigEGAV.k4kcuPictureHueDef);
+
+		private ProcAmpValues minPictureSettings = new ProcAmpValues(SwigEGAV.k4kcuPictureSettingMin, SwigEGAV.k4kcuPictureSettingMin, SwigEGAV.k4kcuPictureSettingMin, SwigEGAV.k4kcuPictureHueMin);
+
+		private ProcAmpValues maxPictureSettings = new ProcAmpValues(SwigEGAV.k4kcuPictureSettingMax, SwigEGAV.k4kcuPictureSettingMax, SwigEGAV.k4kcuPictureSettingMax, SwigEGAV.k4kcuPictureHueMax);
+
+		private bool pictureEnabled = true;
+
+		private string pictureProfileName = "";
+
+		private string pictureProfileDescription = "";
+
+		private ObservableCollection<EncoderDescriptor> availableEncoderItems = new ObservableCollection<EncoderDescriptor>();
+
+		private object encoderLock = new object();
+
+		private ObservableCollection<EncodingCompressionType> availableCompressionItems = new ObservableCollection<EncodingCompressionType>();
+
+		private ObservableCollection<VideoFormat> availableFormatItems = new ObservableCollection<VideoFormat>();
+
+		private ObservableCollection<EncoderPreset> availablePresetItems = new ObservableCollection<EncoderPreset>();
+
+		private double playbackSpeed = 1.0;
+
+		private string bitRateMinText = "";
+
+		private string bitRateMaxText = "";
+
+		private bool autoSelectEncoder = true;
+
+		private double flashbackDurationValue = 7200.0;
+
+		private readonly Mutex recordingMutex = new Mutex();
+
+		private int selectedTabIndexValue = -1;
+
+		private static readonly object sharedLock = new object();
+	}
+}

@@ -1,0 +1,19 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+using System.Windows.Interop;
+
+using GameCapture.ViewModels;
+using GameCapture.ViewModels.SmartFolders;
+using TorraRia.Localization;
+using EGAVResources.Localization;
+using Obvoto.UI.General;
+
+
+namespace GameCapture.Views.Popovers
+{
+    /// <summary>
+    /// Reports which popover content closed and whether it was confirmed.
+    /// </summary>
+    public delegate void PopoverWindowClosedDelegate(UIElement userControl, bool dialogResult);
+}

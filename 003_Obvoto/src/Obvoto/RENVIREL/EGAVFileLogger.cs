@@ -1,0 +1,75 @@
+namespace Obvoto.RENVIREL {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Writes log output to a file. The native logger is freed by Dispose, or by the finalizer if
+/// Dispose is never called.
+/// </summary>
+public class EGAVFileLogger : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal EGAVFileLogger(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  ~EGAVFileLogger() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    System.GC.SuppressFinalize(this);
+  }
+
+  /// <summary>
+  /// Ownership is cleared and the handle zeroed, so the logger is deleted at most once.
+  /// </summary>
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          EGAVWrapperPINVOKE.delete_EGAVFileLogger(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public EGAVFileLogger() : this(EGAVWrapperPINVOKE.new_EGAVFileLogger(), true) {
+  }
+
+  /// <summary>
+  /// Reports success as a bool. Native exceptions are still rethrown.
+  /// </summary>
+  public bool Open(string inLogFolder, string inFileName) {
+    bool ret = EGAVWrapperPINVOKE.EGAVFileLogger_Open(swigCPtr, inLogFolder, inFileName);
+    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool Close() {
+    bool ret = EGAVWrapperPINVOKE.EGAVFileLogger_Close(swigCPtr);
+    return ret;
+  }
+
+  public bool IsReady() {
+    bool ret = EGAVWrapperPINVOKE.EGAVFileLogger_IsReady(swigCPtr);
+    return ret;
+  }
+
+  /// <summary>
+  /// lvl is an opaque native pointer wrapper, not an enum value.
+  /// </summary>
+  public void Trace(SWIGTYPE_p_eDbgPrintLevel lvl, string pszFormatString) {
+    EGAVWrapperPINVOKE.EGAVFileLogger_Trace(swigCPtr, SWIGTYPE_p_eDbgPrintLevel.getCPtr(lvl), pszFormatString);
+    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+}
+
+}

@@ -1,0 +1,100 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Obvoto.RENVIREL {
+
+/// <summary>
+/// Every helper is static. An instance only owns a native object and still needs disposing.
+/// </summary>
+public class RENVIRELFourCCHelper : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal RENVIRELFourCCHelper(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  ~RENVIRELFourCCHelper() {
+    Dispose(false);  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          eavApiPINVOKE.delete_RENVIRELFourCCHelper(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  /// <summary>
+  /// The FourCC value is sent as its int value, so the enum values must match the native ones.
+  /// </summary>
+  public static UInt32 GetBitCount(RENVIRELFourCC inFourCC) {
+    return eavApiPINVOKE.RENVIRELFourCCHelper_GetBitCount((int)inFourCC);
+  }
+
+  public static UInt32 GetLineStride(RENVIRELFourCC inFourCC, Int32 width) {
+    return eavApiPINVOKE.RENVIRELFourCCHelper_GetLineStride((int)inFourCC, width);
+  }
+
+  public static bool IsCompressedFormat(RENVIRELFourCC inFourCC) {
+    return eavApiPINVOKE.RENVIRELFourCCHelper_IsCompressedFormat((int)inFourCC);
+  }
+
+  public static bool IsHEVC(RENVIRELFourCC inFourCC) {
+    return eavApiPINVOKE.RENVIRELFourCCHelper_IsHEVC((int)inFourCC);
+  }
+
+  public static bool IsFullRange(RENVIRELFourCC inFourCC) {
+    return eavApiPINVOKE.RENVIRELFourCCHelper_IsFullRange((int)inFourCC);
+  }
+
+  public static bool IsRGB(RENVIRELFourCC inFourCC) {
+    return eavApiPINVOKE.RENVIRELFourCCHelper_IsRGB((int)inFourCC);
+  }
+
+  public static bool IsYUV(RENVIRELFourCC inFourCC) {
+    return eavApiPINVOKE.RENVIRELFourCCHelper_IsYUV((int)inFourCC);
+  }
+
+  public static bool IsRENVIRELFourCCValid(RENVIRELFourCC inFourCC) {
+    return eavApiPINVOKE.RENVIRELFourCCHelper_IsRENVIRELFourCCValid((int)inFourCC);
+  }
+
+  /// <summary>
+  /// The cast back is unchecked, so an unlisted native value stays a raw number.
+  /// IsRENVIRELFourCCValid can test it.
+  /// </summary>
+  public static RENVIRELFourCC FromRENVIRELVideoCompression(RENVIRELVideoCompression inCompression) {
+    return (RENVIRELFourCC)eavApiPINVOKE.RENVIRELFourCCHelper_FromRENVIRELVideoCompression((int)inCompression);
+  }
+
+  public static string toString(RENVIRELFourCC inFourCC) {
+    return eavApiPINVOKE.RENVIRELFourCCHelper_toString((int)inFourCC);
+  }
+
+  /// <summary>
+  /// Native parsing can record an exception, which is rethrown here instead of returning the
+  /// result.
+  /// </summary>
+  public static RENVIRELFourCC fromString(string inFourCCString) {
+    RENVIRELFourCC ret = (RENVIRELFourCC)eavApiPINVOKE.RENVIRELFourCCHelper_fromString(inFourCCString);
+    if (eavApiPINVOKE.SWIGPendingException.Pending) throw eavApiPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELFourCCHelper() : this(eavApiPINVOKE.new_RENVIRELFourCCHelper(), true) {
+  }
+
+}
+
+}

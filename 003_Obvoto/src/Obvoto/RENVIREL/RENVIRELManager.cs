@@ -1,0 +1,1646 @@
+namespace Obvoto.RENVIREL {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class RENVIRELManager : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  /// <summary>
+  /// cMemoryOwn decides whether Dispose tries to destroy the native object. Every manager wrapper
+  /// this class creates for itself passes false, so only an internal caller passing true can reach
+  /// the throwing branch in Dispose.
+  /// </summary>
+  internal RENVIRELManager(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    // HandleRef keeps this wrapper reachable for the length of each native call, so the finalizer
+    // cannot run while the pointer is in use.
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  ~RENVIRELManager() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  /// <summary>
+  /// Releases the native object at most once. The handle is zeroed after the first pass, so later
+  /// calls, including the one from the finalizer, do nothing. A wrapper that owns its native
+  /// manager cannot be released here, because the native destructor is not public. In that case
+  /// Dispose throws MethodAccessException instead of deleting anything.
+  /// </summary>
+  protected virtual void Dispose(bool disposing) {
+    // Locking on the instance stops an explicit Dispose and the finalizer from both seeing a
+    // non-zero handle at the same time.
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          // The flag is cleared before the throw. A second Dispose on the same wrapper therefore
+          // skips this branch and only zeroes the handle.
+          swigCMemOwn = false;
+          throw new MethodAccessException("C++ destructor does not have public access");
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  /// <summary>
+  /// Returns a non-owning wrapper. Disposing it only forgets the pointer and leaves the native
+  /// manager in place. Null means the native side returned a null pointer.
+  /// </summary>
+  public static RENVIRELManager GetRENVIRELManager() {
+    IntPtr cPtr = Sugar.RENVIRELManager_GetRENVIRELManager();
+    return (cPtr == IntPtr.Zero) ? null : new RENVIRELManager(cPtr, false);
+  }
+
+  /// <summary>
+  /// This is the only shown way to destroy the native manager. It needs no instance. Wrappers
+  /// obtained earlier from GetRENVIRELManager are not cleared by this call, so callers have to drop
+  /// them themselves.
+  /// </summary>
+  public static void DestroyRENVIRELManagerInstance() {
+    Sugar.RENVIRELManager_DestroyRENVIRELManagerInstance();
+  }
+
+  public RENVIRELResult LoadEngineSettings(string inSettingsFolder) {
+    // The result wrapper owns its native object. If an exception is pending, the already built
+    // result is abandoned and left for its finalizer to free.
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_LoadEngineSettings(swigCPtr, inSettingsFolder), true);
+    // A managed exception raised on the native side during the call is only recorded there. This
+    // check rethrows it on the calling thread. Without the check the call would return as if it
+    // had succeeded.
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// No pending-exception check follows this call, so failures show up only through the returned
+  /// result.
+  /// </summary>
+  public RENVIRELResult SaveEngineSettings() {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_SaveEngineSettings(swigCPtr), true);
+    return ret;
+  }
+
+  public RENVIRELEngineSettings GetEngineSettings() {
+    RENVIRELEngineSettings ret = new RENVIRELEngineSettings(Sugar.RENVIRELManager_GetEngineSettings(swigCPtr), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// The three SetEngineSettings overloads differ only in which trailing flags are passed. Omitted
+  /// flags take native defaults that cannot be seen from here.
+  /// </summary>
+  public RENVIRELResult SetEngineSettings(RENVIRELEngineSettings inSettings, bool inNotifyAsync, bool inSaveSettings) {
+    // getCPtr turns a null settings object into a zero pointer, so null reaches the native side
+    // instead of failing here.
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_SetEngineSettings__SWIG_0(swigCPtr, RENVIRELEngineSettings.getCPtr(inSettings), inNotifyAsync, inSaveSettings), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELResult SetEngineSettings(RENVIRELEngineSettings inSettings, bool inNotifyAsync) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_SetEngineSettings__SWIG_1(swigCPtr, RENVIRELEngineSettings.getCPtr(inSettings), inNotifyAsync), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELResult SetEngineSettings(RENVIRELEngineSettings inSettings) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_SetEngineSettings__SWIG_2(swigCPtr, RENVIRELEngineSettings.getCPtr(inSettings)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELResult ResetEngineSettings() {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_ResetEngineSettings(swigCPtr), true);
+    return ret;
+  }
+
+  public RENVIRELVideoFormat GetCanvasFormat(SWIGTYPE_p_RENVIRELUnitPtr inUnit) {
+    RENVIRELVideoFormat ret = new RENVIRELVideoFormat(Sugar.RENVIRELManager_GetCanvasFormat(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public ALRAFENSizeInteger GetCanvasSize(SWIGTYPE_p_RENVIRELUnitPtr inUnit) {
+    ALRAFENSizeInteger ret = new ALRAFENSizeInteger(Sugar.RENVIRELManager_GetCanvasSize(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// inForRecording is forwarded unchanged. The single-argument overload leaves it to the native
+  /// default.
+  /// </summary>
+  public double GetCanvasFramerate(SWIGTYPE_p_RENVIRELUnitPtr inUnit, bool inForRecording) {
+    double ret = Sugar.RENVIRELManager_GetCanvasFramerate__SWIG_0(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit), inForRecording);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double GetCanvasFramerate(SWIGTYPE_p_RENVIRELUnitPtr inUnit) {
+    double ret = Sugar.RENVIRELManager_GetCanvasFramerate__SWIG_1(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit));
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Static, and needs no manager instance. maxNumberLogFiles is a 64-bit value passed without
+  /// range checks.
+  /// </summary>
+  public static void InitLogFile(string inLogFolder, long maxNumberLogFiles) {
+    Sugar.RENVIRELManager_InitLogFile__SWIG_0(inLogFolder, maxNumberLogFiles);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public static void InitLogFile(string inLogFolder) {
+    Sugar.RENVIRELManager_InitLogFile__SWIG_1(inLogFolder);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// The handler crosses as a native shared_ptr wrapper. A null wrapper becomes a zero pointer.
+  /// </summary>
+  public void RegisterExternalNotificationHandler(SWIGTYPE_p_std__shared_ptrT_RENVIRELSettingsNotificationInterface_t inNotificationHandler) {
+    Sugar.RENVIRELManager_RegisterExternalNotificationHandler(swigCPtr, SWIGTYPE_p_std__shared_ptrT_RENVIRELSettingsNotificationInterface_t.getCPtr(inNotificationHandler));
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public void UnregisterExternalNotificationHandler(SWIGTYPE_p_std__shared_ptrT_RENVIRELSettingsNotificationInterface_t inNotificationHandler) {
+    Sugar.RENVIRELManager_UnregisterExternalNotificationHandler(swigCPtr, SWIGTYPE_p_std__shared_ptrT_RENVIRELSettingsNotificationInterface_t.getCPtr(inNotificationHandler));
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public RENVIRELResult Init() {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_Init(swigCPtr), true);
+    return ret;
+  }
+
+  public void Deinit() {
+    Sugar.RENVIRELManager_Deinit(swigCPtr);
+  }
+
+  public bool IsInitialized() {
+    bool ret = Sugar.RENVIRELManager_IsInitialized(swigCPtr);
+    return ret;
+  }
+
+  public static string GetApiVersion() {
+    string ret = Sugar.RENVIRELManager_GetApiVersion();
+    return ret;
+  }
+
+  /// <summary>
+  /// The native integer is cast straight to RENVIRELFourCC. Values that match no enum member pass
+  /// through unchecked.
+  /// </summary>
+  public RENVIRELFourCC GetWorkingPixelFormat() {
+    RENVIRELFourCC ret = (RENVIRELFourCC)Sugar.RENVIRELManager_GetWorkingPixelFormat(swigCPtr);
+    return ret;
+  }
+
+  public void SetAllowAllSources(bool inAllowAllSources) {
+    Sugar.RENVIRELManager_SetAllowAllSources(swigCPtr, inAllowAllSources);
+  }
+
+  public void GetAllSources() {
+    Sugar.RENVIRELManager_GetAllSources(swigCPtr);
+  }
+
+  /// <summary>
+  /// Source and usage types cross as integers. The enum members must keep the same numbers as the
+  /// native side. The overloads differ only in how many trailing arguments are left to native
+  /// defaults.
+  /// </summary>
+  public RENVIRELSourceDescriptorList GetAvailableSources(RENVIRELSourceType inSourceType, RENVIRELSourceUsageType inUsageType, bool inForceReenumeration) {
+    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(Sugar.RENVIRELManager_GetAvailableSources__SWIG_0(swigCPtr, (int)inSourceType, (int)inUsageType, inForceReenumeration), true);
+    return ret;
+  }
+
+  public RENVIRELSourceDescriptorList GetAvailableSources(RENVIRELSourceType inSourceType, RENVIRELSourceUsageType inUsageType) {
+    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(Sugar.RENVIRELManager_GetAvailableSources__SWIG_1(swigCPtr, (int)inSourceType, (int)inUsageType), true);
+    return ret;
+  }
+
+  public RENVIRELSourceDescriptorList GetAvailableSources(RENVIRELSourceType inSourceType) {
+    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(Sugar.RENVIRELManager_GetAvailableSources__SWIG_2(swigCPtr, (int)inSourceType), true);
+    return ret;
+  }
+
+  public RENVIRELSourceDescriptorList GetAvailableSources() {
+    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(Sugar.RENVIRELManager_GetAvailableSources__SWIG_3(swigCPtr), true);
+    return ret;
+  }
+
+  public void SetSourceDevicesDirty() {
+    Sugar.RENVIRELManager_SetSourceDevicesDirty(swigCPtr);
+  }
+
+  public RENVIRELVideoEncoderDescriptorList GetAvailableEncoders() {
+    RENVIRELVideoEncoderDescriptorList ret = new RENVIRELVideoEncoderDescriptorList(Sugar.RENVIRELManager_GetAvailableEncoders(swigCPtr), true);
+    return ret;
+  }
+
+  public void SetEncodersDirty() {
+    Sugar.RENVIRELManager_SetEncodersDirty(swigCPtr);
+  }
+
+  /// <summary>
+  /// A null parent unit becomes a zero pointer through getCPtr. This overload checks for a pending
+  /// exception, while GetActiveUnits(bool) does not.
+  /// </summary>
+  public RENVIRELUnitDescriptorList GetActiveUnits(bool inFlat, SWIGTYPE_p_RENVIRELUnitPtr inParentUnit) {
+    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(Sugar.RENVIRELManager_GetActiveUnits__SWIG_0(swigCPtr, inFlat, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inParentUnit)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELUnitDescriptorList GetActiveUnits(bool inFlat) {
+    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(Sugar.RENVIRELManager_GetActiveUnits__SWIG_1(swigCPtr, inFlat), true);
+    return ret;
+  }
+
+  public RENVIRELUnitDescriptorList GetActiveUnits() {
+    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(Sugar.RENVIRELManager_GetActiveUnits__SWIG_2(swigCPtr), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// The parent is named by string ID rather than by unit handle. A pending native exception, for
+  /// example for an unknown ID, is rethrown here.
+  /// </summary>
+  public RENVIRELUnitDescriptorList GetActiveUnits(string inParentID, bool inFlat) {
+    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(Sugar.RENVIRELManager_GetActiveUnits__SWIG_3(swigCPtr, inParentID, inFlat), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELUnitDescriptorList GetActiveUnits(string inParentID) {
+    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(Sugar.RENVIRELManager_GetActiveUnits__SWIG_4(swigCPtr, inParentID), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELSourceDescriptorList GetActiveSources(SWIGTYPE_p_RENVIRELUnitPtr inParentUnit) {
+    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(Sugar.RENVIRELManager_GetActiveSources__SWIG_0(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inParentUnit)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELSourceDescriptorList GetActiveSources() {
+    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(Sugar.RENVIRELManager_GetActiveSources__SWIG_1(swigCPtr), true);
+    return ret;
+  }
+
+  public RENVIRELSourceDescriptorList GetActiveSources(string inParentID) {
+    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(Sugar.RENVIRELManager_GetActiveSources__SWIG_2(swigCPtr, inParentID), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELSourceDescriptorList GetAudioSourcesForPipeline(string inPipelineID) {
+    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(Sugar.RENVIRELManager_GetAudioSourcesForPipeline(swigCPtr, inPipelineID), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELFilterDescriptorList GetActiveFilters(SWIGTYPE_p_RENVIRELUnitPtr inParentUnit) {
+    RENVIRELFilterDescriptorList ret = new RENVIRELFilterDescriptorList(Sugar.RENVIRELManager_GetActiveFilters__SWIG_0(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inParentUnit)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELFilterDescriptorList GetActiveFilters() {
+    RENVIRELFilterDescriptorList ret = new RENVIRELFilterDescriptorList(Sugar.RENVIRELManager_GetActiveFilters__SWIG_1(swigCPtr), true);
+    return ret;
+  }
+
+  public RENVIRELFilterDescriptorList GetActiveFilters(string inParentID) {
+    RENVIRELFilterDescriptorList ret = new RENVIRELFilterDescriptorList(Sugar.RENVIRELManager_GetActiveFilters__SWIG_2(swigCPtr, inParentID), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELSinkDescriptorList GetActiveSinks(SWIGTYPE_p_RENVIRELUnitPtr inParentUnit) {
+    RENVIRELSinkDescriptorList ret = new RENVIRELSinkDescriptorList(Sugar.RENVIRELManager_GetActiveSinks__SWIG_0(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inParentUnit)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELSinkDescriptorList GetActiveSinks() {
+    RENVIRELSinkDescriptorList ret = new RENVIRELSinkDescriptorList(Sugar.RENVIRELManager_GetActiveSinks__SWIG_1(swigCPtr), true);
+    return ret;
+  }
+
+  public RENVIRELSinkDescriptorList GetActiveSinks(string inParentID) {
+    RENVIRELSinkDescriptorList ret = new RENVIRELSinkDescriptorList(Sugar.RENVIRELManager_GetActiveSinks__SWIG_2(swigCPtr, inParentID), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELSinkDescriptorList GetActiveRecorders(SWIGTYPE_p_RENVIRELUnitPtr inParentUnit) {
+    RENVIRELSinkDescriptorList ret = new RENVIRELSinkDescriptorList(Sugar.RENVIRELManager_GetActiveRecorders__SWIG_0(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inParentUnit)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELSinkDescriptorList GetActiveRecorders() {
+    RENVIRELSinkDescriptorList ret = new RENVIRELSinkDescriptorList(Sugar.RENVIRELManager_GetActiveRecorders__SWIG_1(swigCPtr), true);
+    return ret;
+  }
+
+  public RENVIRELSinkDescriptorList GetActiveRecorders(string inParentID) {
+    RENVIRELSinkDescriptorList ret = new RENVIRELSinkDescriptorList(Sugar.RENVIRELManager_GetActiveRecorders__SWIG_2(swigCPtr, inParentID), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELUnitDescriptorList GetActivePipelines(SWIGTYPE_p_RENVIRELUnitPtr inParentUnit) {
+    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(Sugar.RENVIRELManager_GetActivePipelines__SWIG_0(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inParentUnit)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELUnitDescriptorList GetActivePipelines() {
+    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(Sugar.RENVIRELManager_GetActivePipelines__SWIG_1(swigCPtr), true);
+    return ret;
+  }
+
+  public RENVIRELUnitDescriptorList GetActivePipelines(string inParentID) {
+    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(Sugar.RENVIRELManager_GetActivePipelines__SWIG_2(swigCPtr, inParentID), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// This overload takes a caller-supplied descriptor by pointer and returns only a result. The
+  /// single-argument overload returns a new descriptor that the caller owns instead.
+  /// </summary>
+  public RENVIRELResult GetMainSourceForPipeline(string inPipelineID, RENVIRELSourceDescriptor outSourceDescriptor) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_GetMainSourceForPipeline__SWIG_0(swigCPtr, inPipelineID, RENVIRELSourceDescriptor.getCPtr(outSourceDescriptor)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELResult GetLiveCommentarySourceForPipeline(string inPipelineID, RENVIRELSourceDescriptor outSourceDescriptor) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_GetLiveCommentarySourceForPipeline__SWIG_0(swigCPtr, inPipelineID, RENVIRELSourceDescriptor.getCPtr(outSourceDescriptor)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The returned descriptor owns its native object and frees it when disposed or finalized.
+  /// </summary>
+  public RENVIRELSourceDescriptor GetMainSourceForPipeline(string inPipelineID) {
+    RENVIRELSourceDescriptor ret = new RENVIRELSourceDescriptor(Sugar.RENVIRELManager_GetMainSourceForPipeline__SWIG_1(swigCPtr, inPipelineID), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELSourceDescriptor GetLiveCommentarySourceForPipeline(string inPipelineID) {
+    RENVIRELSourceDescriptor ret = new RENVIRELSourceDescriptor(Sugar.RENVIRELManager_GetLiveCommentarySourceForPipeline__SWIG_1(swigCPtr, inPipelineID), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool IsActiveUnit(string inSourceID) {
+    bool ret = Sugar.RENVIRELManager_IsActiveUnit(swigCPtr, inSourceID);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELUnitDescriptorList GetChildren(string inParentID) {
+    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(Sugar.RENVIRELManager_GetChildren(swigCPtr, inParentID), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The returned unit wrapper owns its native object, so dispose it when done rather than waiting
+  /// for the finalizer.
+  /// </summary>
+  public SWIGTYPE_p_RENVIRELUnitPtr GetUnit(string inObjectID) {
+    SWIGTYPE_p_RENVIRELUnitPtr ret = new SWIGTYPE_p_RENVIRELUnitPtr(Sugar.RENVIRELManager_GetUnit(swigCPtr, inObjectID), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELUnitDescriptor GetUnitDescriptor(string inObjectID) {
+    RENVIRELUnitDescriptor ret = new RENVIRELUnitDescriptor(Sugar.RENVIRELManager_GetUnitDescriptor__SWIG_0(swigCPtr, inObjectID), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Static, so it reads the descriptor from the unit handle alone, with no manager instance.
+  /// </summary>
+  public static RENVIRELUnitDescriptor GetUnitDescriptor(SWIGTYPE_p_RENVIRELUnitPtr inUnit) {
+    RENVIRELUnitDescriptor ret = new RENVIRELUnitDescriptor(Sugar.RENVIRELManager_GetUnitDescriptor__SWIG_1(SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Unit states cross as integers. The cast does not check that the value names an
+  /// RENVIRELUnitState member.
+  /// </summary>
+  public RENVIRELUnitState GetUnitState(string inObjectID) {
+    int ret = Sugar.RENVIRELManager_GetUnitState(swigCPtr, inObjectID);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return (RENVIRELUnitState)ret;
+  }
+
+  /// <summary>
+  /// The state is sent as its integer value, so the enum numbers must match the native side.
+  /// </summary>
+  public RENVIRELResult SetUnitState(string inObjectID, RENVIRELUnitState inUnitState) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_SetUnitState(swigCPtr, inObjectID, (int)inUnitState), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void DumpActiveUnits(string inFileName, bool inVerbose) {
+    Sugar.RENVIRELManager_DumpActiveUnits__SWIG_0(swigCPtr, inFileName, inVerbose);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public void DumpActiveUnits(string inFileName) {
+    Sugar.RENVIRELManager_DumpActiveUnits__SWIG_1(swigCPtr, inFileName);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public void DumpActiveUnits() {
+    Sugar.RENVIRELManager_DumpActiveUnits__SWIG_2(swigCPtr);
+  }
+
+  /// <summary>
+  /// outPipeline is passed by handle, so the caller must supply the holder object. A null holder
+  /// becomes a zero pointer.
+  /// </summary>
+  public RENVIRELResult GetPipeline(SWIGTYPE_p_RENVIRELUnitPtr inUnit, SWIGTYPE_p_RENVIRELPipelinePtr outPipeline) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_GetPipeline(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit), SWIGTYPE_p_RENVIRELPipelinePtr.getCPtr(outPipeline)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELResult GetPipelineByID(string inPipeLineID, SWIGTYPE_p_RENVIRELPipelinePtr outPipeline) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_GetPipelineByID(swigCPtr, inPipeLineID, SWIGTYPE_p_RENVIRELPipelinePtr.getCPtr(outPipeline)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELResult GetGPU(SWIGTYPE_p_RENVIRELUnitPtr inUnit, SWIGTYPE_p_EGAVGPUInterfacePtr outGPU) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_GetGPU(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit), SWIGTYPE_p_EGAVGPUInterfacePtr.getCPtr(outGPU)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELResult SetGPU(SWIGTYPE_p_RENVIRELUnitPtr inUnit, SWIGTYPE_p_EGAVGPUInterfacePtr inGPU) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_SetGPU(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit), SWIGTYPE_p_EGAVGPUInterfacePtr.getCPtr(inGPU)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The returned list wrapper owns its native object.
+  /// </summary>
+  public SWIGTYPE_p_std__listT_RENVIRELUnitPtr_t GetActiveUnitList() {
+    SWIGTYPE_p_std__listT_RENVIRELUnitPtr_t ret = new SWIGTYPE_p_std__listT_RENVIRELUnitPtr_t(Sugar.RENVIRELManager_GetActiveUnitList(swigCPtr), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// The window handle is passed as a raw IntPtr and is not checked here. Stream link mode and
+  /// preview mode cross as integers. A null source selector becomes a zero pointer.
+  /// </summary>
+  public RENVIRELResult StartPreview(IntPtr inWindowHandle, bool inEnableRecording, RENVIRELStreamLinkMode inStreamLinkMode, RENVIRELSourceSelector inSourceSelector, RENVIRELManager.PreviewMode inPreviewMode, bool inStartPaused) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartPreview__SWIG_0(swigCPtr, inWindowHandle, inEnableRecording, (int)inStreamLinkMode, RENVIRELSourceSelector.getCPtr(inSourceSelector), (int)inPreviewMode, inStartPaused), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELResult StartPreview(IntPtr inWindowHandle, bool inEnableRecording, RENVIRELStreamLinkMode inStreamLinkMode, RENVIRELSourceSelector inSourceSelector, RENVIRELManager.PreviewMode inPreviewMode) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartPreview__SWIG_1(swigCPtr, inWindowHandle, inEnableRecording, (int)inStreamLinkMode, RENVIRELSourceSelector.getCPtr(inSourceSelector), (int)inPreviewMode), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELResult StartPreview(IntPtr inWindowHandle, bool inEnableRecording, RENVIRELStreamLinkMode inStreamLinkMode, RENVIRELSourceSelector inSourceSelector) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartPreview__SWIG_2(swigCPtr, inWindowHandle, inEnableRecording, (int)inStreamLinkMode, RENVIRELSourceSelector.getCPtr(inSourceSelector)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELResult StartWebcamPreview(IntPtr inWindowHandle, RENVIRELSourceSelector inSourceSelector, bool inStartPaused) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartWebcamPreview__SWIG_0(swigCPtr, inWindowHandle, RENVIRELSourceSelector.getCPtr(inSourceSelector), inStartPaused), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELResult StartWebcamPreview(IntPtr inWindowHandle, RENVIRELSourceSelector inSourceSelector) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartWebcamPreview__SWIG_1(swigCPtr, inWindowHandle, RENVIRELSourceSelector.getCPtr(inSourceSelector)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Unlike the other StartWebcamPreview overloads, this one does not check for a pending
+  /// exception. Failures appear only in the result.
+  /// </summary>
+  public RENVIRELResult StartWebcamPreview(IntPtr inWindowHandle) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartWebcamPreview__SWIG_2(swigCPtr, inWindowHandle), true);
+    return ret;
+  }
+
+  public void StopPreview() {
+    Sugar.RENVIRELManager_StopPreview(swigCPtr);
+  }
+
+  public void PausePreviewDecoder(bool pauseDecoder, bool savePauseState) {
+    Sugar.RENVIRELManager_PausePreviewDecoder__SWIG_0(swigCPtr, pauseDecoder, savePauseState);
+  }
+
+  public void PausePreviewDecoder(bool pauseDecoder) {
+    Sugar.RENVIRELManager_PausePreviewDecoder__SWIG_1(swigCPtr, pauseDecoder);
+  }
+
+  public void PausePreviewDecoderForTimeshifting(bool pauseDecoder) {
+    Sugar.RENVIRELManager_PausePreviewDecoderForTimeshifting(swigCPtr, pauseDecoder);
+  }
+
+  public void PausePreviewDecoderForLibraryPage(bool pauseDecoder) {
+    Sugar.RENVIRELManager_PausePreviewDecoderForLibraryPage(swigCPtr, pauseDecoder);
+  }
+
+  public void PausePreviewDecoderForceUnpausedState() {
+    Sugar.RENVIRELManager_PausePreviewDecoderForceUnpausedState(swigCPtr);
+  }
+
+  public void PausePreviewDecoderRevertPausedState() {
+    Sugar.RENVIRELManager_PausePreviewDecoderRevertPausedState(swigCPtr);
+  }
+
+  public void AddSource(string inPipelineID, RENVIRELSourceSelector inSourceSelector) {
+    Sugar.RENVIRELManager_AddSource(swigCPtr, inPipelineID, RENVIRELSourceSelector.getCPtr(inSourceSelector));
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public void RemoveSource(string inPipelineID, RENVIRELSourceSelector inSourceSelector) {
+    Sugar.RENVIRELManager_RemoveSource(swigCPtr, inPipelineID, RENVIRELSourceSelector.getCPtr(inSourceSelector));
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public void DeinitSource(string inPipelineID, RENVIRELSourceSelector inSourceSelector) {
+    Sugar.RENVIRELManager_DeinitSource(swigCPtr, inPipelineID, RENVIRELSourceSelector.getCPtr(inSourceSelector));
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public string GetPreviewPipelineID() {
+    string ret = Sugar.RENVIRELManager_GetPreviewPipelineID(swigCPtr);
+    return ret;
+  }
+
+  public string GetFirmwarePath(string inSourceID, RENVIRELFirmwareType inType) {
+    string ret = Sugar.RENVIRELManager_GetFirmwarePath(swigCPtr, inSourceID, (int)inType);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELFirmwareDesc GetFirmwareInfo(string inSourceID, RENVIRELFirmwareType inType) {
+    RENVIRELFirmwareDesc ret = new RENVIRELFirmwareDesc(Sugar.RENVIRELManager_GetFirmwareInfo(swigCPtr, inSourceID, (int)inType), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public long GetFirmwareUpdateReappearanceInterval_Sec(string inSourceID) {
+    long ret = Sugar.RENVIRELManager_GetFirmwareUpdateReappearanceInterval_Sec(swigCPtr, inSourceID);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool SupportsMultipleFirmwareUpdates(string inSourceID) {
+    bool ret = Sugar.RENVIRELManager_SupportsMultipleFirmwareUpdates(swigCPtr, inSourceID);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The returned wrapper does not own the native interface, so disposing it leaves the interface
+  /// alone. Null means the native side returned none. The wrapper is built before the
+  /// pending-exception check, which costs nothing if the check throws, since it frees nothing.
+  /// </summary>
+  public RENVIRELFirmwareUpdateInterface AcquireFirmwareUpdateInterface(string inSourceID) {
+    IntPtr cPtr = Sugar.RENVIRELManager_AcquireFirmwareUpdateInterface(swigCPtr, inSourceID);
+    RENVIRELFirmwareUpdateInterface ret = (cPtr == IntPtr.Zero) ? null : new RENVIRELFirmwareUpdateInterface(cPtr, false);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void ReleaseFirmwareUpdateInterface() {
+    Sugar.RENVIRELManager_ReleaseFirmwareUpdateInterface(swigCPtr);
+  }
+
+  /// <summary>
+  /// The session ID comes back through the out string. StopRecording and StartRecordingLogger both
+  /// take a session ID string. The shorter overload leaves inForRestart to the native default.
+  /// </summary>
+  public RENVIRELResult StartRecording(RENVIRELSourceDescriptorList inSourceIDs, RENVIRELRecordingTrackType inRecordingTyp, out string outRecordingSessionID, RENVIRELRecordingMetaData inMetaData, bool inForRestart) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartRecording__SWIG_0(swigCPtr, RENVIRELSourceDescriptorList.getCPtr(inSourceIDs), (int)inRecordingTyp, out outRecordingSessionID, RENVIRELRecordingMetaData.getCPtr(inMetaData), inForRestart), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELResult StartRecording(RENVIRELSourceDescriptorList inSourceIDs, RENVIRELRecordingTrackType inRecordingTyp, out string outRecordingSessionID, RENVIRELRecordingMetaData inMetaData) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartRecording__SWIG_1(swigCPtr, RENVIRELSourceDescriptorList.getCPtr(inSourceIDs), (int)inRecordingTyp, out outRecordingSessionID, RENVIRELRecordingMetaData.getCPtr(inMetaData)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELResult ConfigureLiveCommentaryRecording() {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_ConfigureLiveCommentaryRecording(swigCPtr), true);
+    return ret;
+  }
+
+  public RENVIRELResult StopLiveCommentaryRecording(RENVIRELRecordingMetaData inMetaData) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StopLiveCommentaryRecording(swigCPtr, RENVIRELRecordingMetaData.getCPtr(inMetaData)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The content type is passed by pointer. A null value becomes a zero pointer.
+  /// </summary>
+  public RENVIRELResult AddRecording(RENVIRELSourceDescriptorList inSourceIDs, RENVIRELRecordingTrackType inRecordingType, RENVIRELRecordingContentType inRecordingContentType) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_AddRecording(swigCPtr, RENVIRELSourceDescriptorList.getCPtr(inSourceIDs), (int)inRecordingType, RENVIRELRecordingContentType.getCPtr(inRecordingContentType)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// inAbort and inForRestart are forwarded unchanged. Shorter overloads leave the omitted
+  /// arguments to native defaults.
+  /// </summary>
+  public void StopRecording(string inRecordingSessionID, bool inAbort, RENVIRELRecordingMetaData inMetaData, bool inForRestart) {
+    Sugar.RENVIRELManager_StopRecording__SWIG_0(swigCPtr, inRecordingSessionID, inAbort, RENVIRELRecordingMetaData.getCPtr(inMetaData), inForRestart);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public void StopRecording(string inRecordingSessionID, bool inAbort, RENVIRELRecordingMetaData inMetaData) {
+    Sugar.RENVIRELManager_StopRecording__SWIG_1(swigCPtr, inRecordingSessionID, inAbort, RENVIRELRecordingMetaData.getCPtr(inMetaData));
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public void StopRecording(string inRecordingSessionID, bool inAbort) {
+    Sugar.RENVIRELManager_StopRecording__SWIG_2(swigCPtr, inRecordingSessionID, inAbort);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public bool IsRecordingOrTimeshifting() {
+    bool ret = Sugar.RENVIRELManager_IsRecordingOrTimeshifting(swigCPtr);
+    return ret;
+  }
+
+  public string GetRecordingPath() {
+    string ret = Sugar.RENVIRELManager_GetRecordingPath(swigCPtr);
+    return ret;
+  }
+
+  public void StartRecordingLogger(RENVIRELRecordingTrackType inRecordingType, string inSessionID) {
+    Sugar.RENVIRELManager_StartRecordingLogger(swigCPtr, (int)inRecordingType, inSessionID);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// inMaxWidth is unsigned. The single-argument overload leaves the width limit to the native
+  /// default.
+  /// </summary>
+  public RENVIRELResult RequestScreenshot(string inPNGFilePath, uint inMaxWidth) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_RequestScreenshot__SWIG_0(swigCPtr, inPNGFilePath, inMaxWidth), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELResult RequestScreenshot(string inPNGFilePath) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_RequestScreenshot__SWIG_1(swigCPtr, inPNGFilePath), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Takes two output paths and one shared width limit. The two-argument overload leaves the limit
+  /// to the native default.
+  /// </summary>
+  public RENVIRELResult RequestScreenshots(string inPNGFilePath, string inPNGFilePathHDR, uint inMaxWidth) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_RequestScreenshots__SWIG_0(swigCPtr, inPNGFilePath, inPNGFilePathHDR, inMaxWidth), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELResult RequestScreenshots(string inPNGFilePath, string inPNGFilePathHDR) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_RequestScreenshots__SWIG_1(swigCPtr, inPNGFilePath, inPNGFilePathHDR), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool IsStreamLinkNDIOutputAvailable() {
+    bool ret = Sugar.RENVIRELManager_IsStreamLinkNDIOutputAvailable(swigCPtr);
+    return ret;
+  }
+
+  public bool IsStreamLinkNDIOutputEnabled() {
+    bool ret = Sugar.RENVIRELManager_IsStreamLinkNDIOutputEnabled(swigCPtr);
+    return ret;
+  }
+
+  public void StartStreamLinkNDIOutput() {
+    Sugar.RENVIRELManager_StartStreamLinkNDIOutput(swigCPtr);
+  }
+
+  public void StopStreamLinkNDIOutput() {
+    Sugar.RENVIRELManager_StopStreamLinkNDIOutput(swigCPtr);
+  }
+
+  public bool IsStreamLinkIPCOutputAvailable() {
+    bool ret = Sugar.RENVIRELManager_IsStreamLinkIPCOutputAvailable(swigCPtr);
+    return ret;
+  }
+
+  public bool IsStreamLinkIPCOutputEnabled() {
+    bool ret = Sugar.RENVIRELManager_IsStreamLinkIPCOutputEnabled(swigCPtr);
+    return ret;
+  }
+
+  /// <summary>
+  /// inPreview is forwarded unchanged. The two-path overload leaves it to the native default.
+  /// </summary>
+  public void StartStreamLinkIPCOutput(string inFilePathNoSignal, string inFilePathNoDevice, bool inPreview) {
+    Sugar.RENVIRELManager_StartStreamLinkIPCOutput__SWIG_0(swigCPtr, inFilePathNoSignal, inFilePathNoDevice, inPreview);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public void StartStreamLinkIPCOutput(string inFilePathNoSignal, string inFilePathNoDevice) {
+    Sugar.RENVIRELManager_StartStreamLinkIPCOutput__SWIG_1(swigCPtr, inFilePathNoSignal, inFilePathNoDevice);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public void StopStreamLinkIPCOutput() {
+    Sugar.RENVIRELManager_StopStreamLinkIPCOutput(swigCPtr);
+  }
+
+  public void SetStreamLinkIPCErrorScreenPaths(string inFilePathNoSignal, string inFilePathNoDevice) {
+    Sugar.RENVIRELManager_SetStreamLinkIPCErrorScreenPaths(swigCPtr, inFilePathNoSignal, inFilePathNoDevice);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// inUseIpc is forwarded unchanged, and no pending-exception check follows.
+  /// </summary>
+  public void SwapStreamLinkToTimeshift(bool inUseIpc) {
+    Sugar.RENVIRELManager_SwapStreamLinkToTimeshift(swigCPtr, inUseIpc);
+  }
+
+  public void SwapStreamLinkToPreview(bool inUseIpc) {
+    Sugar.RENVIRELManager_SwapStreamLinkToPreview(swigCPtr, inUseIpc);
+  }
+
+  public void UpdateAudioRouting(string inPipelineID) {
+    Sugar.RENVIRELManager_UpdateAudioRouting(swigCPtr, inPipelineID);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public EGAVUTF8StringList GetSupportedVideoFormatsOnPreviewPipelineMainSource() {
+    EGAVUTF8StringList ret = new EGAVUTF8StringList(Sugar.RENVIRELManager_GetSupportedVideoFormatsOnPreviewPipelineMainSource(swigCPtr), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// The index is a plain int passed without bounds checks, and no pending-exception check follows.
+  /// </summary>
+  public void SetVideoFormatOnPreviewPipelineMainSource(int inVideoFormatListIndex) {
+    Sugar.RENVIRELManager_SetVideoFormatOnPreviewPipelineMainSource__SWIG_0(swigCPtr, inVideoFormatListIndex);
+  }
+
+  /// <summary>
+  /// colorString is forwarded unchanged. The format-only overload leaves it to the native default.
+  /// </summary>
+  public void SetVideoFormatOnPreviewPipelineMainSource(RENVIRELVideoFormat format, string colorString) {
+    Sugar.RENVIRELManager_SetVideoFormatOnPreviewPipelineMainSource__SWIG_1(swigCPtr, RENVIRELVideoFormat.getCPtr(format), colorString);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public void SetVideoFormatOnPreviewPipelineMainSource(RENVIRELVideoFormat format) {
+    Sugar.RENVIRELManager_SetVideoFormatOnPreviewPipelineMainSource__SWIG_2(swigCPtr, RENVIRELVideoFormat.getCPtr(format));
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public string GetCurrentVideoFormat() {
+    string ret = Sugar.RENVIRELManager_GetCurrentVideoFormat(swigCPtr);
+    return ret;
+  }
+
+  /// <summary>
+  /// inForTimeshift and inVideoOnly are forwarded unchanged. Shorter overloads leave the omitted
+  /// flags to native defaults.
+  /// </summary>
+  public RENVIRELResult StartPlayback(string inFilePath, IntPtr inWindowHandle, bool inForTimeshift, bool inVideoOnly) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartPlayback__SWIG_0(swigCPtr, inFilePath, inWindowHandle, inForTimeshift, inVideoOnly), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELResult StartPlayback(string inFilePath, IntPtr inWindowHandle, bool inForTimeshift) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartPlayback__SWIG_1(swigCPtr, inFilePath, inWindowHandle, inForTimeshift), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELResult StartPlayback(string inFilePath, IntPtr inWindowHandle) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartPlayback__SWIG_2(swigCPtr, inFilePath, inWindowHandle), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The parameterless overload leaves inForTimeshift to the native default.
+  /// </summary>
+  public void StopPlayback(bool inForTimeshift) {
+    Sugar.RENVIRELManager_StopPlayback__SWIG_0(swigCPtr, inForTimeshift);
+  }
+
+  public void StopPlayback() {
+    Sugar.RENVIRELManager_StopPlayback__SWIG_1(swigCPtr);
+  }
+
+  public void StoreThumbnailForFile(string MP4FilePath, string ThumbnailPath) {
+    Sugar.RENVIRELManager_StoreThumbnailForFile(swigCPtr, MP4FilePath, ThumbnailPath);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// No pending-exception check follows, so failures appear only in the returned result.
+  /// </summary>
+  public RENVIRELResult StartTimeshift() {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartTimeshift(swigCPtr), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// inCallerName is forwarded as given. The single-argument overload leaves inForRestart to the
+  /// native default.
+  /// </summary>
+  public void StopTimeshift(string inCallerName, bool inForRestart) {
+    Sugar.RENVIRELManager_StopTimeshift__SWIG_0(swigCPtr, inCallerName, inForRestart);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public void StopTimeshift(string inCallerName) {
+    Sugar.RENVIRELManager_StopTimeshift__SWIG_1(swigCPtr, inCallerName);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public RENVIRELResult PauseTimeshift(bool inPause) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_PauseTimeshift(swigCPtr, inPause), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// The timestamp is passed by pointer. Null becomes a zero pointer.
+  /// </summary>
+  public RENVIRELResult SetTimeshiftPosition(RENVIRELTimestamp inTimestamp) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_SetTimeshiftPosition(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestamp)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public RENVIRELRecordingState GetRecordingState() {
+    // The cast does not validate the native integer against RENVIRELRecordingState.
+    RENVIRELRecordingState ret = (RENVIRELRecordingState)Sugar.RENVIRELManager_GetRecordingState(swigCPtr);
+    return ret;
+  }
+
+  /// <summary>
+  /// inDurationMS is a 64-bit count of milliseconds. For example, 30 seconds of replay is passed as
+  /// 30000.
+  /// </summary>
+  public RENVIRELResult SetInstantReplayPositions(RENVIRELTimestamp inTimestampStart, long inDurationMS, bool inUseIpc) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_SetInstantReplayPositions(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestampStart), inDurationMS, inUseIpc), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void SetInstantReplayToLive() {
+    Sugar.RENVIRELManager_SetInstantReplayToLive(swigCPtr);
+  }
+
+  /// <summary>
+  /// The getter wraps the native member without owning it and builds a new wrapper on every read.
+  /// Disposing the returned Player never touches the pipeline. The setter passes the handle of
+  /// value, and null becomes a zero pointer.
+  /// </summary>
+  public RENVIRELManager.Player mFilePlayerPipeline {
+    set {
+      Sugar.RENVIRELManager_mFilePlayerPipeline_set(swigCPtr, RENVIRELManager.Player.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = Sugar.RENVIRELManager_mFilePlayerPipeline_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new RENVIRELManager.Player(cPtr, false);
+    } 
+  }
+
+  /// <summary>
+  /// Same ownership rules as mFilePlayerPipeline. Each read builds a fresh non-owning Player, and
+  /// disposing it leaves the native pipeline alone.
+  /// </summary>
+  public RENVIRELManager.Player mTimeshiftPipeline {
+    set {
+      Sugar.RENVIRELManager_mTimeshiftPipeline_set(swigCPtr, RENVIRELManager.Player.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = Sugar.RENVIRELManager_mTimeshiftPipeline_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new RENVIRELManager.Player(cPtr, false);
+    } 
+  }
+
+  /// <summary>
+  /// Each read returns a fresh non-owning view of the native member. Null means the native pointer
+  /// was null. Null set through the setter becomes a zero pointer.
+  /// </summary>
+  public SWIGTYPE_p_std__shared_ptrT_RENVIRELTimeshiftInformation_t mTimeshiftInfo {
+    set {
+      Sugar.RENVIRELManager_mTimeshiftInfo_set(swigCPtr, SWIGTYPE_p_std__shared_ptrT_RENVIRELTimeshiftInformation_t.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = Sugar.RENVIRELManager_mTimeshiftInfo_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_std__shared_ptrT_RENVIRELTimeshiftInformation_t(cPtr, false);
+    } 
+  }
+
+  /// <summary>
+  /// A plain bool read from and written to the native member on every access. Nothing is cached on
+  /// the managed side.
+  /// </summary>
+  public bool mTimeshiftPositionChangedWhilePaused {
+    set {
+      Sugar.RENVIRELManager_mTimeshiftPositionChangedWhilePaused_set(swigCPtr, value);
+    } 
+    get {
+      bool ret = Sugar.RENVIRELManager_mTimeshiftPositionChangedWhilePaused_get(swigCPtr);
+      return ret;
+    } 
+  }
+
+  public void StopCurrentPipelines() {
+    Sugar.RENVIRELManager_StopCurrentPipelines(swigCPtr);
+  }
+
+  public void RestartPreviousPipelines() {
+    Sugar.RENVIRELManager_RestartPreviousPipelines(swigCPtr);
+  }
+
+  public void AddLiveCommentarySource() {
+    Sugar.RENVIRELManager_AddLiveCommentarySource(swigCPtr);
+  }
+
+  public void RemoveLiveCommentarySource() {
+    Sugar.RENVIRELManager_RemoveLiveCommentarySource(swigCPtr);
+  }
+
+  public RENVIRELPropertyDescriptorList GetObjectProperties(string inObjectID) {
+    RENVIRELPropertyDescriptorList ret = new RENVIRELPropertyDescriptorList(Sugar.RENVIRELManager_GetObjectProperties(swigCPtr, inObjectID), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool IsReadOnlyProperty(string inObjectID, string inName) {
+    bool ret = Sugar.RENVIRELManager_IsReadOnlyProperty(swigCPtr, inObjectID, inName);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool HasProperty(string inObjectID, string inName) {
+    bool ret = Sugar.RENVIRELManager_HasProperty(swigCPtr, inObjectID, inName);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The value is a 64-bit long forwarded without range checks.
+  /// </summary>
+  public void SetIntProperty(string inObjectID, string inName, long inValue) {
+    Sugar.RENVIRELManager_SetIntProperty(swigCPtr, inObjectID, inName, inValue);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public long GetIntProperty(string inObjectID, string inName) {
+    long ret = Sugar.RENVIRELManager_GetIntProperty(swigCPtr, inObjectID, inName);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void SetDoubleProperty(string inObjectID, string inName, double inValue) {
+    Sugar.RENVIRELManager_SetDoubleProperty(swigCPtr, inObjectID, inName, inValue);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public double GetDoubleProperty(string inObjectID, string inName) {
+    double ret = Sugar.RENVIRELManager_GetDoubleProperty(swigCPtr, inObjectID, inName);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void SetStringProperty(string inObjectID, string inName, string inValue) {
+    Sugar.RENVIRELManager_SetStringProperty(swigCPtr, inObjectID, inName, inValue);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public string GetStringProperty(string inObjectID, string inName) {
+    string ret = Sugar.RENVIRELManager_GetStringProperty(swigCPtr, inObjectID, inName);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void SetJsonProperty(string inObjectID, string inName, string inValue) {
+    Sugar.RENVIRELManager_SetJsonProperty(swigCPtr, inObjectID, inName, inValue);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public string GetJsonProperty(string inObjectID, string inName) {
+    string ret = Sugar.RENVIRELManager_GetJsonProperty(swigCPtr, inObjectID, inName);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The size is passed by pointer. Null becomes a zero pointer.
+  /// </summary>
+  public void SetSizeProperty(string inObjectID, string inName, ALRAFENSizeInteger inSize) {
+    Sugar.RENVIRELManager_SetSizeProperty(swigCPtr, inObjectID, inName, ALRAFENSizeInteger.getCPtr(inSize));
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// The returned size owns its native object.
+  /// </summary>
+  public ALRAFENSizeInteger GetSizeProperty(string inObjectID, string inName) {
+    ALRAFENSizeInteger ret = new ALRAFENSizeInteger(Sugar.RENVIRELManager_GetSizeProperty(swigCPtr, inObjectID, inName), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void SetBoolProperty(string inObjectID, string inName, bool inValue) {
+    Sugar.RENVIRELManager_SetBoolProperty(swigCPtr, inObjectID, inName, inValue);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public bool GetBoolProperty(string inObjectID, string inName) {
+    bool ret = Sugar.RENVIRELManager_GetBoolProperty(swigCPtr, inObjectID, inName);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The tri-state is sent as its integer value.
+  /// </summary>
+  public void SetTriStateProperty(string inObjectID, string inName, RENVIRELTriState inValue) {
+    Sugar.RENVIRELManager_SetTriStateProperty(swigCPtr, inObjectID, inName, (int)inValue);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// The tri-state comes back as an integer and is cast without a range check.
+  /// </summary>
+  public RENVIRELTriState GetTriStateProperty(string inObjectID, string inName) {
+    int ret = Sugar.RENVIRELManager_GetTriStateProperty(swigCPtr, inObjectID, inName);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return (RENVIRELTriState)ret;
+  }
+
+  public void ExecuteCommandProperty(string inObjectID, string inName) {
+    Sugar.RENVIRELManager_ExecuteCommandProperty(swigCPtr, inObjectID, inName);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// The observer crosses as a native shared_ptr wrapper rather than a raw handle. A null wrapper
+  /// becomes a zero pointer through getCPtr.
+  /// </summary>
+  public void AddObserver(SWIGTYPE_p_std__shared_ptrT_KVObserver_t inObserver, string inPropertyName) {
+    Sugar.RENVIRELManager_AddObserver(swigCPtr, SWIGTYPE_p_std__shared_ptrT_KVObserver_t.getCPtr(inObserver), inPropertyName);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public void RemoveObserver(SWIGTYPE_p_std__shared_ptrT_KVObserver_t inObserver, string inPropertyName) {
+    Sugar.RENVIRELManager_RemoveObserver(swigCPtr, SWIGTYPE_p_std__shared_ptrT_KVObserver_t.getCPtr(inObserver), inPropertyName);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Only the observer's raw handle is passed. HandleRef keeps the managed KVObserver alive for the
+  /// length of this call only, and nothing here holds it afterwards. No pending-exception check
+  /// follows.
+  /// </summary>
+  public void AddRawObserver(KVObserver inObserver, string inPropertyName) {
+    Sugar.RENVIRELManager_AddRawObserver(swigCPtr, KVObserver.getCPtr(inObserver), inPropertyName);
+  }
+
+  public void RemoveRawObserver(KVObserver inObserver, string inPropertyName) {
+    Sugar.RENVIRELManager_RemoveRawObserver(swigCPtr, KVObserver.getCPtr(inObserver), inPropertyName);
+  }
+
+  /// <summary>
+  /// inInternal is forwarded unchanged. The single-argument overload leaves that flag to the native
+  /// default. No pending-exception check follows either overload.
+  /// </summary>
+  public void AddDeviceChangeObserver(KVObserver inObserver, bool inInternal) {
+    Sugar.RENVIRELManager_AddDeviceChangeObserver__SWIG_0(swigCPtr, KVObserver.getCPtr(inObserver), inInternal);
+  }
+
+  public void AddDeviceChangeObserver(KVObserver inObserver) {
+    Sugar.RENVIRELManager_AddDeviceChangeObserver__SWIG_1(swigCPtr, KVObserver.getCPtr(inObserver));
+  }
+
+  /// <summary>
+  /// Takes the same inInternal flag as AddDeviceChangeObserver. Only a removal call that is given
+  /// the same observer handle can refer to the same registration.
+  /// </summary>
+  public void RemoveDeviceChangeObserver(KVObserver inObserver, bool inInternal) {
+    Sugar.RENVIRELManager_RemoveDeviceChangeObserver__SWIG_0(swigCPtr, KVObserver.getCPtr(inObserver), inInternal);
+  }
+
+  public void RemoveDeviceChangeObserver(KVObserver inObserver) {
+    Sugar.RENVIRELManager_RemoveDeviceChangeObserver__SWIG_1(swigCPtr, KVObserver.getCPtr(inObserver));
+  }
+
+  public bool IsBonjourInstalled() {
+    bool ret = Sugar.RENVIRELManager_IsBonjourInstalled(swigCPtr);
+    return ret;
+  }
+
+  public RENVIRELUnitStatistics GetUnitStatistics(string inObjectID) {
+    RENVIRELUnitStatistics ret = new RENVIRELUnitStatistics(Sugar.RENVIRELManager_GetUnitStatistics(swigCPtr, inObjectID), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// inCPU is forwarded as given. The returned statistics object owns its native object.
+  /// </summary>
+  public RENVIRELMemoryPoolStatistics GetMemoryPoolStatistics(bool inCPU) {
+    RENVIRELMemoryPoolStatistics ret = new RENVIRELMemoryPoolStatistics(Sugar.RENVIRELManager_GetMemoryPoolStatistics(swigCPtr, inCPU), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// The returned logger wrapper owns its native shared_ptr object.
+  /// </summary>
+  public SWIGTYPE_p_std__shared_ptrT_RENVIRELFileLogger_t GetRecordingsLogger() {
+    SWIGTYPE_p_std__shared_ptrT_RENVIRELFileLogger_t ret = new SWIGTYPE_p_std__shared_ptrT_RENVIRELFileLogger_t(Sugar.RENVIRELManager_GetRecordingsLogger(swigCPtr), true);
+    return ret;
+  }
+
+  public RENVIRELResult DeleteTempFiles() {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_DeleteTempFiles(swigCPtr), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// pData must point to at least inDataLen readable bytes. The length is a short, so one command
+  /// carries at most 32767 bytes. A negative value is passed on unchanged. inCommandID is a 64-bit
+  /// value forwarded without checks.
+  /// </summary>
+  public RENVIRELResult GC4K60S_Plus_WriteCustomCommand(string inObjectID, long inCommandID, IntPtr pData, short inDataLen) {
+    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_GC4K60S_Plus_WriteCustomCommand(swigCPtr, inObjectID, inCommandID, pData, inDataLen), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// pData must be writable for at least inMaxDataLen bytes, limited to 32767 by the short type.
+  /// The short return value is passed back exactly as the native call produced it.
+  /// </summary>
+  public short GC4K60S_Plus_ReadCustomCommand(string inObjectID, long inCommandID, IntPtr pData, short inMaxDataLen) {
+    short ret = Sugar.RENVIRELManager_GC4K60S_Plus_ReadCustomCommand(swigCPtr, inObjectID, inCommandID, pData, inMaxDataLen);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Each read builds a fresh non-owning view of the native member. Null set here becomes a zero
+  /// pointer.
+  /// </summary>
+  public ALRAFENPointInteger mTestRectanglePosition {
+    set {
+      Sugar.RENVIRELManager_mTestRectanglePosition_set(swigCPtr, ALRAFENPointInteger.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = Sugar.RENVIRELManager_mTestRectanglePosition_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new ALRAFENPointInteger(cPtr, false);
+    } 
+  }
+
+  public void Test_SetRectanglePosition(ALRAFENPointInteger inPos) {
+    Sugar.RENVIRELManager_Test_SetRectanglePosition(swigCPtr, ALRAFENPointInteger.getCPtr(inPos));
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
+  public ALRAFENPointInteger Test_GetRectanglePosition() {
+    ALRAFENPointInteger ret = new ALRAFENPointInteger(Sugar.RENVIRELManager_Test_GetRectanglePosition(swigCPtr), true);
+    return ret;
+  }
+
+  public SWIGTYPE_p_RENVIRELMemoryPoolRAMPtr GetMemoryPoolRAM() {
+    SWIGTYPE_p_RENVIRELMemoryPoolRAMPtr ret = new SWIGTYPE_p_RENVIRELMemoryPoolRAMPtr(Sugar.RENVIRELManager_GetMemoryPoolRAM(swigCPtr), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// The GPU ID is an unsigned 64-bit value forwarded unchanged. The returned pool wrapper owns its
+  /// native object.
+  /// </summary>
+  public SWIGTYPE_p_RENVIRELMemoryPoolGPUPtr GetMemoryPoolGPU(ulong inGPUId) {
+    SWIGTYPE_p_RENVIRELMemoryPoolGPUPtr ret = new SWIGTYPE_p_RENVIRELMemoryPoolGPUPtr(Sugar.RENVIRELManager_GetMemoryPoolGPU(swigCPtr, inGPUId), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// Returns an owning wrapper around an opaque native json object. No accessors for its content
+  /// are exposed here.
+  /// </summary>
+  public SWIGTYPE_p_nlohmann__json GetUnitNameIDAsJson(string inUnitID) {
+    SWIGTYPE_p_nlohmann__json ret = new SWIGTYPE_p_nlohmann__json(Sugar.RENVIRELManager_GetUnitNameIDAsJson(swigCPtr, inUnitID), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public SWIGTYPE_p_nlohmann__json GetPreviewPipelineNameIDAsJson() {
+    SWIGTYPE_p_nlohmann__json ret = new SWIGTYPE_p_nlohmann__json(Sugar.RENVIRELManager_GetPreviewPipelineNameIDAsJson(swigCPtr), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// The descriptor is passed by pointer. Null becomes a zero pointer.
+  /// </summary>
+  public SWIGTYPE_p_nlohmann__json GetUnitPropertiesAsJson(RENVIRELUnitDescriptor inUnitDescriptor) {
+    SWIGTYPE_p_nlohmann__json ret = new SWIGTYPE_p_nlohmann__json(Sugar.RENVIRELManager_GetUnitPropertiesAsJson(swigCPtr, RENVIRELUnitDescriptor.getCPtr(inUnitDescriptor)), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public SWIGTYPE_p_nlohmann__json GetUnitPropertyiesAsJson(string inUnitID) {
+    SWIGTYPE_p_nlohmann__json ret = new SWIGTYPE_p_nlohmann__json(Sugar.RENVIRELManager_GetUnitPropertyiesAsJson(swigCPtr, inUnitID), true);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public SWIGTYPE_p_nlohmann__json GetPreviewPipelinePropertiesAsJson() {
+    SWIGTYPE_p_nlohmann__json ret = new SWIGTYPE_p_nlohmann__json(Sugar.RENVIRELManager_GetPreviewPipelinePropertiesAsJson(swigCPtr), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// Returns a non-owning wrapper, or null when the native side returns no handler. Disposing it
+  /// leaves the native handler alone.
+  /// </summary>
+  public RENVIRELManagerDeviceChangeHandler GetDeviceChangeHandler() {
+    IntPtr cPtr = Sugar.RENVIRELManager_GetDeviceChangeHandler(swigCPtr);
+    return (cPtr == IntPtr.Zero) ? null : new RENVIRELManagerDeviceChangeHandler(cPtr, false);
+  }
+
+  /// <summary>
+  /// Each read returns a fresh non-owning view of the native map. The native side keeps its own
+  /// copy regardless of what happens to the returned wrapper.
+  /// </summary>
+  public SWIGTYPE_p_std__mapT_unsigned_long_long_RENVIRELMemoryPoolGPUPtr_std__lessT_unsigned_long_long_t_t mMemoryPoolGPU {
+    set {
+      Sugar.RENVIRELManager_mMemoryPoolGPU_set(swigCPtr, SWIGTYPE_p_std__mapT_unsigned_long_long_RENVIRELMemoryPoolGPUPtr_std__lessT_unsigned_long_long_t_t.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = Sugar.RENVIRELManager_mMemoryPoolGPU_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_std__mapT_unsigned_long_long_RENVIRELMemoryPoolGPUPtr_std__lessT_unsigned_long_long_t_t(cPtr, false);
+    } 
+  }
+
+  public class Player : IDisposable {
+    private HandleRef swigCPtr;
+    protected bool swigCMemOwn;
+
+    internal Player(IntPtr cPtr, bool cMemoryOwn) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
+    /// <summary>
+    /// Null becomes a zero handle, so passing null hands a null pointer to the native side instead
+    /// of failing here.
+    /// </summary>
+    internal static HandleRef getCPtr(RENVIRELManager.Player obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    ~Player() {
+      Dispose(false);
+    }
+
+    public void Dispose() {
+      Dispose(true);
+      GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Deletes the native player only when this wrapper owns it. Wrappers returned by
+    /// mFilePlayerPipeline and mTimeshiftPipeline are built with ownership false, so disposing them
+    /// never deletes a pipeline.
+    /// </summary>
+    protected virtual void Dispose(bool disposing) {
+      lock(this) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            // The flag is cleared before the delete. Together with the zeroed handle, this means
+            // the native delete runs at most once per wrapper.
+            Sugar.delete_RENVIRELManager_Player(swigCPtr);
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+      }
+    }
+
+    /// <summary>
+    /// A static native constant wrapped without ownership. A new wrapper is built on every read,
+    /// and disposing it frees nothing.
+    /// </summary>
+    public static RENVIRELDuration kMinimalAllowedPositionChange {
+      get {
+        IntPtr cPtr = Sugar.RENVIRELManager_Player_kMinimalAllowedPositionChange_get();
+        return (cPtr == IntPtr.Zero) ? null : new RENVIRELDuration(cPtr, false);
+      }
+    }
+
+    /// <summary>
+    /// outPlayerPipeline is passed by handle, not returned. The caller supplies the holder object.
+    /// inVideoOnly is forwarded unchanged, and the shorter overload leaves it to the native
+    /// default.
+    /// </summary>
+    public RENVIRELResult Init(string inFilePath, IntPtr inWindowHandle, bool inForTimeshift, SWIGTYPE_p_RENVIRELPipelinePtr outPlayerPipeline, bool inVideoOnly) {
+      RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_Player_Init__SWIG_0(swigCPtr, inFilePath, inWindowHandle, inForTimeshift, SWIGTYPE_p_RENVIRELPipelinePtr.getCPtr(outPlayerPipeline), inVideoOnly), true);
+      if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public RENVIRELResult Init(string inFilePath, IntPtr inWindowHandle, bool inForTimeshift, SWIGTYPE_p_RENVIRELPipelinePtr outPlayerPipeline) {
+      RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_Player_Init__SWIG_1(swigCPtr, inFilePath, inWindowHandle, inForTimeshift, SWIGTYPE_p_RENVIRELPipelinePtr.getCPtr(outPlayerPipeline)), true);
+      if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public void DeInit() {
+      Sugar.RENVIRELManager_Player_DeInit(swigCPtr);
+    }
+
+    public bool IsInitialized() {
+      bool ret = Sugar.RENVIRELManager_Player_IsInitialized(swigCPtr);
+      return ret;
+    }
+
+    public RENVIRELResult Play() {
+      RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_Player_Play(swigCPtr), true);
+      return ret;
+    }
+
+    public RENVIRELResult Pause() {
+      RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_Player_Pause(swigCPtr), true);
+      return ret;
+    }
+
+    public bool GetAudioMute() {
+      bool ret = Sugar.RENVIRELManager_Player_GetAudioMute(swigCPtr);
+      return ret;
+    }
+
+    public RENVIRELResult SetAudioMute(bool inMuteAudio) {
+      RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_Player_SetAudioMute(swigCPtr, inMuteAudio), true);
+      return ret;
+    }
+
+    public void SetLive(bool inIsLive) {
+      Sugar.RENVIRELManager_Player_SetLive(swigCPtr, inIsLive);
+    }
+
+    /// <summary>
+    /// The mode crosses as its integer value. Disabled is 0 and Enabled is 1, and these must keep
+    /// matching the native enum.
+    /// </summary>
+    public void SetScrubbing(RENVIRELManager.Player.ScrubbingMode inMode) {
+      Sugar.RENVIRELManager_Player_SetScrubbing(swigCPtr, (int)inMode);
+    }
+
+    /// <summary>
+    /// The returned status owns its native object. Its position and offset getters return
+    /// non-owning views into that object, so read them before disposing the status.
+    /// </summary>
+    public RENVIRELManager.Player.PlayerStatus GetPlayerStatus() {
+      RENVIRELManager.Player.PlayerStatus ret = new RENVIRELManager.Player.PlayerStatus(Sugar.RENVIRELManager_Player_GetPlayerStatus(swigCPtr), true);
+      return ret;
+    }
+
+    public RENVIRELResult SetCurrentPosition(RENVIRELTimestamp inTimestamp, bool inForScrubbing) {
+      RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_Player_SetCurrentPosition__SWIG_0(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestamp), inForScrubbing), true);
+      if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public RENVIRELResult SetCurrentPosition(RENVIRELTimestamp inTimestamp) {
+      RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_Player_SetCurrentPosition__SWIG_1(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestamp)), true);
+      if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public string GetPipelineID() {
+      string ret = Sugar.RENVIRELManager_Player_GetPipelineID(swigCPtr);
+      return ret;
+    }
+
+    public void SetDecodingSettings() {
+      Sugar.RENVIRELManager_Player_SetDecodingSettings(swigCPtr);
+    }
+
+    /// <summary>
+    /// A non-owning view into this Player's native object. It must not outlive the Player it was
+    /// read from.
+    /// </summary>
+    public RENVIRELTimestamp mPositionWhenPaused {
+      set {
+        Sugar.RENVIRELManager_Player_mPositionWhenPaused_set(swigCPtr, RENVIRELTimestamp.getCPtr(value));
+      } 
+      get {
+        IntPtr cPtr = Sugar.RENVIRELManager_Player_mPositionWhenPaused_get(swigCPtr);
+        return (cPtr == IntPtr.Zero) ? null : new RENVIRELTimestamp(cPtr, false);
+      } 
+    }
+
+    /// <summary>
+    /// The only constructor that creates an owning Player, and so the only path whose Dispose runs
+    /// the native delete.
+    /// </summary>
+    public Player() : this(Sugar.new_RENVIRELManager_Player(), true) {
+    }
+
+    /// <summary>
+    /// A nested wrapper with the same ownership rules as Player. It deletes its native object only
+    /// when built by the public constructor or returned owned from GetPlayerStatus.
+    /// </summary>
+    public class PlayerStatus : IDisposable {
+      private HandleRef swigCPtr;
+      protected bool swigCMemOwn;
+
+      internal PlayerStatus(IntPtr cPtr, bool cMemoryOwn) {
+        swigCMemOwn = cMemoryOwn;
+        swigCPtr = new HandleRef(this, cPtr);
+      }
+
+      ~PlayerStatus() {
+        Dispose(false);
+      }
+
+      public void Dispose() {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+      }
+
+      /// <summary>
+      /// The native status is deleted at most once. The handle is zeroed under the lock, so the
+      /// finalizer finds nothing left to free after an explicit Dispose.
+      /// </summary>
+      protected virtual void Dispose(bool disposing) {
+        lock(this) {
+          if (swigCPtr.Handle != IntPtr.Zero) {
+            if (swigCMemOwn) {
+              swigCMemOwn = false;
+              Sugar.delete_RENVIRELManager_Player_PlayerStatus(swigCPtr);
+            }
+            swigCPtr = new HandleRef(null, IntPtr.Zero);
+          }
+        }
+      }
+
+      public RENVIRELUnitState State {
+        set {
+          Sugar.RENVIRELManager_Player_PlayerStatus_State_set(swigCPtr, (int)value);
+        } 
+        get {
+          RENVIRELUnitState ret = (RENVIRELUnitState)Sugar.RENVIRELManager_Player_PlayerStatus_State_get(swigCPtr);
+          return ret;
+        } 
+      }
+
+      /// <summary>
+      /// The getter returns a non-owning view into this status's native object and builds a new
+      /// wrapper on every read. Do not keep it beyond the life of the PlayerStatus.
+      /// </summary>
+      public RENVIRELTimestamp MinimumPosition {
+        set {
+          Sugar.RENVIRELManager_Player_PlayerStatus_MinimumPosition_set(swigCPtr, RENVIRELTimestamp.getCPtr(value));
+        } 
+        get {
+          IntPtr cPtr = Sugar.RENVIRELManager_Player_PlayerStatus_MinimumPosition_get(swigCPtr);
+          return (cPtr == IntPtr.Zero) ? null : new RENVIRELTimestamp(cPtr, false);
+        } 
+      }
+
+      /// <summary>
+      /// Same view rules as MinimumPosition. A null value set here becomes a zero pointer.
+      /// </summary>
+      public RENVIRELTimestamp CurrentPosition {
+        set {
+          Sugar.RENVIRELManager_Player_PlayerStatus_CurrentPosition_set(swigCPtr, RENVIRELTimestamp.getCPtr(value));
+        } 
+        get {
+          IntPtr cPtr = Sugar.RENVIRELManager_Player_PlayerStatus_CurrentPosition_get(swigCPtr);
+          return (cPtr == IntPtr.Zero) ? null : new RENVIRELTimestamp(cPtr, false);
+        } 
+      }
+
+      /// <summary>
+      /// Same view rules as MinimumPosition.
+      /// </summary>
+      public RENVIRELTimestamp MaximumPosition {
+        set {
+          Sugar.RENVIRELManager_Player_PlayerStatus_MaximumPosition_set(swigCPtr, RENVIRELTimestamp.getCPtr(value));
+        } 
+        get {
+          IntPtr cPtr = Sugar.RENVIRELManager_Player_PlayerStatus_MaximumPosition_get(swigCPtr);
+          return (cPtr == IntPtr.Zero) ? null : new RENVIRELTimestamp(cPtr, false);
+        } 
+      }
+
+      public bool IsLive {
+        set {
+          Sugar.RENVIRELManager_Player_PlayerStatus_IsLive_set(swigCPtr, value);
+        } 
+        get {
+          bool ret = Sugar.RENVIRELManager_Player_PlayerStatus_IsLive_get(swigCPtr);
+          return ret;
+        } 
+      }
+
+      /// <summary>
+      /// Non-owning view into this status's native object. Null means the native member pointer was
+      /// null.
+      /// </summary>
+      public RENVIRELDuration OffsetFromLive {
+        set {
+          Sugar.RENVIRELManager_Player_PlayerStatus_OffsetFromLive_set(swigCPtr, RENVIRELDuration.getCPtr(value));
+        } 
+        get {
+          IntPtr cPtr = Sugar.RENVIRELManager_Player_PlayerStatus_OffsetFromLive_get(swigCPtr);
+          return (cPtr == IntPtr.Zero) ? null : new RENVIRELDuration(cPtr, false);
+        } 
+      }
+
+      public bool IsValid() {
+        bool ret = Sugar.RENVIRELManager_Player_PlayerStatus_IsValid(swigCPtr);
+        return ret;
+      }
+
+      /// <summary>
+      /// Named toString in lower case, so it does not override object.ToString. String
+      /// interpolation and the debugger will not call it.
+      /// </summary>
+      public string toString() {
+        string ret = Sugar.RENVIRELManager_Player_PlayerStatus_toString(swigCPtr);
+        return ret;
+      }
+
+      public PlayerStatus() : this(Sugar.new_RENVIRELManager_Player_PlayerStatus(), true) {
+      }
+
+    }
+
+    /// <summary>
+    /// Values are cast to int when passed to the native side, so the numbers must not change.
+    /// </summary>
+    public enum ScrubbingMode {
+      Disabled = 0,
+      Enabled = 1
+    }
+
+  }
+
+  /// <summary>
+  /// Passed to StartPreview as an integer. Default is 0 and LowLatencyVideoOnly is 1, and these
+  /// must keep matching the native enum.
+  /// </summary>
+  public enum PreviewMode {
+    Default = 0,
+    LowLatencyVideoOnly = 1
+  }
+
+}
+
+}

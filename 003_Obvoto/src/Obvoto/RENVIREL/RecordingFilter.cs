@@ -1,0 +1,70 @@
+namespace Obvoto.RENVIREL
+{
+    using System;
+
+    /// <summary>
+    /// Filter settings held in a native object. The category and the three strings are read and
+    /// written natively on every access.
+    /// </summary>
+    public class RecordingFilter : IDisposable
+    {
+        private System.Runtime.InteropServices.HandleRef swigCPtr;
+        protected bool swigCMemOwn;
+        internal RecordingFilter(IntPtr cPtr, bool cMemoryOwn)
+        {
+            this.swigCMemOwn = cMemoryOwn;
+            this.swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+        }
+        internal static System.Runtime.InteropServices.HandleRef getCPtr(RecordingFilter obj)
+        {
+            return ((obj == null) ? new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero) : obj.swigCPtr);
+        }
+        ~RecordingFilter()
+        {
+            this.Dispose(false);
+        }
+        public void Dispose()
+        {
+            this.Dispose(true);
+            System.GC.SuppressFinalize(this);
+        }
+        protected virtual void Dispose(bool disposing)
+        {
+            lock (this)
+            {
+                if (this.swigCPtr.Handle != IntPtr.Zero)
+                {
+                    if (this.swigCMemOwn)
+                    {
+                        this.swigCMemOwn = false;
+                        u.delete_RecordingFilter(this.swigCPtr);
+                    }
+                    this.swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
+                }
+            }
+        }
+        /// <summary>
+        /// Casting through int does not validate the enum, so an undefined FilterCategory value
+        /// reaches native code unchanged.
+        /// </summary>
+        public FilterCategory mCategory { get { return (FilterCategory)u.RecordingFilter_mCategory_get(this.swigCPtr); } set { u.RecordingFilter_mCategory_set(this.swigCPtr, (int)value); } }
+        public string mGame { get { string ret = u.RecordingFilter_mGame_get(this.swigCPtr); if (u.aa.ta) throw u.aa.Retrieve(); return ret; } set { u.RecordingFilter_mGame_set(this.swigCPtr, value); if (u.aa.ta) throw u.aa.Retrieve(); } }
+        public string mTag { get { string ret = u.RecordingFilter_mTag_get(this.swigCPtr); if (u.aa.ta) throw u.aa.Retrieve(); return ret; } set { u.RecordingFilter_mTag_set(this.swigCPtr, value); if (u.aa.ta) throw u.aa.Retrieve(); } }
+        public string mSmartFolder { get { string ret = u.RecordingFilter_mSmartFolder_get(this.swigCPtr); if (u.aa.ta) throw u.aa.Retrieve(); return ret; } set { u.RecordingFilter_mSmartFolder_set(this.swigCPtr, value); if (u.aa.ta) throw u.aa.Retrieve(); } }
+        /// <summary>
+        /// The category is cast to int without validation. The returned list owns its native
+        /// memory; disposing it frees that memory at once, otherwise the finalizer frees it later.
+        /// </summary>
+        public static EGAVUTF8StringList GetFileExtensionsForCategory(FilterCategory inCategory)
+        {
+            EGAVUTF8StringList ret = new EGAVUTF8StringList(u.RecordingFilter_GetFileExtensionsForCategory((int)inCategory), true);
+            return ret;
+        }
+
+        public RecordingFilter() : this(u.new_RecordingFilter(), true)
+        {
+        }
+
+    }
+
+}

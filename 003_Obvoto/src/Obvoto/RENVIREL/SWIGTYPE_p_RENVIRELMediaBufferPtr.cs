@@ -1,0 +1,21 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Obvoto.RENVIREL {
+
+  /// <summary>
+  /// An opaque native pointer. getCPtr turns a null wrapper into IntPtr.Zero for native calls.
+  /// </summary>
+  public class SWIGTYPE_p_RENVIRELMediaBufferPtr {
+    private HandleRef swigCPtr;
+
+    protected SWIGTYPE_p_RENVIRELMediaBufferPtr() {
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
+    }
+
+    internal static HandleRef getCPtr(SWIGTYPE_p_RENVIRELMediaBufferPtr obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+  }
+
+}
