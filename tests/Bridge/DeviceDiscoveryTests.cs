@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Concurrent;
+using System.Linq;
+using System.Net;
+using System.Net.NetworkInformation;
+using CSharpBridgeLibrary.DeviceDiscovery;
+using Makaretu.Dns;
+using Xunit;
+using BridgeLibrary = CSharpBridgeLibrary.CSharpBridgeLibrary;
+
+namespace Tests.Bridge
+{
+    public class DeviceDiscoveryTests
+    {
+        /// <summary>
+        /// A service announced on the loopback interface only (so nothing leaves this machine) is found
+        /// through the library as the host gets it: one DeviceAdded with ip:port and the deviceid TXT value,
+        /// and one DeviceRemoved after its goodbye.
+        /// </summary>
+        [Fact]
+        public void AnnouncedServiceIsAddedOnceAndRemovedAfterGoodbye()
+        {
+            string instance = "unit-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string id = instance + "._bridgetest._tcp.local";
+            BlockingCollection<string> added = new BlockingCollection<string>();
+            BlockingCollection<string> removed = new BlockingCollection<string>();
+
+            ICSharpBridgeDeviceDiscovery discovery;
+            BridgeLibrary.CreateDeviceDiscovery(out discovery);
+            CSharpBridgeDeviceDiscovery events = (CSharpBridgeDeviceDiscovery)discovery;
+            events.DeviceAdded += (deviceId, name, ipAddress, deviceID) => { if (deviceId == id) added.Add(name + " " + ipAddress + " " + deviceID); };
+            events.DeviceRemoved += deviceId => { if (deviceId == id) removed.Add(deviceId); };
+
+            using (MulticastService mdns = new MulticastService(nics => NetworkInterface.GetAllNetworkInterfaces().Where(nic => nic.NetworkInterfaceType == NetworkInterfaceType.Loopback)))
+            using (ServiceDiscovery advertiser = new ServiceDiscovery(mdns))
+            {
+                ServiceProfile profile = new ServiceProfile(instance, "_bridgetest._tcp", 6123, new[] { IPAddress.Loopback });
+                profile.AddProperty("deviceid", "XYZ789");
+                advertiser.Advertise(profile);
+                mdns.Start();
+                discovery.Start("_bridgetest._tcp", 1500);
+                try
+                {
+                    string device;
+                    Assert.True(added.TryTake(out device, 15000), "no DeviceAdded");
+                    Assert.Equal(instance + " 127.0.0.1:6123 XYZ789", device);
+
+                    advertiser.Unadvertise(profile);
+                    Assert.True(removed.TryTake(out device, 15000), "no DeviceRemoved");
+                    Assert.Equal(0, added.Count);
+                }
+                finally
+                {
+                    discovery.Stop();
+                }
+            }
+        }
+    }
+}
