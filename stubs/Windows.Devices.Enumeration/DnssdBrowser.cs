@@ -30,9 +30,10 @@ namespace Windows.Devices.Enumeration
     internal static class DnssdBrowser
     {
         /// <summary>
-        /// An instance that has not answered for this long is taken as gone.
+        /// An instance that has not answered the queries of this long is taken as gone (RFC 6762, section
+        /// 10.5: queries seen unanswered for 10 seconds).
         /// </summary>
-        private const int StaleAfterMs = 5000;
+        private const int StaleAfterMs = 10000;
 
         private static readonly object gate = new object();
         private static MulticastService mdns;
