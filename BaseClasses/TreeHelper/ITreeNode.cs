@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace BaseClasses.TreeHelper
+{
+    public interface ITreeNode
+    {
+        IEnumerable<ITreeNode> Children { get; }
+    }
+}
