@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using Microsoft.WindowsAPICodePack.Dialogs;
 using Obvoto.BaseClasses.Hotkeys;
-using Obvoto.BaseClasses.Log;
 using TorraRia.View_Model;
 using TorraRia.View_Model.Mixer;
 using TorraRia.View_Model.EGSM;
