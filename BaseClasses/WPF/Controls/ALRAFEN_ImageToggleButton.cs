@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls.Primitives;
 
-namespace GameCapture.Views.Controls
+namespace Obvoto.BaseClasses.WPF.Controls
 {
     public class ALRAFEN_ImageToggleButton : ToggleButton, INotifyPropertyChanged
     {

@@ -10,7 +10,7 @@ using System.Windows.Resources;
 using SharpVectors.Converters;
 using SharpVectors.Renderers.Wpf;
 
-namespace GameCapture.Views.Controls
+namespace Obvoto.BaseClasses.WPF.Controls
 {
     /// <summary>
     /// Loads an SVG from Source into a WPF Drawing and can recolour it. Consumers bind to Drawing

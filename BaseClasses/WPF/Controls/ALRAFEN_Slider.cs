@@ -3,7 +3,7 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 
-namespace GameCapture.Views.Controls
+namespace Obvoto.BaseClasses.WPF.Controls
 {
     /// <summary>
     /// Slider that can snap to DefaultValue while the thumb is dragged, and runs a command when a
