@@ -125,14 +125,15 @@ namespace Obvoto.BaseClasses.HttpServer
                     return; // stopped
                 }
                 lock (tasks)
-                    tasks.Add(ServeClientAsync(new Client(tcpClient)));
+                    tasks.Add(ServeClientAsync(tcpClient));
             }
         }
 
-        private async Task ServeClientAsync(Client client)
+        private async Task ServeClientAsync(TcpClient tcpClient)
         {
             try
             {
+                var client = new Client(tcpClient);
                 if (!await client.AcceptHandshakeAsync().ConfigureAwait(false))
                     return;
                 lock (clients)
@@ -161,7 +162,7 @@ namespace Obvoto.BaseClasses.HttpServer
             }
             finally
             {
-                client.Close();
+                tcpClient.Close();
             }
         }
 
