@@ -11,8 +11,9 @@ namespace Obvoto.BaseClasses.AutoUpdate
 {
     /// <summary>
     /// Asks the update server whether a newer version of the product is out, and offers it to the
-    /// user. The server is the appSetting "AutoUpdateServer" when the program's configuration has
-    /// one, else the first server given and then the second.
+    /// user. The server is the one that the appSetting "AutoUpdateServer" of the program's
+    /// configuration names (host and port); the server names that the program passes are not
+    /// asked, and without the setting there is no check.
     ///
     /// The question: GET http(s)://SERVER/update?product=P&amp;version=V&amp;beta=true|false&amp;language=L
     /// The answer: &lt;update version="1.2.3.4" url="download page"/&gt;, or &lt;update/&gt; when
@@ -20,6 +21,7 @@ namespace Obvoto.BaseClasses.AutoUpdate
     /// </summary>
     public class AutoUpdate
     {
+        private const string ServerSetting = "AutoUpdateServer";
         private const int timeOutMs = 10000;
         private readonly string language;
 
@@ -38,10 +40,16 @@ namespace Obvoto.BaseClasses.AutoUpdate
             bool silent, bool includeBeta, bool manualUpdate, bool showUpToDateMessage, bool useHttps, ref bool updateServerUnreachable, Window owner)
         {
             updateServerUnreachable = false;
+            string configuredServer = ConfigurationManager.AppSettings[ServerSetting];
+            if (string.IsNullOrEmpty(configuredServer))
+            {
+                Log.Instance.TraceLine(TraceLevel.Warning, "AutoUpdate: no update check, the appSetting " + ServerSetting + " is not set.");
+                return false;
+            }
             Update update;
             try
             {
-                update = FindUpdate(Servers(server, server2), productName, currentVersion, includeBeta, useHttps);
+                update = FindUpdate(configuredServer, productName, currentVersion, includeBeta, useHttps);
             }
             catch (WebException)
             {
@@ -79,43 +87,24 @@ namespace Obvoto.BaseClasses.AutoUpdate
             public string Url;
         }
 
-        private static string[] Servers(string server, string server2)
-        {
-            string configured = ConfigurationManager.AppSettings["AutoUpdateServer"];
-            return string.IsNullOrEmpty(configured) ? new[] { server, server2 } : new[] { configured };
-        }
-
         /// <summary>
-        /// The newer version that the first server to answer names, or null. Throws the
-        /// WebException of the last server when none answers.
+        /// The newer version that the server names, or null. Throws a WebException when the
+        /// server does not answer.
         /// </summary>
-        internal Update FindUpdate(string[] servers, string productName, string currentVersion, bool includeBeta, bool useHttps)
+        internal Update FindUpdate(string server, string productName, string currentVersion, bool includeBeta, bool useHttps)
         {
-            WebException failure = null;
-            foreach (string server in servers.Where(name => !string.IsNullOrEmpty(name)).Distinct())
+            string answer;
+            using (var client = new WebClientTimeOut { TimeOut = timeOutMs })
             {
-                string answer;
-                try
-                {
-                    using (var client = new WebClientTimeOut { TimeOut = timeOutMs })
-                    {
-                        answer = client.DownloadString((useHttps ? "https://" : "http://") + server + "/update?product=" + Uri.EscapeDataString(productName)
-                            + "&version=" + Uri.EscapeDataString(currentVersion) + "&beta=" + (includeBeta ? "true" : "false")
-                            + "&language=" + Uri.EscapeDataString(language ?? ""));
-                    }
-                }
-                catch (WebException exception)
-                {
-                    failure = exception;
-                    continue;
-                }
-                XElement update = XElement.Parse(answer);
-                string version = (string)update.Attribute("version");
-                if (string.IsNullOrEmpty(version) || ParseVersion(version) <= ParseVersion(currentVersion))
-                    return null;
-                return new Update { Version = version, Url = (string)update.Attribute("url") };
+                answer = client.DownloadString((useHttps ? "https://" : "http://") + server + "/update?product=" + Uri.EscapeDataString(productName)
+                    + "&version=" + Uri.EscapeDataString(currentVersion) + "&beta=" + (includeBeta ? "true" : "false")
+                    + "&language=" + Uri.EscapeDataString(language ?? ""));
             }
-            throw failure ?? new WebException("No update server is set.");
+            XElement update = XElement.Parse(answer);
+            string version = (string)update.Attribute("version");
+            if (string.IsNullOrEmpty(version) || ParseVersion(version) <= ParseVersion(currentVersion))
+                return null;
+            return new Update { Version = version, Url = (string)update.Attribute("url") };
         }
 
         /// <summary>

@@ -35,12 +35,12 @@ namespace Tests.BaseClasses
         }
 
         [Fact]
-        public async Task FindsANewerVersionOnTheSecondServerWhenTheFirstIsDown()
+        public async Task AsksTheServerAndFindsANewerVersion()
         {
             var (server, query, listener) = Serve("<update version=\"2.1.0.0\" url=\"http://127.0.0.1/setup\"/>");
             using (listener)
             {
-                var update = new AutoUpdate("Deutsch").FindUpdate(new[] { "127.0.0.1:1", server }, "Game Capture", "2.0.5.1", true, false);
+                var update = new AutoUpdate("Deutsch").FindUpdate(server, "Game Capture", "2.0.5.1", true, false);
                 Assert.Equal("2.1.0.0", update.Version);
                 Assert.Equal("http://127.0.0.1/setup", update.Url);
                 Assert.Equal("/update?product=Game%20Capture&version=2.0.5.1&beta=true&language=Deutsch", await query);
@@ -52,13 +52,13 @@ namespace Tests.BaseClasses
         {
             var (server, query, listener) = Serve("<update version=\"2.0.5\"/>");
             using (listener)
-                Assert.Null(new AutoUpdate("English").FindUpdate(new[] { server }, "Game Capture", "2.0.5.1", false, false));
+                Assert.Null(new AutoUpdate("English").FindUpdate(server, "Game Capture", "2.0.5.1", false, false));
         }
 
         [Fact]
         public void ReportsAnUnreachableServer()
         {
-            Assert.Throws<WebException>(() => new AutoUpdate("English").FindUpdate(new[] { "127.0.0.1:1" }, "Game Capture", "1.0", false, false));
+            Assert.Throws<WebException>(() => new AutoUpdate("English").FindUpdate("127.0.0.1:1", "Game Capture", "1.0", false, false));
         }
     }
 }
