@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-internal sealed partial class TorraRiaPINVOKE {
+internal partial class TorraRiaPINVOKE {
   /// <summary>
   /// Catches errors raised in native code and queues them as managed exceptions. Each SetPending
   /// method chains any exception already queued on this thread as the inner exception, so an

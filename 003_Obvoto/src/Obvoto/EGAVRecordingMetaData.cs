@@ -1,5 +1,5 @@
 namespace Obvoto {
-namespace EGAV {
+namespace RENVIREL {
 using System;
 using System.Runtime.InteropServices;
 

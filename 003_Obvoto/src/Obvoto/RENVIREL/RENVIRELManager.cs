@@ -3,7 +3,7 @@ namespace Obvoto.RENVIREL {
 using System;
 using System.Runtime.InteropServices;
 
-public class RENVIRELManager : IDisposable {
+public class EGAVManager : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -12,14 +12,14 @@ public class RENVIRELManager : IDisposable {
   /// this class creates for itself passes false, so only an internal caller passing true can reach
   /// the throwing branch in Dispose.
   /// </summary>
-  internal RENVIRELManager(IntPtr cPtr, bool cMemoryOwn) {
+  internal EGAVManager(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
     // HandleRef keeps this wrapper reachable for the length of each native call, so the finalizer
     // cannot run while the pointer is in use.
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  ~RENVIRELManager() {
+  ~EGAVManager() {
     Dispose(false);
   }
 

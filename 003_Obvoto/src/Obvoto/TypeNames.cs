@@ -1,0 +1,31 @@
+// The engine types stand under two prefixes: the wrappers use RENVIREL*, 002 and TorraRia EGAV*.
+// Each pair names one class. 002_GameCapture compiles this file too (linked in its project).
+global using EGAVCameraSettings = global::Obvoto.RENVIREL.RENVIRELCameraSettings;
+global using EGAVFilterDescriptor = global::Obvoto.RENVIREL.RENVIRELFilterDescriptor;
+global using EGAVFirmwareDesc = global::Obvoto.RENVIREL.RENVIRELFirmwareDesc;
+global using EGAVFirmwareUpdateInterface = global::Obvoto.RENVIREL.RENVIRELFirmwareUpdateInterface;
+global using EGAVFirmwareVersion = global::Obvoto.RENVIREL.RENVIRELFirmwareVersion;
+global using RENVIRELManager = global::Obvoto.RENVIREL.EGAVManager;
+global using EGAVPropertyKVPair = global::Obvoto.RENVIREL.RENVIRELPropertyKVPair;
+global using EGAVQueueStatistics = global::Obvoto.RENVIREL.RENVIRELQueueStatistics;
+global using EGAVRecordingTags = global::Obvoto.RENVIREL.RENVIRELRecordingTags;
+global using EGAVSmartFolderAtomicFilter = global::Obvoto.RENVIREL.RENVIRELSmartFolderAtomicFilter;
+global using EGAVVideoDecoderSelector = global::Obvoto.RENVIREL.RENVIRELVideoDecoderSelector;
+global using EGAVVideoEncoderBitRateLimits = global::Obvoto.RENVIREL.RENVIRELVideoEncoderBitRateLimits;
+global using EGAVVideoEncoderConfiguration = global::Obvoto.RENVIREL.RENVIRELVideoEncoderConfiguration;
+global using EGAVVideoEncoderDescriptor = global::Obvoto.RENVIREL.RENVIRELVideoEncoderDescriptor;
+global using EGAVVideoFormat = global::Obvoto.RENVIREL.RENVIRELVideoFormat;
+global using EGAVVideoFrameRateFpsExact = global::Obvoto.RENVIREL.RENVIRELVideoFrameRateFpsExact;
+global using EGAVVirtualCameraSettings = global::Obvoto.RENVIREL.RENVIRELVirtualCameraSettings;
+global using RENVIRELDeviceID = global::Obvoto.RENVIREL.EGAVDeviceID;
+global using RENVIRELDuration = global::Obvoto.RENVIREL.EGAVDuration;
+global using RENVIRELEngineSettings = global::Obvoto.RENVIREL.EGAVEngineSettings;
+global using RENVIRELManagerDeviceChangeHandler = global::Obvoto.RENVIREL.EGAVManagerDeviceChangeHandler;
+global using RENVIRELMediaFormat = global::Obvoto.RENVIREL.EGAVMediaFormat;
+global using RENVIRELRecordingMetaData = global::Obvoto.RENVIREL.EGAVRecordingMetaData;
+global using RENVIRELResult = global::Obvoto.RENVIREL.EGAVResult;
+global using RENVIRELSmartFolderFilterBase = global::Obvoto.RENVIREL.EGAVSmartFolderFilterBase;
+global using RENVIRELSourceDescriptor = global::Obvoto.RENVIREL.EGAVSourceDescriptor;
+global using RENVIRELUnitStatistics = global::Obvoto.RENVIREL.EGAVUnitStatistics;
+global using RENVIRELVideoEncoderDescriptorList = global::Obvoto.RENVIREL.EGAVVideoEncoderDescriptorList;
+global using SWIGTYPE_p_std__shared_ptrT_EGAVMediaFormat_t = global::Obvoto.RENVIREL.SWIGTYPE_p_std__shared_ptrT_RENVIRELMediaFormat_t;
