@@ -1339,6 +1339,62 @@ internal partial class TorraRiaPINVOKE {
   public static extern void EGAVMediaFormat_mFormatIndex_set(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVMediaTypeString")]
   public static extern string EGAVMediaTypeString(int jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVPropertyDescriptor_mName_get")]
+  public static extern string EGAVPropertyDescriptor_mName_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVPropertyDescriptor_mName_set")]
+  public static extern void EGAVPropertyDescriptor_mName_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVPropertyDescriptor_mReadOnly_get")]
+  public static extern bool EGAVPropertyDescriptor_mReadOnly_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVPropertyDescriptor_mReadOnly_set")]
+  public static extern void EGAVPropertyDescriptor_mReadOnly_set(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVPropertyDescriptor_mType_get")]
+  public static extern int EGAVPropertyDescriptor_mType_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVPropertyDescriptor_mType_set")]
+  public static extern void EGAVPropertyDescriptor_mType_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVQueueStatisticsList_Add")]
+  public static extern void EGAVQueueStatisticsList_Add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVQueueStatisticsList_Clear")]
+  public static extern void EGAVQueueStatisticsList_Clear(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVQueueStatisticsList_getitem")]
+  public static extern global::System.IntPtr EGAVQueueStatisticsList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVQueueStatisticsList_size")]
+  public static extern uint EGAVQueueStatisticsList_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingHelper_DeleteRecording")]
+  public static extern global::System.IntPtr EGAVRecordingHelper_DeleteRecording(string jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingHelper_DeleteSmartFolders")]
+  public static extern global::System.IntPtr EGAVRecordingHelper_DeleteSmartFolders(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingHelper_Deserialize")]
+  public static extern global::System.IntPtr EGAVRecordingHelper_Deserialize(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingHelper_Escape")]
+  public static extern string EGAVRecordingHelper_Escape(string jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingHelper_EvaluateSmartFolder")]
+  public static extern global::System.IntPtr EGAVRecordingHelper_EvaluateSmartFolder(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingHelper_GetCurrentRecordings__SWIG_0")]
+  public static extern global::System.IntPtr EGAVRecordingHelper_GetCurrentRecordings__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingHelper_GetCurrentRecordings__SWIG_1")]
+  public static extern global::System.IntPtr EGAVRecordingHelper_GetCurrentRecordings__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingHelper_GetCurrentRecordings__SWIG_2")]
+  public static extern global::System.IntPtr EGAVRecordingHelper_GetCurrentRecordings__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingHelper_GetEGAVRecordingHelper")]
+  public static extern global::System.IntPtr EGAVRecordingHelper_GetEGAVRecordingHelper();
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingHelper_GetReferencingSmartFolders")]
+  public static extern global::System.IntPtr EGAVRecordingHelper_GetReferencingSmartFolders(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingHelper_SetRecordingPath")]
+  public static extern void EGAVRecordingHelper_SetRecordingPath(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingHelper_SubmitSmartFolder")]
+  public static extern global::System.IntPtr EGAVRecordingHelper_SubmitSmartFolder(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingHelper_UpdateRecording")]
+  public static extern global::System.IntPtr EGAVRecordingHelper_UpdateRecording(string jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingHelper_WriteMetaDataMP4")]
+  public static extern global::System.IntPtr EGAVRecordingHelper_WriteMetaDataMP4(string jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingList_Add")]
+  public static extern void EGAVRecordingList_Add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingList_Clear")]
+  public static extern void EGAVRecordingList_Clear(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingList_getitem")]
+  public static extern global::System.IntPtr EGAVRecordingList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingList_size")]
+  public static extern uint EGAVRecordingList_size(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingMetaData_AssignFrom")]
   public static extern global::System.IntPtr EGAVRecordingMetaData_AssignFrom(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVRecordingMetaData_Content_IsEqual")]
@@ -1669,6 +1725,30 @@ internal partial class TorraRiaPINVOKE {
   public static extern string EGAVResult_toString(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSetProductNames")]
   public static extern void EGAVSetProductNames(string jarg1, string jarg2, string jarg3);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSinkDescriptorList_Add")]
+  public static extern void EGAVSinkDescriptorList_Add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSinkDescriptorList_Clear")]
+  public static extern void EGAVSinkDescriptorList_Clear(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSinkDescriptorList_getitem")]
+  public static extern global::System.IntPtr EGAVSinkDescriptorList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSinkDescriptorList_size")]
+  public static extern uint EGAVSinkDescriptorList_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSinkDescriptor_mType_get")]
+  public static extern int EGAVSinkDescriptor_mType_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSinkDescriptor_mType_set")]
+  public static extern void EGAVSinkDescriptor_mType_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSinkDescriptor_mUnit_get")]
+  public static extern global::System.IntPtr EGAVSinkDescriptor_mUnit_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSinkDescriptor_mUnit_set")]
+  public static extern void EGAVSinkDescriptor_mUnit_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSmartFolderCompositeFilter_GetFilter1")]
+  public static extern global::System.IntPtr EGAVSmartFolderCompositeFilter_GetFilter1(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSmartFolderCompositeFilter_GetFilter2")]
+  public static extern global::System.IntPtr EGAVSmartFolderCompositeFilter_GetFilter2(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSmartFolderCompositeFilter_mOperation_get")]
+  public static extern int EGAVSmartFolderCompositeFilter_mOperation_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSmartFolderCompositeFilter_mOperation_set")]
+  public static extern void EGAVSmartFolderCompositeFilter_mOperation_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSmartFolderConstants_And_get")]
   public static extern string EGAVSmartFolderConstants_And_get();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSmartFolderConstants_ClosingBracket_get")]
@@ -1787,6 +1867,14 @@ internal partial class TorraRiaPINVOKE {
   public static extern global::System.IntPtr EGAVSmartFolderResult_mSmartFolderIdList_get(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSmartFolderResult_mSmartFolderIdList_set")]
   public static extern void EGAVSmartFolderResult_mSmartFolderIdList_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceDescriptorList_Add")]
+  public static extern void EGAVSourceDescriptorList_Add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceDescriptorList_Clear")]
+  public static extern void EGAVSourceDescriptorList_Clear(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceDescriptorList_getitem")]
+  public static extern global::System.IntPtr EGAVSourceDescriptorList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceDescriptorList_size")]
+  public static extern uint EGAVSourceDescriptorList_size(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceDescriptor_ComparableDevicePath")]
   public static extern string EGAVSourceDescriptor_ComparableDevicePath(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceDescriptor_IsEqual")]
@@ -1837,8 +1925,48 @@ internal partial class TorraRiaPINVOKE {
   public static extern string EGAVSourceDescriptor_toString(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceHasVideo")]
   public static extern bool EGAVSourceHasVideo(int jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceSelector_IsNotEqual")]
+  public static extern bool EGAVSourceSelector_IsNotEqual(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceSelector_mDevicePath_get")]
+  public static extern string EGAVSourceSelector_mDevicePath_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceSelector_mDevicePath_set")]
+  public static extern void EGAVSourceSelector_mDevicePath_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceSelector_mSourceType_get")]
+  public static extern int EGAVSourceSelector_mSourceType_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceSelector_mSourceType_set")]
+  public static extern void EGAVSourceSelector_mSourceType_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceTypeToString")]
   public static extern string EGAVSourceTypeToString(int jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVStreamLinkSettings_mMaxFrameRateFps_get")]
+  public static extern double EGAVStreamLinkSettings_mMaxFrameRateFps_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVStreamLinkSettings_mMaxFrameRateFps_set")]
+  public static extern void EGAVStreamLinkSettings_mMaxFrameRateFps_set(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVStreamLinkSettings_mMaxResolution_get")]
+  public static extern global::System.IntPtr EGAVStreamLinkSettings_mMaxResolution_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVStreamLinkSettings_mMaxResolution_set")]
+  public static extern void EGAVStreamLinkSettings_mMaxResolution_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVTimeshiftSettings_mStartMode_get")]
+  public static extern int EGAVTimeshiftSettings_mStartMode_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVTimeshiftSettings_mStartMode_set")]
+  public static extern void EGAVTimeshiftSettings_mStartMode_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVTimeshiftSettings_mTimeshiftSizeMax_get")]
+  public static extern global::System.IntPtr EGAVTimeshiftSettings_mTimeshiftSizeMax_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVTimeshiftSettings_mTimeshiftSizeMax_set")]
+  public static extern void EGAVTimeshiftSettings_mTimeshiftSizeMax_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVTimeshiftSettings_mTimeshiftSizeMin_get")]
+  public static extern global::System.IntPtr EGAVTimeshiftSettings_mTimeshiftSizeMin_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVTimeshiftSettings_mTimeshiftSizeMin_set")]
+  public static extern void EGAVTimeshiftSettings_mTimeshiftSizeMin_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVTimeshiftSettings_mTimeshiftSize_get")]
+  public static extern global::System.IntPtr EGAVTimeshiftSettings_mTimeshiftSize_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVTimeshiftSettings_mTimeshiftSize_set")]
+  public static extern void EGAVTimeshiftSettings_mTimeshiftSize_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVTimestamp_IsValid")]
+  public static extern bool EGAVTimestamp_IsValid(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVTimestamp_ToMsec")]
+  public static extern long EGAVTimestamp_ToMsec(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVTimestamp_ToUsec")]
+  public static extern long EGAVTimestamp_ToUsec(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUTF8StringList_Add")]
   public static extern void EGAVUTF8StringList_Add(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUTF8StringList_AddRange")]
@@ -1937,6 +2065,28 @@ internal partial class TorraRiaPINVOKE {
   public static extern void EGAVUVCPropertyDescriptor_mOriginalJsonCache_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUVCPropertyDescriptor_toString")]
   public static extern string EGAVUVCPropertyDescriptor_toString(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUnitDescriptorList_Add")]
+  public static extern void EGAVUnitDescriptorList_Add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUnitDescriptorList_Clear")]
+  public static extern void EGAVUnitDescriptorList_Clear(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUnitDescriptorList_getitem")]
+  public static extern global::System.IntPtr EGAVUnitDescriptorList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUnitDescriptorList_size")]
+  public static extern uint EGAVUnitDescriptorList_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUnitDescriptor_GetChildren")]
+  public static extern global::System.IntPtr EGAVUnitDescriptor_GetChildren(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUnitDescriptor_mName_get")]
+  public static extern string EGAVUnitDescriptor_mName_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUnitDescriptor_mName_set")]
+  public static extern void EGAVUnitDescriptor_mName_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUnitDescriptor_mOwnerName_get")]
+  public static extern string EGAVUnitDescriptor_mOwnerName_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUnitDescriptor_mOwnerName_set")]
+  public static extern void EGAVUnitDescriptor_mOwnerName_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUnitDescriptor_mUniqueId_get")]
+  public static extern string EGAVUnitDescriptor_mUniqueId_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUnitDescriptor_mUniqueId_set")]
+  public static extern void EGAVUnitDescriptor_mUniqueId_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUnitStateToString")]
   public static extern string EGAVUnitStateToString(int jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUnitStatistics_mInputPinStatistics_get")]
@@ -2063,6 +2213,14 @@ internal partial class TorraRiaPINVOKE {
   public static extern string EGAVVideoEncoderSelector_toString(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVVideoEncoderTypeToString")]
   public static extern string EGAVVideoEncoderTypeToString(int jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVVideoFormatList_Add")]
+  public static extern void EGAVVideoFormatList_Add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVVideoFormatList_Clear")]
+  public static extern void EGAVVideoFormatList_Clear(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVVideoFormatList_getitem")]
+  public static extern global::System.IntPtr EGAVVideoFormatList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVVideoFormatList_size")]
+  public static extern uint EGAVVideoFormatList_size(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAV_COLORIMETRY_FULL_RANGE_RECORDINGS_get")]
   public static extern int EGAV_COLORIMETRY_FULL_RANGE_RECORDINGS_get();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAV_ENGINE_SETTINGS_mApplicationDataFolder_get")]
@@ -3663,6 +3821,14 @@ internal partial class TorraRiaPINVOKE {
   public static extern bool RENVIRELManager_mTimeshiftPositionChangedWhilePaused_get(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELManager_mTimeshiftPositionChangedWhilePaused_set")]
   public static extern void RENVIRELManager_mTimeshiftPositionChangedWhilePaused_set(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELPropertyDescriptorList_Add")]
+  public static extern void RENVIRELPropertyDescriptorList_Add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELPropertyDescriptorList_Clear")]
+  public static extern void RENVIRELPropertyDescriptorList_Clear(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELPropertyDescriptorList_getitem")]
+  public static extern global::System.IntPtr RENVIRELPropertyDescriptorList_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELPropertyDescriptorList_size")]
+  public static extern uint RENVIRELPropertyDescriptorList_size(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELPropertyKVPair_RENVIRELPropertyValue_boolValue_get")]
   public static extern bool RENVIRELPropertyKVPair_RENVIRELPropertyValue_boolValue_get(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELPropertyKVPair_RENVIRELPropertyValue_boolValue_set")]
@@ -4477,6 +4643,12 @@ internal partial class TorraRiaPINVOKE {
   public static extern void delete_COverlayManager(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_COverlayScene")]
   public static extern void delete_COverlayScene(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_COverlaySet")]
+  public static extern void delete_COverlaySet(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_COverlaySourceWindows")]
+  public static extern void delete_COverlaySourceWindows(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_COverlayTimeline")]
+  public static extern void delete_COverlayTimeline(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_ColorimetryOptions")]
   public static extern void delete_ColorimetryOptions(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_CustomOverlayTemplateUserInterface")]
@@ -4523,6 +4695,18 @@ internal partial class TorraRiaPINVOKE {
   public static extern void delete_EGAVManagerDeviceChangeHandler(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVMediaFormat")]
   public static extern void delete_EGAVMediaFormat(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVMemoryPoolStatistics")]
+  public static extern void delete_EGAVMemoryPoolStatistics(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVPropertyDescriptor")]
+  public static extern void delete_EGAVPropertyDescriptor(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVQueueStatisticsList")]
+  public static extern void delete_EGAVQueueStatisticsList(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVRecordingContentType")]
+  public static extern void delete_EGAVRecordingContentType(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVRecordingHelper")]
+  public static extern void delete_EGAVRecordingHelper(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVRecordingList")]
+  public static extern void delete_EGAVRecordingList(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVRecordingMetaData")]
   public static extern void delete_EGAVRecordingMetaData(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVRecordingMetaData_Content")]
@@ -4539,6 +4723,12 @@ internal partial class TorraRiaPINVOKE {
   public static extern void delete_EGAVRecordingTagsHelper(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVResult")]
   public static extern void delete_EGAVResult(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVSinkDescriptor")]
+  public static extern void delete_EGAVSinkDescriptor(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVSinkDescriptorList")]
+  public static extern void delete_EGAVSinkDescriptorList(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVSmartFolderCompositeFilter")]
+  public static extern void delete_EGAVSmartFolderCompositeFilter(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVSmartFolderConstants")]
   public static extern void delete_EGAVSmartFolderConstants(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVSmartFolderConstants_Operations")]
@@ -4553,10 +4743,24 @@ internal partial class TorraRiaPINVOKE {
   public static extern void delete_EGAVSmartFolderResult(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVSourceDescriptor")]
   public static extern void delete_EGAVSourceDescriptor(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVSourceDescriptorList")]
+  public static extern void delete_EGAVSourceDescriptorList(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVSourceSelector")]
+  public static extern void delete_EGAVSourceSelector(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVStreamLinkSettings")]
+  public static extern void delete_EGAVStreamLinkSettings(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVTimeshiftSettings")]
+  public static extern void delete_EGAVTimeshiftSettings(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVTimestamp")]
+  public static extern void delete_EGAVTimestamp(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVUTF8StringList")]
   public static extern void delete_EGAVUTF8StringList(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVUVCPropertyDescriptor")]
   public static extern void delete_EGAVUVCPropertyDescriptor(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVUnitDescriptor")]
+  public static extern void delete_EGAVUnitDescriptor(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVUnitDescriptorList")]
+  public static extern void delete_EGAVUnitDescriptorList(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVUnitStatistics")]
   public static extern void delete_EGAVUnitStatistics(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVVideoEncoderDescriptorList")]
@@ -4567,6 +4771,8 @@ internal partial class TorraRiaPINVOKE {
   public static extern void delete_EGAVVideoEncoderInterface(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVVideoEncoderSelector")]
   public static extern void delete_EGAVVideoEncoderSelector(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAVVideoFormatList")]
+  public static extern void delete_EGAVVideoFormatList(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EGAV_ENGINE_SETTINGS")]
   public static extern void delete_EGAV_ENGINE_SETTINGS(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_EsTrace")]
@@ -4621,6 +4827,8 @@ internal partial class TorraRiaPINVOKE {
   public static extern void delete_RENVIRELManager_Player(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_RENVIRELManager_Player_PlayerStatus")]
   public static extern void delete_RENVIRELManager_Player_PlayerStatus(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_RENVIRELPropertyDescriptorList")]
+  public static extern void delete_RENVIRELPropertyDescriptorList(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_RENVIRELPropertyKVPair")]
   public static extern void delete_RENVIRELPropertyKVPair(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_RENVIRELPropertyKVPair_RENVIRELPropertyValue")]
@@ -4669,6 +4877,12 @@ internal partial class TorraRiaPINVOKE {
   public static extern void delete_UserStatistics(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_UserStatisticsClientNames")]
   public static extern void delete_UserStatisticsClientNames(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_UserStatisticsConfiguration")]
+  public static extern void delete_UserStatisticsConfiguration(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_UserStatisticsInitParams")]
+  public static extern void delete_UserStatisticsInitParams(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_VRRInformations")]
+  public static extern void delete_VRRInformations(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_k4K60ProMk2FirmwareNameBase_get")]
   public static extern string k4K60ProMk2FirmwareNameBase_get();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_k4K60ProMk2FirmwareNameFPGA_get")]
@@ -5689,6 +5903,14 @@ internal partial class TorraRiaPINVOKE {
   public static extern global::System.IntPtr new_EGAVManagerDeviceChangeHandler();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVMediaFormat")]
   public static extern global::System.IntPtr new_EGAVMediaFormat();
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVMemoryPoolStatistics")]
+  public static extern global::System.IntPtr new_EGAVMemoryPoolStatistics();
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVPropertyDescriptor")]
+  public static extern global::System.IntPtr new_EGAVPropertyDescriptor();
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVQueueStatisticsList")]
+  public static extern global::System.IntPtr new_EGAVQueueStatisticsList();
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVRecordingList")]
+  public static extern global::System.IntPtr new_EGAVRecordingList();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVRecordingMetaData_Content")]
   public static extern global::System.IntPtr new_EGAVRecordingMetaData_Content();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVRecordingMetaData_File")]
@@ -5715,6 +5937,8 @@ internal partial class TorraRiaPINVOKE {
   public static extern global::System.IntPtr new_EGAVResult__SWIG_3(int jarg1, long jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVResult__SWIG_4")]
   public static extern global::System.IntPtr new_EGAVResult__SWIG_4(int jarg1, long jarg2, string jarg3);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVSinkDescriptorList")]
+  public static extern global::System.IntPtr new_EGAVSinkDescriptorList();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVSmartFolderConstants")]
   public static extern global::System.IntPtr new_EGAVSmartFolderConstants();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVSmartFolderConstants_Operations")]
@@ -5725,10 +5949,18 @@ internal partial class TorraRiaPINVOKE {
   public static extern global::System.IntPtr new_EGAVSmartFolderConstants_TimePeriods();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVSmartFolderResult")]
   public static extern global::System.IntPtr new_EGAVSmartFolderResult();
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVSourceDescriptorList")]
+  public static extern global::System.IntPtr new_EGAVSourceDescriptorList();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVSourceDescriptor__SWIG_0")]
   public static extern global::System.IntPtr new_EGAVSourceDescriptor__SWIG_0();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVSourceDescriptor__SWIG_1")]
   public static extern global::System.IntPtr new_EGAVSourceDescriptor__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVSourceSelector")]
+  public static extern global::System.IntPtr new_EGAVSourceSelector();
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVTimeshiftSettings")]
+  public static extern global::System.IntPtr new_EGAVTimeshiftSettings();
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVTimestamp")]
+  public static extern global::System.IntPtr new_EGAVTimestamp(long jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVUTF8StringList__SWIG_0")]
   public static extern global::System.IntPtr new_EGAVUTF8StringList__SWIG_0();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVUTF8StringList__SWIG_1")]
@@ -5739,6 +5971,10 @@ internal partial class TorraRiaPINVOKE {
   public static extern global::System.IntPtr new_EGAVUVCPropertyDescriptor__SWIG_0();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVUVCPropertyDescriptor__SWIG_1")]
   public static extern global::System.IntPtr new_EGAVUVCPropertyDescriptor__SWIG_1(string jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVUnitDescriptor")]
+  public static extern global::System.IntPtr new_EGAVUnitDescriptor();
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVUnitDescriptorList")]
+  public static extern global::System.IntPtr new_EGAVUnitDescriptorList();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVUnitStatistics")]
   public static extern global::System.IntPtr new_EGAVUnitStatistics();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVVideoEncoderDescriptorList__SWIG_0")]
@@ -5753,6 +5989,8 @@ internal partial class TorraRiaPINVOKE {
   public static extern global::System.IntPtr new_EGAVVideoEncoderSelector__SWIG_0(int jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVVideoEncoderSelector__SWIG_1")]
   public static extern global::System.IntPtr new_EGAVVideoEncoderSelector__SWIG_1();
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAVVideoFormatList")]
+  public static extern global::System.IntPtr new_EGAVVideoFormatList();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EGAV_ENGINE_SETTINGS")]
   public static extern global::System.IntPtr new_EGAV_ENGINE_SETTINGS();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_EsTrace")]
@@ -5827,6 +6065,8 @@ internal partial class TorraRiaPINVOKE {
   public static extern global::System.IntPtr new_RENVIRELManager_Player();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_RENVIRELManager_Player_PlayerStatus")]
   public static extern global::System.IntPtr new_RENVIRELManager_Player_PlayerStatus();
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_RENVIRELPropertyDescriptorList")]
+  public static extern global::System.IntPtr new_RENVIRELPropertyDescriptorList();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_RENVIRELPropertyKVPair")]
   public static extern global::System.IntPtr new_RENVIRELPropertyKVPair();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_new_RENVIRELPropertyKVPair_RENVIRELPropertyValue")]

@@ -1,0 +1,10 @@
+namespace Obvoto.RENVIREL {
+
+public enum EGAVFilterType {
+  kFilterTypeVideoEncoder,
+  kFilterTypeVideoMultiplexer,
+  JitterCorrectionFilter,
+  Velocity
+}
+
+}

@@ -1,0 +1,6 @@
+namespace Obvoto.RENVIREL {
+
+public enum EGAVMediaType {
+}
+
+}

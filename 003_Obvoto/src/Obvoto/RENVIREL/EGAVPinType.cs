@@ -1,0 +1,7 @@
+namespace Obvoto.RENVIREL {
+
+public enum EGAVPinType {
+  Passthrough
+}
+
+}

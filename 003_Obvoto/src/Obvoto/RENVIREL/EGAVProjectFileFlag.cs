@@ -1,0 +1,9 @@
+namespace Obvoto.RENVIREL {
+
+public enum EGAVProjectFileFlag {
+  kEGAVDontCreateProjectFile,
+  kEGAVCreateAdobeProjectFile,
+  kEGAVCreateQuickTimeProjectFile
+}
+
+}

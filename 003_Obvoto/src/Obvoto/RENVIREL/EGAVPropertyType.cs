@@ -1,0 +1,13 @@
+namespace Obvoto.RENVIREL {
+
+public enum EGAVPropertyType {
+  Integer,
+  Double,
+  String,
+  JSON,
+  Size,
+  Bool,
+  stringType = String
+}
+
+}

@@ -1,0 +1,8 @@
+namespace Obvoto.RENVIREL {
+
+public enum EGAVRecordingState {
+  kEGAVRecordingStateDisabled,
+  kEGAVRecordingStateError
+}
+
+}

@@ -1,0 +1,8 @@
+namespace Obvoto.RENVIREL {
+
+public enum EGAVSmartFolderFilterOperation {
+  And,
+  Or
+}
+
+}

@@ -1,0 +1,11 @@
+namespace Obvoto.RENVIREL {
+
+public enum EGAVSourceUsageType {
+  eEGAVSourceUsageTypeNone,
+  eEGAVSourceUsageTypeMainSource,
+  kSourceUsageTypeVideo,
+  kEGAVSourceUsageTypeAudio,
+  kSourceUsageAudio = kEGAVSourceUsageTypeAudio
+}
+
+}

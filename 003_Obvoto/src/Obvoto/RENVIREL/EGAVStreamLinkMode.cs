@@ -1,0 +1,10 @@
+namespace Obvoto.RENVIREL {
+
+public enum EGAVStreamLinkMode {
+  kStreamLinkModeOff,
+  kStreamLinkModeIPC,
+  kStreamLinkModeNDI,
+  kStreamLinkModeBoth
+}
+
+}

@@ -1,0 +1,8 @@
+namespace Obvoto.RENVIREL {
+
+public enum EGAVUnitType {
+  Source,
+  Sink
+}
+
+}

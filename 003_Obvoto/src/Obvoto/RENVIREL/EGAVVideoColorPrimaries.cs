@@ -1,0 +1,7 @@
+namespace Obvoto.RENVIREL {
+
+public enum EGAVVideoColorPrimaries {
+  BT2020
+}
+
+}

@@ -1,0 +1,9 @@
+namespace Obvoto.RENVIREL {
+
+public enum EGAVVideoEncoderPreset {
+  Balanced,
+  Performance,
+  Quality
+}
+
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Obvoto.RENVIREL {
+
+  /// <summary>
+  /// An opaque native pointer. This class frees nothing. getCPtr turns a null wrapper into
+  /// IntPtr.Zero for native calls.
+  /// </summary>
+  public class SWIGTYPE_p_WAVEFORMATEX {
+    private HandleRef swigCPtr;
+
+    internal SWIGTYPE_p_WAVEFORMATEX(IntPtr cPtr, bool futureUse) {
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
+    protected SWIGTYPE_p_WAVEFORMATEX() {
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
+    }
+
+    internal static HandleRef getCPtr(SWIGTYPE_p_WAVEFORMATEX obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+  }
+
+}

@@ -1,0 +1,6 @@
+namespace Obvoto.RENVIREL {
+
+public enum USERSTATISTICS_AUDIO_VIDEO_ENCODEPROFILE_PARAM {
+}
+
+}
