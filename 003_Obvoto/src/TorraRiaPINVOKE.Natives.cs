@@ -1093,6 +1093,10 @@ internal partial class TorraRiaPINVOKE {
   public static extern global::System.IntPtr EGAVDuration_TenSeconds();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVDuration_ThirtySeconds")]
   public static extern global::System.IntPtr EGAVDuration_ThirtySeconds();
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVDuration_ToSec")]
+  public static extern double EGAVDuration_ToSec(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVDuration_ToStringSeconds")]
+  public static extern string EGAVDuration_ToStringSeconds(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVDuration_kUSecondsPerSecond_get")]
   public static extern long EGAVDuration_kUSecondsPerSecond_get();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVEnginePictureSettings_FromJSON")]

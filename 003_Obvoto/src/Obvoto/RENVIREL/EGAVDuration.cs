@@ -104,6 +104,16 @@ public class EGAVDuration : EGAVTimestamp {
     return ret;
   }
 
+  public double ToSec() {
+    double ret = EGAVWrapperPINVOKE.EGAVDuration_ToSec(swigCPtr);
+    return ret;
+  }
+
+  public string ToStringSeconds() {
+    string ret = EGAVWrapperPINVOKE.EGAVDuration_ToStringSeconds(swigCPtr);
+    return ret;
+  }
+
   /// <summary>
   /// Read from native code once, when the type is initialized, not on each access.
   /// </summary>

@@ -60,6 +60,13 @@ public class EGAVManager : IDisposable {
   }
 
   /// <summary>
+  /// The same non-owning wrapper under the EGAV name that 002 and TorraRia call.
+  /// </summary>
+  public static RENVIRELManager GetEGAVManager() {
+    return GetRENVIRELManager();
+  }
+
+  /// <summary>
   /// This is the only shown way to destroy the native manager. It needs no instance. Wrappers
   /// obtained earlier from GetRENVIRELManager are not cleared by this call, so callers have to drop
   /// them themselves.
