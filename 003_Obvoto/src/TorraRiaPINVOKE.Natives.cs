@@ -1093,12 +1093,12 @@ internal partial class TorraRiaPINVOKE {
   public static extern global::System.IntPtr EGAVDuration_TenSeconds();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVDuration_ThirtySeconds")]
   public static extern global::System.IntPtr EGAVDuration_ThirtySeconds();
-  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVDuration_ToSec")]
-  public static extern double EGAVDuration_ToSec(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVDuration_ToStringSeconds")]
   public static extern string EGAVDuration_ToStringSeconds(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVDuration_kUSecondsPerSecond_get")]
   public static extern long EGAVDuration_kUSecondsPerSecond_get();
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVEngineIsTwitch")]
+  public static extern bool EGAVEngineIsTwitch();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVEnginePictureSettings_FromJSON")]
   public static extern global::System.IntPtr EGAVEnginePictureSettings_FromJSON(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVEnginePictureSettings_IsEqual")]
@@ -1881,6 +1881,8 @@ internal partial class TorraRiaPINVOKE {
   public static extern uint EGAVSourceDescriptorList_size(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceDescriptor_ComparableDevicePath")]
   public static extern string EGAVSourceDescriptor_ComparableDevicePath(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceDescriptor_IsActive_get")]
+  public static extern bool EGAVSourceDescriptor_IsActive_get(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceDescriptor_IsEqual")]
   public static extern bool EGAVSourceDescriptor_IsEqual(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceDescriptor_IsNotEqual")]
@@ -1893,6 +1895,10 @@ internal partial class TorraRiaPINVOKE {
   public static extern int EGAVSourceDescriptor_mDeviceCounter_get(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceDescriptor_mDeviceCounter_set")]
   public static extern void EGAVSourceDescriptor_mDeviceCounter_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceDescriptor_mDeviceName_get")]
+  public static extern string EGAVSourceDescriptor_mDeviceName_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceDescriptor_mDeviceName_set")]
+  public static extern void EGAVSourceDescriptor_mDeviceName_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceDescriptor_mDevicePath_get")]
   public static extern string EGAVSourceDescriptor_mDevicePath_get(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceDescriptor_mDevicePath_set")]
@@ -1939,6 +1945,10 @@ internal partial class TorraRiaPINVOKE {
   public static extern int EGAVSourceSelector_mSourceType_get(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceSelector_mSourceType_set")]
   public static extern void EGAVSourceSelector_mSourceType_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceSelector_mSourceUsageType_get")]
+  public static extern int EGAVSourceSelector_mSourceUsageType_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceSelector_mSourceUsageType_set")]
+  public static extern void EGAVSourceSelector_mSourceUsageType_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVSourceTypeToString")]
   public static extern string EGAVSourceTypeToString(int jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVStreamLinkSettings_mMaxFrameRateFps_get")]
@@ -1965,10 +1975,14 @@ internal partial class TorraRiaPINVOKE {
   public static extern global::System.IntPtr EGAVTimeshiftSettings_mTimeshiftSize_get(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVTimeshiftSettings_mTimeshiftSize_set")]
   public static extern void EGAVTimeshiftSettings_mTimeshiftSize_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVTimestamp_IsNotEqual")]
+  public static extern bool EGAVTimestamp_IsNotEqual(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVTimestamp_IsValid")]
   public static extern bool EGAVTimestamp_IsValid(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVTimestamp_ToMsec")]
   public static extern long EGAVTimestamp_ToMsec(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVTimestamp_ToSec")]
+  public static extern double EGAVTimestamp_ToSec(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVTimestamp_ToUsec")]
   public static extern long EGAVTimestamp_ToUsec(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUTF8StringList_Add")]
@@ -2083,6 +2097,10 @@ internal partial class TorraRiaPINVOKE {
   public static extern string EGAVUnitDescriptor_mName_get(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUnitDescriptor_mName_set")]
   public static extern void EGAVUnitDescriptor_mName_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUnitDescriptor_mOwnerId_get")]
+  public static extern string EGAVUnitDescriptor_mOwnerId_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUnitDescriptor_mOwnerId_set")]
+  public static extern void EGAVUnitDescriptor_mOwnerId_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUnitDescriptor_mOwnerName_get")]
   public static extern string EGAVUnitDescriptor_mOwnerName_get(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVUnitDescriptor_mOwnerName_set")]
@@ -2217,6 +2235,8 @@ internal partial class TorraRiaPINVOKE {
   public static extern string EGAVVideoEncoderSelector_toString(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVVideoEncoderTypeToString")]
   public static extern string EGAVVideoEncoderTypeToString(int jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVVideoFormatListSortByQuality")]
+  public static extern void EGAVVideoFormatListSortByQuality(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVVideoFormatList_Add")]
   public static extern void EGAVVideoFormatList_Add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAVVideoFormatList_Clear")]
@@ -2415,6 +2435,18 @@ internal partial class TorraRiaPINVOKE {
   public static extern global::System.IntPtr EGAV_ENGINE_SETTINGS_mVideoEncoderBitRateLimits_get(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAV_ENGINE_SETTINGS_mVideoEncoderBitRateLimits_set")]
   public static extern void EGAV_ENGINE_SETTINGS_mVideoEncoderBitRateLimits_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAV_ENGINE_SETTINGS_mVideoEncoderPresetFolder_get")]
+  public static extern string EGAV_ENGINE_SETTINGS_mVideoEncoderPresetFolder_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAV_ENGINE_SETTINGS_mVideoEncoderPresetFolder_set")]
+  public static extern void EGAV_ENGINE_SETTINGS_mVideoEncoderPresetFolder_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAV_ENGINE_SETTINGS_mVideoEncoderPresetName_get")]
+  public static extern string EGAV_ENGINE_SETTINGS_mVideoEncoderPresetName_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAV_ENGINE_SETTINGS_mVideoEncoderPresetName_set")]
+  public static extern void EGAV_ENGINE_SETTINGS_mVideoEncoderPresetName_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAV_ENGINE_SETTINGS_mVideoEncoderPresetPaths_get")]
+  public static extern global::System.IntPtr EGAV_ENGINE_SETTINGS_mVideoEncoderPresetPaths_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAV_ENGINE_SETTINGS_mVideoEncoderPresetPaths_set")]
+  public static extern void EGAV_ENGINE_SETTINGS_mVideoEncoderPresetPaths_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAV_ENGINE_SETTINGS_mVideoEncoderSettings_get")]
   public static extern global::System.IntPtr EGAV_ENGINE_SETTINGS_mVideoEncoderSettings_get(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_EGAV_ENGINE_SETTINGS_mVideoEncoderSettings_set")]
@@ -3729,6 +3761,8 @@ internal partial class TorraRiaPINVOKE {
   public static extern void RENVIRELManager_SetVideoFormatOnPreviewPipelineMainSource__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, string jarg3);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELManager_SetVideoFormatOnPreviewPipelineMainSource__SWIG_2")]
   public static extern void RENVIRELManager_SetVideoFormatOnPreviewPipelineMainSource__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELManager_SpewString")]
+  public static extern void RENVIRELManager_SpewString(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, string jarg3);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELManager_StartPlayback__SWIG_0")]
   public static extern global::System.IntPtr RENVIRELManager_StartPlayback__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.IntPtr jarg3, bool jarg4, bool jarg5);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELManager_StartPlayback__SWIG_1")]
@@ -4067,8 +4101,12 @@ internal partial class TorraRiaPINVOKE {
   public static extern bool RENVIRELVideoEncoderBitRateLimits_IsNotEqual(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELVideoEncoderBitRateLimits_SWIGUpcast")]
   public static extern global::System.IntPtr RENVIRELVideoEncoderBitRateLimits_SWIGUpcast(global::System.IntPtr jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELVideoEncoderBitRateLimits_SetLimitsForSizeAndFrameRate")]
+  public static extern void RENVIRELVideoEncoderBitRateLimits_SetLimitsForSizeAndFrameRate(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, int jarg5, global::System.Runtime.InteropServices.HandleRef jarg6);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELVideoEncoderBitRateLimits_ToJSON")]
   public static extern string RENVIRELVideoEncoderBitRateLimits_ToJSON(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELVideoEncoderConfiguration_Clone")]
+  public static extern global::System.IntPtr RENVIRELVideoEncoderConfiguration_Clone(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELVideoEncoderConfiguration_FromJSON")]
   public static extern global::System.IntPtr RENVIRELVideoEncoderConfiguration_FromJSON(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELVideoEncoderConfiguration_GetAsVideoFormat")]
@@ -4097,6 +4135,14 @@ internal partial class TorraRiaPINVOKE {
   public static extern long RENVIRELVideoEncoderConfiguration_mBitRateBps_get(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELVideoEncoderConfiguration_mBitRateBps_set")]
   public static extern void RENVIRELVideoEncoderConfiguration_mBitRateBps_set(global::System.Runtime.InteropServices.HandleRef jarg1, long jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELVideoEncoderConfiguration_mBitRateInMpbs_get")]
+  public static extern double RENVIRELVideoEncoderConfiguration_mBitRateInMpbs_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELVideoEncoderConfiguration_mBitRateInMpbs_set")]
+  public static extern void RENVIRELVideoEncoderConfiguration_mBitRateInMpbs_set(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELVideoEncoderConfiguration_mCanDecode_get")]
+  public static extern bool RENVIRELVideoEncoderConfiguration_mCanDecode_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELVideoEncoderConfiguration_mCanDecode_set")]
+  public static extern void RENVIRELVideoEncoderConfiguration_mCanDecode_set(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELVideoEncoderConfiguration_mColorPrimaries_get")]
   public static extern int RENVIRELVideoEncoderConfiguration_mColorPrimaries_get(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELVideoEncoderConfiguration_mColorPrimaries_set")]
@@ -4153,6 +4199,10 @@ internal partial class TorraRiaPINVOKE {
   public static extern global::System.IntPtr RENVIRELVideoEncoderConfiguration_mSize_get(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELVideoEncoderConfiguration_mSize_set")]
   public static extern void RENVIRELVideoEncoderConfiguration_mSize_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELVideoEncoderConfiguration_mType_get")]
+  public static extern int RENVIRELVideoEncoderConfiguration_mType_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELVideoEncoderConfiguration_mType_set")]
+  public static extern void RENVIRELVideoEncoderConfiguration_mType_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELVideoEncoderConfiguration_mVerticalCropping_get")]
   public static extern double RENVIRELVideoEncoderConfiguration_mVerticalCropping_get(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_RENVIRELVideoEncoderConfiguration_mVerticalCropping_set")]
@@ -4877,6 +4927,8 @@ internal partial class TorraRiaPINVOKE {
   public static extern void delete_Sorting(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_StandardTiming")]
   public static extern void delete_StandardTiming(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_Trace")]
+  public static extern void delete_Trace(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_UserStatistics")]
   public static extern void delete_UserStatistics(global::System.Runtime.InteropServices.HandleRef jarg1);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_delete_UserStatisticsClientNames")]
@@ -5431,6 +5483,10 @@ internal partial class TorraRiaPINVOKE {
   public static extern string kPropertyVideoCaptureDeviceAlwaysDisableDeviceHDRTonemapping_get();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_kPropertyVideoCaptureDeviceAudioFrameOutputSize_get")]
   public static extern string kPropertyVideoCaptureDeviceAudioFrameOutputSize_get();
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_kPropertyVideoCaptureDeviceAudioInputAnalog_get")]
+  public static extern long kPropertyVideoCaptureDeviceAudioInputAnalog_get();
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_kPropertyVideoCaptureDeviceAudioInputHDMI_get")]
+  public static extern long kPropertyVideoCaptureDeviceAudioInputHDMI_get();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_kPropertyVideoCaptureDeviceAudioInput_get")]
   public static extern string kPropertyVideoCaptureDeviceAudioInput_get();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_kPropertyVideoCaptureDeviceAudioVolumeHDMI_get")]
@@ -5585,6 +5641,8 @@ internal partial class TorraRiaPINVOKE {
   public static extern string kPropertyVideoCaptureDeviceUseUSBSpeed10G_get();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_kPropertyVideoCaptureDeviceVRRMode_get")]
   public static extern string kPropertyVideoCaptureDeviceVRRMode_get();
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_kPropertyVideoCaptureDeviceVideoColorRangeBypass_get")]
+  public static extern long kPropertyVideoCaptureDeviceVideoColorRangeBypass_get();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_kPropertyVideoCaptureDeviceVideoColorRange_get")]
   public static extern string kPropertyVideoCaptureDeviceVideoColorRange_get();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_kPropertyVideoCaptureDeviceVideoColorSpaceRGB444_get")]

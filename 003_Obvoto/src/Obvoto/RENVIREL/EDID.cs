@@ -605,6 +605,10 @@ public class EDID : IDisposable {
     Short  
   }
 
+  public enum EDIDType {
+    kEDID_TYPE_INTERNAL
+  }
+
   public static bool UnitTest() {
     bool ret = TorraRiaPINVOKE.EDID_UnitTest();
     return ret;

@@ -104,11 +104,6 @@ public class EGAVDuration : EGAVTimestamp {
     return ret;
   }
 
-  public double ToSec() {
-    double ret = EGAVWrapperPINVOKE.EGAVDuration_ToSec(swigCPtr);
-    return ret;
-  }
-
   public string ToStringSeconds() {
     string ret = EGAVWrapperPINVOKE.EGAVDuration_ToStringSeconds(swigCPtr);
     return ret;

@@ -57,6 +57,16 @@ public class EGAVSourceSelector : IDisposable {
     }
   }
 
+  public EGAVSourceUsageType mSourceUsageType {
+    set {
+      TorraRiaPINVOKE.EGAVSourceSelector_mSourceUsageType_set(swigCPtr, (int)value);
+    }
+    get {
+      EGAVSourceUsageType ret = (EGAVSourceUsageType)TorraRiaPINVOKE.EGAVSourceSelector_mSourceUsageType_get(swigCPtr);
+      return ret;
+    }
+  }
+
   public bool IsNotEqual(EGAVSourceSelector inOther) {
     bool ret = TorraRiaPINVOKE.EGAVSourceSelector_IsNotEqual(swigCPtr, EGAVSourceSelector.getCPtr(inOther));
     if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();

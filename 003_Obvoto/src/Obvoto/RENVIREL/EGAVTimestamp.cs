@@ -57,6 +57,17 @@ public class EGAVTimestamp : IDisposable {
     long ret = TorraRiaPINVOKE.EGAVTimestamp_ToUsec(swigCPtr);
     return ret;
   }
+
+  public double ToSec() {
+    double ret = TorraRiaPINVOKE.EGAVTimestamp_ToSec(swigCPtr);
+    return ret;
+  }
+
+  public bool IsNotEqual(EGAVTimestamp inOther) {
+    bool ret = TorraRiaPINVOKE.EGAVTimestamp_IsNotEqual(swigCPtr, EGAVTimestamp.getCPtr(inOther));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
 }
 
 }

@@ -57,6 +57,16 @@ public class EGAVUnitDescriptor : IDisposable {
     }
   }
 
+  public string mOwnerId {
+    set {
+      TorraRiaPINVOKE.EGAVUnitDescriptor_mOwnerId_set(swigCPtr, value);
+    }
+    get {
+      string ret = TorraRiaPINVOKE.EGAVUnitDescriptor_mOwnerId_get(swigCPtr);
+      return ret;
+    }
+  }
+
   public string mUniqueId {
     set {
       TorraRiaPINVOKE.EGAVUnitDescriptor_mUniqueId_set(swigCPtr, value);

@@ -370,6 +370,49 @@ public class EGAV_ENGINE_SETTINGS : global::System.IDisposable {
     } 
   }
 
+  /// <summary>
+  /// The encoder configuration under the name 002 uses; the same native field as
+  /// mVideoEncoderSettings.
+  /// </summary>
+  public EGAVVideoEncoderConfiguration mEncodingConfiguration {
+    set {
+      mVideoEncoderSettings = value;
+    }
+    get {
+      return mVideoEncoderSettings;
+    }
+  }
+
+  public EGAVUTF8StringList mVideoEncoderPresetPaths {
+    set {
+      TorraRiaPINVOKE.EGAV_ENGINE_SETTINGS_mVideoEncoderPresetPaths_set(swigCPtr, EGAVUTF8StringList.getCPtr(value));
+    } 
+    get {
+      global::System.IntPtr cPtr = TorraRiaPINVOKE.EGAV_ENGINE_SETTINGS_mVideoEncoderPresetPaths_get(swigCPtr);
+      return (cPtr == global::System.IntPtr.Zero) ? null : new EGAVUTF8StringList(cPtr, false);
+    } 
+  }
+
+  public string mVideoEncoderPresetFolder {
+    set {
+      TorraRiaPINVOKE.EGAV_ENGINE_SETTINGS_mVideoEncoderPresetFolder_set(swigCPtr, value);
+    } 
+    get {
+      string ret = TorraRiaPINVOKE.EGAV_ENGINE_SETTINGS_mVideoEncoderPresetFolder_get(swigCPtr);
+      return ret;
+    } 
+  }
+
+  public string mVideoEncoderPresetName {
+    set {
+      TorraRiaPINVOKE.EGAV_ENGINE_SETTINGS_mVideoEncoderPresetName_set(swigCPtr, value);
+    } 
+    get {
+      string ret = TorraRiaPINVOKE.EGAV_ENGINE_SETTINGS_mVideoEncoderPresetName_get(swigCPtr);
+      return ret;
+    } 
+  }
+
   public EGAVTimeshiftSettings mTimeshiftSettings {
     set {
       TorraRiaPINVOKE.EGAV_ENGINE_SETTINGS_mTimeshiftSettings_set(swigCPtr, EGAVTimeshiftSettings.getCPtr(value));

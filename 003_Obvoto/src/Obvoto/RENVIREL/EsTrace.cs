@@ -82,7 +82,9 @@ namespace Obvoto.RENVIREL {
       Error,
       Warning,
       Info,
-      Verbose
+      Verbose,
+      kEsTPError = Error,
+      TRACE_ERROR = Error
     }
 
   }

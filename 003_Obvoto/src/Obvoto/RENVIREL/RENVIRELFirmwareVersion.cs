@@ -59,7 +59,8 @@ public class RENVIRELFirmwareVersion : IDisposable {
     DateBCD_YYYYMMDD,
     DateThreeBytesHex,
     ThreeUshorts,
-    FourBytes
+    FourBytes,
+    BASIC_SOLOS_FORMAT
   }
 
   /// <summary>

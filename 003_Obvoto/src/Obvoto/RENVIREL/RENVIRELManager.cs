@@ -75,6 +75,14 @@ public class EGAVManager : IDisposable {
     Sugar.RENVIRELManager_DestroyRENVIRELManagerInstance();
   }
 
+  /// <summary>
+  /// Writes one line to the engine's log at the given level.
+  /// </summary>
+  public void SpewString(Trace.Level inLevel, string inText) {
+    Sugar.RENVIRELManager_SpewString(swigCPtr, (int)inLevel, inText);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+  }
+
   public RENVIRELResult LoadEngineSettings(string inSettingsFolder) {
     // The result wrapper owns its native object. If an exception is pending, the already built
     // result is abandoned and left for its finalizer to free.
@@ -1634,7 +1642,13 @@ public class EGAVManager : IDisposable {
     /// </summary>
     public enum ScrubbingMode {
       Disabled = 0,
-      Enabled = 1
+      Enabled = 1,
+      kScrubbingModeNone = Disabled,
+      kScrubbingModePlay = Disabled,
+      SCRUBBING_DISABLED = Disabled,
+      kScrubbingModeFast = Enabled,
+      kScrubbingModePreview = Enabled,
+      SCRUBBING_FAST = Enabled
     }
 
   }

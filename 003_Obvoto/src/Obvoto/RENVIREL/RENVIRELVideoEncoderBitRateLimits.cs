@@ -61,6 +61,11 @@ public class RENVIRELVideoEncoderBitRateLimits : EGAVJSONSerializationInterface 
     return ret;
   }
 
+  public void SetLimitsForSizeAndFrameRate(double inFrameRateFps, ALRAFENSizeInteger inAspectRatio, ALRAFENSizeInteger inSize, RENVIRELVideoEncoderType inEncoderType, RENVIRELVideoEncoderBitRateLimits inLimitsForPreset) {
+    TorraRiaPINVOKE.RENVIRELVideoEncoderBitRateLimits_SetLimitsForSizeAndFrameRate(swigCPtr, inFrameRateFps, ALRAFENSizeInteger.getCPtr(inAspectRatio), ALRAFENSizeInteger.getCPtr(inSize), (int)inEncoderType, RENVIRELVideoEncoderBitRateLimits.getCPtr(inLimitsForPreset));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public double GetDefaultRecordingBitRateMbps(RENVIRELVideoFormat inVideoFormat, RENVIRELVideoEncoderType inEncoderType) {
     double ret = TorraRiaPINVOKE.RENVIRELVideoEncoderBitRateLimits_GetDefaultRecordingBitRateMbps(swigCPtr, RENVIRELVideoFormat.getCPtr(inVideoFormat), (int)inEncoderType);
     if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();

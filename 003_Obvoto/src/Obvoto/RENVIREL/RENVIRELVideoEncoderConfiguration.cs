@@ -120,6 +120,26 @@ public class RENVIRELVideoEncoderConfiguration : EGAVJSONSerializationInterface 
     get { RENVIRELVideoFullRange ret = (RENVIRELVideoFullRange)TorraRiaPINVOKE.RENVIRELVideoEncoderConfiguration_mVideoRange_get(swigCPtr); return ret; }
   }
 
+  public RENVIRELVideoEncoderType mType { set { TorraRiaPINVOKE.RENVIRELVideoEncoderConfiguration_mType_set(swigCPtr, (int)value); } 
+    get { RENVIRELVideoEncoderType ret = (RENVIRELVideoEncoderType)TorraRiaPINVOKE.RENVIRELVideoEncoderConfiguration_mType_get(swigCPtr); return ret; }
+  }
+
+  public bool mCanDecode { set { TorraRiaPINVOKE.RENVIRELVideoEncoderConfiguration_mCanDecode_set(swigCPtr, value); } 
+    get { bool ret = TorraRiaPINVOKE.RENVIRELVideoEncoderConfiguration_mCanDecode_get(swigCPtr); return ret; }
+  }
+
+  public double mBitRateInMpbs { set { TorraRiaPINVOKE.RENVIRELVideoEncoderConfiguration_mBitRateInMpbs_set(swigCPtr, value); } 
+    get { double ret = TorraRiaPINVOKE.RENVIRELVideoEncoderConfiguration_mBitRateInMpbs_get(swigCPtr); return ret; }
+  }
+
+  /// <summary>
+  /// A new native copy, owned by the returned wrapper.
+  /// </summary>
+  public RENVIRELVideoEncoderConfiguration Clone() {
+    RENVIRELVideoEncoderConfiguration ret = new RENVIRELVideoEncoderConfiguration(TorraRiaPINVOKE.RENVIRELVideoEncoderConfiguration_Clone(swigCPtr), true);
+    return ret;
+  }
+
   public RENVIRELVideoFormat GetAsVideoFormat(bool allowInvalidCompression) {
     // The caller owns the returned format and should dispose it.
     RENVIRELVideoFormat ret = new RENVIRELVideoFormat(TorraRiaPINVOKE.RENVIRELVideoEncoderConfiguration_GetAsVideoFormat(swigCPtr, allowInvalidCompression), true);

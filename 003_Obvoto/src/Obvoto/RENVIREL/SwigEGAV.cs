@@ -1005,6 +1005,8 @@ public class SwigEGAV {
 
   public static string kPropertyVideoCaptureDeviceVideoColorRange { get { return SwigEGAVPINVOKE.kPropertyVideoCaptureDeviceVideoColorRange_get(); } }
 
+  public static long kPropertyVideoCaptureDeviceVideoColorRangeBypass { get { return SwigEGAVPINVOKE.kPropertyVideoCaptureDeviceVideoColorRangeBypass_get(); } }
+
   public static string kPropertyVideoCaptureDeviceVideoScaler { get { return SwigEGAVPINVOKE.kPropertyVideoCaptureDeviceVideoScaler_get(); } }
 
   public static string kPropertyVideoCaptureDeviceVideoScalerIsActive { get { return SwigEGAVPINVOKE.kPropertyVideoCaptureDeviceVideoScalerIsActive_get(); } }
@@ -1014,6 +1016,10 @@ public class SwigEGAV {
   public static string kPropertyVideoCaptureDeviceSupportsAudioInputSelection { get { return SwigEGAVPINVOKE.kPropertyVideoCaptureDeviceSupportsAudioInputSelection_get(); } }
 
   public static string kPropertyVideoCaptureDeviceAudioInput { get { return SwigEGAVPINVOKE.kPropertyVideoCaptureDeviceAudioInput_get(); } }
+
+  public static long kPropertyVideoCaptureDeviceAudioInputHDMI { get { return SwigEGAVPINVOKE.kPropertyVideoCaptureDeviceAudioInputHDMI_get(); } }
+
+  public static long kPropertyVideoCaptureDeviceAudioInputAnalog { get { return SwigEGAVPINVOKE.kPropertyVideoCaptureDeviceAudioInputAnalog_get(); } }
 
   public static string kPropertyVideoCaptureDeviceAudioFrameOutputSize { get { return SwigEGAVPINVOKE.kPropertyVideoCaptureDeviceAudioFrameOutputSize_get(); } }
 
@@ -1653,6 +1659,18 @@ public class SwigEGAV {
   /// </summary>
   public static bool EGAVIsTimeshifting(EGAVRecordingState inState) {
     return SwigEGAVPINVOKE.EGAVIsTimeshifting((int)inState);
+  }
+
+  public static bool EGAVEngineIsTwitch() {
+    return SwigEGAVPINVOKE.EGAVEngineIsTwitch();
+  }
+
+  /// <summary>
+  /// Sorts the list in place, best quality first.
+  /// </summary>
+  public static void EGAVVideoFormatListSortByQuality(EGAVVideoFormatList inList) {
+    SwigEGAVPINVOKE.EGAVVideoFormatListSortByQuality(EGAVVideoFormatList.getCPtr(inList));
+    if (SwigEGAVPINVOKE.SWIGPendingException.Pending) throw SwigEGAVPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /**

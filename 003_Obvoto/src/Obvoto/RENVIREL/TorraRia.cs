@@ -622,6 +622,29 @@ lock(this) {
     } 
   }
 
+  public string mDeviceName {
+    set {
+      u.EGAVSourceDescriptor_mDeviceName_set(swigCPtr, value);
+      if (u.aa.ta)
+        throw u.aa.Retrieve();
+    } 
+    get {
+      string ret = u.EGAVSourceDescriptor_mDeviceName_get(swigCPtr);
+      if (u.aa.ta) throw u.aa.Retrieve();
+      return ret;
+    } 
+  }
+
+  /// <summary>
+  /// True for the source the engine currently uses.
+  /// </summary>
+  public bool IsActive {
+    get {
+      bool ret = u.EGAVSourceDescriptor_IsActive_get(swigCPtr);
+      return ret;
+    } 
+  }
+
   public int mDeviceCounter {
     set {
       u.EGAVSourceDescriptor_mDeviceCounter_set(swigCPtr, value);
