@@ -104,6 +104,11 @@ public class EGAVDuration : EGAVTimestamp {
     return ret;
   }
 
+  public string ToStringSeconds() {
+    string ret = EGAVWrapperPINVOKE.EGAVDuration_ToStringSeconds(swigCPtr);
+    return ret;
+  }
+
   /// <summary>
   /// Read from native code once, when the type is initialized, not on each access.
   /// </summary>

@@ -3,7 +3,7 @@ namespace Obvoto.RENVIREL {
 using System;
 using System.Runtime.InteropServices;
 
-public class RENVIRELManager : IDisposable {
+public class EGAVManager : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -12,14 +12,14 @@ public class RENVIRELManager : IDisposable {
   /// this class creates for itself passes false, so only an internal caller passing true can reach
   /// the throwing branch in Dispose.
   /// </summary>
-  internal RENVIRELManager(IntPtr cPtr, bool cMemoryOwn) {
+  internal EGAVManager(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
     // HandleRef keeps this wrapper reachable for the length of each native call, so the finalizer
     // cannot run while the pointer is in use.
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  ~RENVIRELManager() {
+  ~EGAVManager() {
     Dispose(false);
   }
 
@@ -60,12 +60,27 @@ public class RENVIRELManager : IDisposable {
   }
 
   /// <summary>
+  /// The same non-owning wrapper under the EGAV name that 002 and TorraRia call.
+  /// </summary>
+  public static RENVIRELManager GetEGAVManager() {
+    return GetRENVIRELManager();
+  }
+
+  /// <summary>
   /// This is the only shown way to destroy the native manager. It needs no instance. Wrappers
   /// obtained earlier from GetRENVIRELManager are not cleared by this call, so callers have to drop
   /// them themselves.
   /// </summary>
   public static void DestroyRENVIRELManagerInstance() {
     Sugar.RENVIRELManager_DestroyRENVIRELManagerInstance();
+  }
+
+  /// <summary>
+  /// Writes one line to the engine's log at the given level.
+  /// </summary>
+  public void SpewString(Trace.Level inLevel, string inText) {
+    Sugar.RENVIRELManager_SpewString(swigCPtr, (int)inLevel, inText);
+    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
   }
 
   public RENVIRELResult LoadEngineSettings(string inSettingsFolder) {
@@ -1627,7 +1642,13 @@ public class RENVIRELManager : IDisposable {
     /// </summary>
     public enum ScrubbingMode {
       Disabled = 0,
-      Enabled = 1
+      Enabled = 1,
+      kScrubbingModeNone = Disabled,
+      kScrubbingModePlay = Disabled,
+      SCRUBBING_DISABLED = Disabled,
+      kScrubbingModeFast = Enabled,
+      kScrubbingModePreview = Enabled,
+      SCRUBBING_FAST = Enabled
     }
 
   }
