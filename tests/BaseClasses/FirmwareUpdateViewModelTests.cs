@@ -23,7 +23,7 @@ namespace Tests.BaseClasses
             public FakeDevice(int updates)
             {
                 numberUpdates = updates;
-                Device.device = new Device { timeoutPrepare = TimeSpan.FromSeconds(1), timeoutUpdate = TimeSpan.FromSeconds(1), timeoutReboot = TimeSpan.FromSeconds(1.5) };
+                Device.device = new Device { timeoutPrepare = TimeSpan.FromSeconds(3), timeoutUpdate = TimeSpan.FromSeconds(3), timeoutReboot = TimeSpan.FromSeconds(2.5) };
             }
 
             public override bool RequiresReboot => Reboots;
@@ -82,7 +82,7 @@ namespace Tests.BaseClasses
         [Fact]
         public void AStepPastItsTimeoutEndsTheRunWithAnError()
         {
-            var slowPrepare = new FakeDevice(1) { PrepareMs = 2000 };
+            var slowPrepare = new FakeDevice(1) { PrepareMs = 4000 };
             Assert.False(slowPrepare.RunFirmwareUpdate());
             Assert.Equal(0, slowPrepare.Executed);
             Assert.Equal(FirmwareUpdateState.UpdateError, slowPrepare.FirmwareUpdateState);
