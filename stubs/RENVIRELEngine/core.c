@@ -1,0 +1,470 @@
+/* Stand-in for the native capture engine RENVIRELEngine.dll (see README, "Stand-ins"): it drives no
+   device, records, previews and updates nothing. This is its hand-written core. gen.py reads the
+   P/Invoke declarations and writes one export per entry point into obj/exports.c, which includes this
+   file: each export packs its arguments into V values and calls a handler H(Name) below, or a generic
+   behaviour (objects, fields, lists, constants). Objects are bags of named values plus a list of items. */
+#include <dirent.h>
+#include <stdint.h>
+#include <stdio.h>
+#include <stdlib.h>
+#include <string.h>
+#include <sys/stat.h>
+
+#define EXPORT __attribute__((visibility("default")))
+typedef struct O O;
+typedef struct { char t; int64_t i; double d; char *s; void *p; } V; /* t: i, d, s, o (owned O* in p), p (raw) */
+typedef struct { char *k; V v; } F;
+struct O { int nf, ni, kept; F *f; V *it; };
+#define H(name) static V h_##name(V *a, int n)
+static const V NONE;
+static V I(int64_t i) { V v = {'i', i, (double)i}; return v; }
+static V S(const char *s) { V v = {'s'}; v.s = (char *)s; return v; }
+static V P(void *p) { V v = {'o'}; v.p = p; return v; }
+
+/* The SWIG runtime callbacks: managed exceptions and managed strings. */
+typedef void (*exc_cb)(const char *);
+typedef void (*arg_cb)(const char *, const char *);
+typedef char *(*str_cb)(const char *);
+static exc_cb exc[11];
+static arg_cb argexc[3]; /* Argument, ArgumentNull, ArgumentOutOfRange */
+static str_cb strcb;
+EXPORT void SWIGRegisterExceptionCallbacks_SwigRENVIREL(exc_cb a0, exc_cb a1, exc_cb a2, exc_cb a3, exc_cb a4, exc_cb a5,
+                                                        exc_cb a6, exc_cb a7, exc_cb a8, exc_cb a9, exc_cb a10) {
+  exc_cb e[11] = {a0, a1, a2, a3, a4, a5, a6, a7, a8, a9, a10};
+  memcpy(exc, e, sizeof e);
+}
+EXPORT void SWIGRegisterExceptionArgumentCallbacks_SwigRENVIREL(arg_cb a0, arg_cb a1, arg_cb a2) {
+  argexc[0] = a0, argexc[1] = a1, argexc[2] = a2;
+}
+EXPORT void SWIGRegisterStringCallback_SwigRENVIREL(str_cb cb) { strcb = cb; }
+EXPORT void SWIGRegisterWStringCallback_SwigRENVIREL(void *a, void *b) {}
+EXPORT void SWIGRegisterWStringExceptionCallback_SwigRENVIREL(void *a, void *b) {}
+static char *mkstr(const char *s) { return strcb ? strcb(s ? s : "") : strdup(s ? s : ""); }
+static V raise_arg(int kind, const char *msg, const char *param) {
+  if (argexc[kind]) argexc[kind](msg, param);
+  return NONE;
+}
+static int nulls(V *a, int n) { /* std::string arguments may not be null */
+  for (int j = 0; j < n; j++)
+    if (a[j].t == 's' && !a[j].s) return raise_arg(1, "null string", 0), 1;
+  return 0;
+}
+
+/* Objects and values. */
+static O *o_new(void) { return calloc(1, sizeof(O)); }
+static O *o_copy(O *src);
+static void o_free(O *o);
+static V v_dup(V v) {
+  if (v.t == 's') v.s = strdup(v.s ? v.s : "");
+  if (v.t == 'o') v.p = o_copy(v.p);
+  return v;
+}
+static void v_free(V v) {
+  if (v.t == 's') free(v.s);
+  if (v.t == 'o') o_free(v.p);
+}
+static int v_eq(V x, V y);
+static int o_eq(O *x, O *y) {
+  if (!x || !y) return x == y;
+  if (x->nf != y->nf || x->ni != y->ni) return 0;
+  for (int j = 0; j < x->nf; j++)
+    if (strcmp(x->f[j].k, y->f[j].k) || !v_eq(x->f[j].v, y->f[j].v)) return 0;
+  for (int j = 0; j < x->ni; j++)
+    if (!v_eq(x->it[j], y->it[j])) return 0;
+  return 1;
+}
+static int v_eq(V x, V y) {
+  if (x.t != y.t) return 0;
+  if (x.t == 's') return !strcmp(x.s, y.s);
+  if (x.t == 'o') return o_eq(x.p, y.p);
+  return x.t == 'p' ? x.p == y.p : x.i == y.i && x.d == y.d;
+}
+static void o_free(O *o) {
+  if (!o || o->kept) return;
+  for (int j = 0; j < o->nf; j++) free(o->f[j].k), v_free(o->f[j].v);
+  for (int j = 0; j < o->ni; j++) v_free(o->it[j]);
+  free(o->f), free(o->it), free(o);
+}
+static V *o_slot(O *o, const char *k, int make) {
+  if (!o) return NULL;
+  for (int j = 0; j < o->nf; j++)
+    if (!strcmp(o->f[j].k, k)) return &o->f[j].v;
+  if (!make) return NULL;
+  o->f = realloc(o->f, (o->nf + 1) * sizeof(F));
+  o->f[o->nf].k = strdup(k), o->f[o->nf].v = NONE;
+  return &o->f[o->nf++].v;
+}
+static V o_get(O *o, const char *k) {
+  V *v = o_slot(o, k, 0);
+  return v ? *v : NONE;
+}
+static void o_set(O *o, const char *k, V v) {
+  V *s = o_slot(o, k, 1);
+  if (!s) return;
+  V old = *s;
+  *s = v_dup(v);
+  v_free(old);
+}
+static void o_own(O *o, const char *k, O *c) { /* stores c itself, not a copy */
+  V *s = o_slot(o, k, 1);
+  v_free(*s), *s = P(c);
+}
+static void o_del(O *o, const char *k) {
+  for (int j = 0; j < o->nf; j++)
+    if (!strcmp(o->f[j].k, k)) {
+      free(o->f[j].k), v_free(o->f[j].v), o->f[j] = o->f[--o->nf];
+      return;
+    }
+}
+static O *o_child(O *o, const char *k) { /* an object member, made on first use */
+  V *s = o_slot(o, k, 1);
+  if (s && (s->t != 'o' || !s->p)) v_free(*s), *s = P(o_new());
+  return s ? s->p : NULL;
+}
+static void l_add(O *l, V v) {
+  l->it = realloc(l->it, (l->ni + 1) * sizeof(V));
+  l->it[l->ni++] = v_dup(v);
+}
+static O *o_copy(O *src) {
+  O *o = o_new();
+  for (int j = 0; src && j < src->nf; j++) o_set(o, src->f[j].k, src->f[j].v);
+  for (int j = 0; src && j < src->ni; j++) l_add(o, src->it[j]);
+  return o;
+}
+static O *globals(void) {
+  static O *g;
+  return g ? g : (g = o_new());
+}
+
+/* Vector wrappers (the SWIG std::vector interface); items are strings or objects, held by value. */
+static V l_op(const char *op, V *a, int n) {
+  O *l = a[0].p, *other = n > 1 && a[n - 1].t == 'o' ? a[n - 1].p : NULL;
+  int i = n > 1 ? (int)a[1].i : 0, c = n > 2 ? (int)a[2].i : 0, r = 0;
+  if (!strcmp(op, "Repeat")) {
+    O *res = o_new();
+    for (int j = 0; j < a[1].i; j++) l_add(res, a[0]);
+    return P(res);
+  }
+  if (!l) return raise_arg(1, "null list", 0);
+  if (!strcmp(op, "size") || !strcmp(op, "capacity")) return I(l->ni);
+  if (!strcmp(op, "empty")) return I(l->ni == 0);
+  if (!strcmp(op, "Clear")) c = l->ni, i = 0, op = "RemoveRange";
+  if (!strcmp(op, "Add")) return l_add(l, a[1]), NONE;
+  if (!strcmp(op, "AddRange")) op = "InsertRange", i = l->ni;
+  if (!strcmp(op, "Reverse")) i = n > 1 ? i : 0, c = n > 1 ? c : l->ni;
+  if (!strcmp(op, "Contains") || !strcmp(op, "IndexOf") || !strcmp(op, "LastIndexOf") || !strcmp(op, "Remove")) {
+    int first = -1, last = -1;
+    for (int j = 0; j < l->ni; j++)
+      if (v_eq(l->it[j], a[1])) last = j, first = first < 0 ? j : first;
+    if (op[0] == 'C') return I(first >= 0);
+    if (op[0] == 'I') return I(first);
+    if (op[0] == 'L') return I(last);
+    if (first < 0) return I(0);
+    op = "RemoveAt", i = first, r = 1;
+  }
+  if (!strcmp(op, "RemoveAt")) c = 1, op = "RemoveRange";
+  int insert = !strcmp(op, "Insert") || !strcmp(op, "InsertRange");
+  int span = !strcmp(op, "GetRange") || !strcmp(op, "RemoveRange") || !strcmp(op, "Reverse") || !strcmp(op, "SetRange");
+  if ((!strcmp(op, "SetRange") || !strcmp(op, "InsertRange")) && !other) return raise_arg(1, "null list", 0);
+  if (!strcmp(op, "SetRange")) c = other->ni;
+  int last = insert ? l->ni : span ? l->ni - c : l->ni - 1;
+  if (i < 0 || i > last || c < 0) return raise_arg(2, "index out of range", "index");
+  if (!strcmp(op, "getitem")) return l->it[i];
+  if (!strcmp(op, "getitemcopy")) return l->it[i].t == 'o' ? P(o_copy(l->it[i].p)) : l->it[i];
+  if (!strcmp(op, "setitem")) return v_free(l->it[i]), l->it[i] = v_dup(a[2]), NONE;
+  if (!strcmp(op, "GetRange")) {
+    O *res = o_new();
+    for (int j = i; j < i + c; j++) l_add(res, l->it[j]);
+    return P(res);
+  }
+  if (!strcmp(op, "RemoveRange")) {
+    for (int j = i; j < i + c; j++) v_free(l->it[j]);
+    memmove(l->it + i, l->it + i + c, (l->ni - i - c) * sizeof(V));
+    l->ni -= c;
+  }
+  if (!strcmp(op, "Reverse"))
+    for (int j = 0; j < c / 2; j++) {
+      V t = l->it[i + j];
+      l->it[i + j] = l->it[i + c - 1 - j], l->it[i + c - 1 - j] = t;
+    }
+  if (!strcmp(op, "SetRange"))
+    for (int j = 0; j < c; j++) v_free(l->it[i + j]), l->it[i + j] = v_dup(other->it[j]);
+  if (insert) {
+    O *src = !strcmp(op, "Insert") ? NULL : other;
+    int m = src ? src->ni : 1;
+    l->it = realloc(l->it, (l->ni + m) * sizeof(V));
+    memmove(l->it + i + m, l->it + i, (l->ni - i) * sizeof(V));
+    for (int j = 0; j < m; j++) l->it[i + j] = v_dup(src ? src->it[j] : a[2]);
+    l->ni += m;
+  }
+  return I(r);
+}
+
+/* Results: a code (>= 0 succeeds), an optional custom type and code, and a message. */
+#define RC "EGAVResult_code"
+H(EGAVResult_ErrNotFound_get) { return I(-1); } /* gen.py numbers the other Err codes from -100 down */
+H(EGAVResult_ErrCustom_get) { return I(-2); }
+H(EGAVResult_ErrInvalidOperation_get) { return I(-3); }
+static O *result(int64_t code, const char *msg) {
+  O *r = o_new();
+  o_set(r, RC, I(code));
+  o_set(r, "EGAVResult_msg", S(msg ? msg : ""));
+  return r;
+}
+H(new_EGAVResult) {
+  O *r = result(n == 1 || (n == 2 && a[1].t == 's') ? a[0].i : 0, n == 2 && a[1].t == 's' ? a[1].s : n == 3 ? a[2].s : "");
+  if (n >= 2 && a[1].t == 'i') o_set(r, RC, h_EGAVResult_ErrCustom_get(a, 0)), o_set(r, "EGAVResult_ctype", a[0]), o_set(r, "EGAVResult_ccode", a[1]);
+  return P(r);
+}
+static int64_t code(V *a) { return o_get(a[0].p, RC).i; }
+H(EGAVResult_Succeeded) { return I(code(a) >= 0); }
+H(EGAVResult_Failed) { return I(code(a) < 0); }
+H(EGAVResult_GetResultCode) { return I(code(a)); }
+H(EGAVResult_GetCustomResultType) { return o_get(a[0].p, "EGAVResult_ctype"); }
+H(EGAVResult_GetCustomResultCode) { return o_get(a[0].p, "EGAVResult_ccode"); }
+H(EGAVResult_GetMessage) { return o_get(a[0].p, "EGAVResult_msg"); }
+H(EGAVResult_AssignFrom) {
+  if (a[1].t == 'i') return o_set(a[0].p, RC, a[1]), NONE;
+  O *src = a[1].p;
+  if (!src) return raise_arg(1, "EGAVResult const & is null", 0);
+  for (int j = 0; j < src->nf; j++) o_set(a[0].p, src->f[j].k, src->f[j].v);
+  return NONE;
+}
+H(EGAVResult_IsEqual) {
+  if (a[1].t == 'o' && !a[1].p) return raise_arg(1, "EGAVResult const & is null", 0);
+  return I(code(a) == (a[1].t == 'i' ? a[1].i : code(a + 1)));
+}
+H(EGAVResult_IsNotEqual) { return I(!h_EGAVResult_IsEqual(a, n).i); }
+static char buf[256];
+H(EGAVResult_GetResultCodeString) { return snprintf(buf, sizeof buf, "%lld", (long long)(a[0].t == 'i' ? a[0].i : code(a))), S(buf); }
+H(EGAVResult_toString) {
+  return snprintf(buf, sizeof buf, "%lld %s", (long long)code(a), o_get(a[0].p, "EGAVResult_msg").s), S(buf);
+}
+H(EGAVSmartFolderConstants_OpeningBracket_get) { return I('('); }
+H(EGAVSmartFolderConstants_ClosingBracket_get) { return I(')'); }
+H(EGAVSmartFolderConstants_StringLimiter_get) { return I('"'); }
+H(EGAVSmartFolderConstants_WhiteSpace_get) { return I(' '); }
+
+/* The manager: one instance with a property store per object id and the observers of its keys. */
+enum { T_INT, T_DOUBLE, T_STRING, T_JSON, T_SIZE, T_BOOL, T_TRI = T_INT }; /* EGAVPropertyType */
+typedef void (*obs1)(const char *, void *);
+typedef void (*obs0)(const char *, void *, void *);
+static O *mgr;
+static O *M(void) {
+  if (!mgr) mgr = o_new(), mgr->kept = 1;
+  return mgr;
+}
+H(RENVIRELManager_GetRENVIRELManager) { return P(M()); }
+H(RENVIRELManager_DestroyRENVIRELManagerInstance) {
+  if (mgr) mgr->kept = 0, o_free(mgr), mgr = NULL;
+  return NONE;
+}
+H(RENVIRELManager_Init) { return o_set(M(), "init", I(1)), P(result(0, "")); }
+H(RENVIRELManager_Deinit) { return o_set(M(), "init", I(0)), NONE; }
+H(RENVIRELManager_IsInitialized) { return o_get(M(), "init"); }
+static O *observers(void) { return o_child(M(), "observers"); } /* items: objects {obs, key} */
+H(RENVIRELManager_AddRawObserver) {
+  if (nulls(a, n)) return NONE;
+  O *e = o_new();
+  o_set(e, "obs", (V){'p', .p = a[1].p}), o_set(e, "key", a[2]);
+  return l_add(observers(), P(e)), o_free(e), NONE;
+}
+static void drop_observer(void *obs, const char *key) {
+  O *l = observers();
+  for (int j = l->ni - 1; j >= 0; j--)
+    if (o_get(l->it[j].p, "obs").p == obs && (!key || !strcmp(o_get(l->it[j].p, "key").s, key))) {
+      V args[2] = {P(l), I(j)};
+      l_op("RemoveAt", args, 2);
+    }
+}
+H(RENVIRELManager_RemoveRawObserver) { return nulls(a, n) ? NONE : (drop_observer(a[1].p, a[2].s), NONE); }
+H(KVObserver_director_connect) {
+  o_set(a[0].p, "d0", (V){'p', .p = a[1].p});
+  return o_set(a[0].p, "d1", (V){'p', .p = a[2].p}), NONE;
+}
+H(delete_KVObserver) { return mgr ? drop_observer(a[0].p, NULL) : (void)0, o_free(a[0].p), NONE; }
+#define KV "RENVIRELPropertyKVPair_"
+static void notify(const char *id, const char *key, V v, int type) {
+  O *l = o_copy(observers()); /* an observer may add or remove observers */
+  for (int j = 0; j < l->ni; j++) {
+    O *obs = o_get(l->it[j].p, "obs").p;
+    const char *k = o_get(l->it[j].p, "key").s;
+    if (*k && strcmp(k, key)) continue;
+    O *kv = o_new(), *val = o_child(kv, KV "value");
+    o_set(kv, KV "key", S(key)), o_set(kv, KV "type", I(type));
+    if (type == T_STRING || type == T_JSON) o_set(kv, KV "stringOrJSONValue", v);
+    if (type == T_SIZE) o_set(kv, KV "sizeValue", v);
+    const char *name = type == T_BOOL ? "bool" : type == T_DOUBLE ? "double" : type == T_TRI ? "triState" : "int";
+    snprintf(buf, sizeof buf, KV "RENVIRELPropertyValue_%sValue", name);
+    if (v.t == 'i' || v.t == 'd') o_set(val, buf, v);
+    obs1 d1 = (obs1)o_get(obs, "d1").p;
+    obs0 d0 = (obs0)o_get(obs, "d0").p;
+    if (d1) d1(id, kv);
+    else if (d0) d0(id, kv, NULL);
+    else o_free(kv);
+  }
+  o_free(l);
+}
+static V *prop(V *a, int n, int make) {
+  if (nulls(a, n)) return NULL;
+  snprintf(buf, sizeof buf, "%s\x1f%s", a[1].s, a[2].s);
+  return o_slot(o_child(M(), "properties"), buf, make);
+}
+static V set_prop(V *a, int n, int type) {
+  V *s = prop(a, n, 1);
+  if (!s) return NONE;
+  V v = a[3];
+  if (type == T_SIZE && (v.t != 'o' || !v.p)) return raise_arg(1, "ALRAFENSizeInteger const & is null", 0);
+  if (v.t == 'i') v.d = (double)v.i;
+  if (v_eq(*s, v)) return NONE;
+  v_free(*s), *s = v_dup(v);
+  return notify(a[1].s, a[2].s, v, type), NONE;
+}
+static V get_prop(V *a, int n) {
+  V *s = prop(a, n, 0);
+  return s ? *s : NONE;
+}
+H(RENVIRELManager_HasProperty) { return I(prop(a, n, 0) != NULL); }
+H(RENVIRELManager_SetIntProperty) { return set_prop(a, n, T_INT); }
+H(RENVIRELManager_SetDoubleProperty) { return set_prop(a, n, T_DOUBLE); }
+H(RENVIRELManager_SetStringProperty) { return nulls(a + 3, 1) ? NONE : set_prop(a, n, T_STRING); }
+H(RENVIRELManager_SetJsonProperty) { return nulls(a + 3, 1) ? NONE : set_prop(a, n, T_JSON); }
+H(RENVIRELManager_SetSizeProperty) { return set_prop(a, n, T_SIZE); }
+H(RENVIRELManager_SetBoolProperty) { return set_prop(a, n, T_BOOL); }
+H(RENVIRELManager_SetTriStateProperty) { return set_prop(a, n, T_TRI); }
+H(RENVIRELManager_GetIntProperty) { return get_prop(a, n); }
+H(RENVIRELManager_GetDoubleProperty) { return get_prop(a, n); }
+H(RENVIRELManager_GetStringProperty) { return get_prop(a, n); }
+H(RENVIRELManager_GetJsonProperty) { return get_prop(a, n); }
+H(RENVIRELManager_GetBoolProperty) { return get_prop(a, n); }
+H(RENVIRELManager_GetTriStateProperty) { return get_prop(a, n); }
+H(RENVIRELManager_GetSizeProperty) { return P(o_copy(get_prop(a, n).p)); }
+
+/* Sources: none is available; the ones added to a pipeline are active, and only they can be recorded. */
+static O *sources(void) { return o_child(M(), "sources"); }
+H(RENVIRELManager_AddSource) { return nulls(a, n) ? NONE : (l_add(sources(), a[2]), NONE); }
+H(RENVIRELManager_RemoveSource) {
+  V args[2] = {P(sources()), a[2]};
+  return nulls(a, n) ? NONE : l_op("Remove", args, 2), NONE;
+}
+H(RENVIRELManager_GetActiveSources) { return P(o_copy(sources())); }
+static V need_source(void) { return P(sources()->ni ? result(0, "") : result(-1, "no device")); }
+H(RENVIRELManager_StartPreview) { return need_source(); }
+H(RENVIRELManager_StartRecording) {
+  V r = need_source();
+  char **out = a[3].p;
+  if (out) *out = strdup(code((V[]){r}) < 0 ? "" : "recording");
+  return r;
+}
+
+/* The recording helper: the recordings are the files in the recording path (nothing is decoded), and
+   the smart folders are the serialized filters submitted under their ids. */
+#define MD "EGAVRecordingMetaData_"
+static O *helper;
+H(EGAVRecordingHelper_GetEGAVRecordingHelper) {
+  if (!helper) helper = o_new(), helper->kept = 1;
+  return P(helper);
+}
+H(EGAVRecordingHelper_SetRecordingPath) { return nulls(a, n) ? NONE : (o_set(a[0].p, "path", a[1]), NONE); }
+H(EGAVRecordingHelper_GetCurrentRecordings) {
+  if (nulls(a, n)) return NONE;
+  const char *dir = n > 1 ? a[1].s : o_get(a[0].p, "path").s;
+  O *list = o_new();
+  DIR *d = dir ? opendir(dir) : NULL;
+  for (struct dirent *e; d && (e = readdir(d));) {
+    static char path[4096];
+    struct stat st;
+    snprintf(path, sizeof path, "%s/%s", dir, e->d_name);
+    if (e->d_name[0] == '.' || stat(path, &st) || !S_ISREG(st.st_mode)) continue;
+    O *md = o_new(), *file = o_child(md, MD "mFile");
+    o_set(file, MD "File_mLocation", S(path)), o_set(file, MD "File_mFileSizeBytes", I(st.st_size));
+    o_set(file, MD "File_mCreationTimeUtc", I(st.st_mtime));
+    o_set(o_child(md, MD "mContent"), MD "Content_mTitle", S(e->d_name));
+    l_add(list, P(md)), o_free(md);
+  }
+  if (d) closedir(d);
+  return P(list);
+}
+static O *folders(void) { return o_child(helper, "folders"); }
+H(EGAVRecordingHelper_SubmitSmartFolder) { return nulls(a, n) ? NONE : (o_set(folders(), a[1].s, a[2]), P(result(0, ""))); }
+/* Filters are written by the program as (target op "value") and (filter And filter), the words being
+   the EGAVSmartFolderConstants strings. */
+static const char *word(const char **p) {
+  static char w[1024];
+  int k = 0;
+  while (**p == ' ') ++*p;
+  int quoted = **p == '"';
+  *p += quoted;
+  while (**p && (quoted ? **p != '"' : **p != ' ' && **p != ')') && k < 1023) w[k++] = *(*p)++;
+  *p += quoted && **p;
+  return w[k] = 0, w;
+}
+static O *parse(const char **p) {
+  O *f = o_new();
+  while (**p == ' ') ++*p;
+  if (*(*p)++ != '(') return f;
+  while (**p == ' ') ++*p;
+  if (**p == '(') {
+    O *c = o_child(f, "composite");
+    o_own(c, "f1", parse(p));
+    int op = strcmp(word(p), "EGAVSmartFolderConstants_And") != 0; /* EGAVSmartFolderFilterOperation And, Or */
+    o_set(c, "EGAVSmartFolderCompositeFilter_mOperation", I(op));
+    o_own(c, "f2", parse(p));
+  } else {
+    O *at = o_child(f, "atomic");
+    o_set(at, "RENVIRELSmartFolderAtomicFilter_mTargetProperty", S(word(p)));
+    o_set(at, "RENVIRELSmartFolderAtomicFilter_mOperation", S(word(p)));
+    o_set(at, "RENVIRELSmartFolderAtomicFilter_mFilterValue", S(word(p)));
+  }
+  while (**p == ' ') ++*p;
+  if (**p == ')') ++*p;
+  return f;
+}
+static O *sf_result(int64_t code) {
+  O *r = o_new();
+  o_set(r, "EGAVSmartFolderResult_mBool", I(code >= 0));
+  o_own(r, "EGAVSmartFolderResult_mEgavResult", result(code, ""));
+  return r;
+}
+H(EGAVRecordingHelper_Deserialize) {
+  if (nulls(a, n)) return NONE;
+  const char *text = o_get(folders(), a[1].s).s;
+  O *r = sf_result(text ? 0 : h_EGAVResult_ErrNotFound_get(a, 0).i);
+  if (text) o_own(r, "filter", parse(&text));
+  return P(r);
+}
+static O *referencing(const char *id) { /* the folders whose filter names the folder id as a value */
+  O *ids = o_new();
+  char *quoted = malloc(strlen(id) + 3);
+  sprintf(quoted, "\"%s\"", id);
+  for (int j = 0; j < folders()->nf; j++)
+    if (strcmp(folders()->f[j].k, id) && strstr(folders()->f[j].v.s, quoted)) l_add(ids, S(folders()->f[j].k));
+  return free(quoted), ids;
+}
+H(EGAVRecordingHelper_GetReferencingSmartFolders) {
+  if (nulls(a, n)) return NONE;
+  O *r = sf_result(0);
+  o_own(r, "EGAVSmartFolderResult_mSmartFolderIdList", referencing(a[1].s));
+  return P(r);
+}
+H(EGAVRecordingHelper_DeleteSmartFolders) { /* refused while a folder that stays refers to one of them */
+  O *ids = a[1].p;
+  if (!ids) return raise_arg(1, "EGAVUTF8StringList const & is null", 0);
+  for (int j = 0; j < ids->ni; j++) {
+    O *refs = referencing(ids->it[j].s);
+    for (int k = 0; k < refs->ni; k++) {
+      V args[2] = {P(ids), refs->it[k]};
+      if (!l_op("Contains", args, 2).i) return o_free(refs), P(result(h_EGAVResult_ErrInvalidOperation_get(a, 0).i, "referenced"));
+    }
+    o_free(refs);
+  }
+  for (int j = 0; j < ids->ni; j++) o_del(folders(), ids->it[j].s);
+  return P(result(0, ""));
+}
+H(EGAVSmartFolderResult_GetSmartFolderFilterBase) { return P(o_copy(o_get(a[0].p, "filter").p)); }
+H(EGAVSmartFolderFilterBase_IsAtomic) { return I(o_slot(a[0].p, "atomic", 0) != NULL); }
+H(EGAVSmartFolderFilterBase_IsComposite) { return I(o_slot(a[0].p, "composite", 0) != NULL); }
+H(EGAVSmartFolderFilterBase_GetAtomicFilter) { return P(o_copy(o_get(a[0].p, "atomic").p)); }
+H(EGAVSmartFolderFilterBase_GetCompositeFilter) { return P(o_copy(o_get(a[0].p, "composite").p)); }
+H(EGAVSmartFolderCompositeFilter_GetFilter1) { return P(o_copy(o_get(a[0].p, "f1").p)); }
+H(EGAVSmartFolderCompositeFilter_GetFilter2) { return P(o_copy(o_get(a[0].p, "f2").p)); }
