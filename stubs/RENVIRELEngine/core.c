@@ -246,7 +246,7 @@ H(EGAVSmartFolderConstants_StringLimiter_get) { return I('"'); }
 H(EGAVSmartFolderConstants_WhiteSpace_get) { return I(' '); }
 
 /* The manager: one instance with a property store per object id and the observers of its keys. */
-enum { T_INT, T_DOUBLE, T_STRING, T_JSON, T_SIZE, T_BOOL, T_TRI = T_INT }; /* EGAVPropertyType */
+enum { T_INT, T_DOUBLE, T_STRING, T_JSON, T_SIZE, T_BOOL, T_TRI }; /* EGAVPropertyType, and tri-state */
 typedef void (*obs1)(const char *, void *);
 typedef void (*obs0)(const char *, void *, void *);
 static O *mgr;
@@ -291,7 +291,7 @@ static void notify(const char *id, const char *key, V v, int type) {
     const char *k = o_get(l->it[j].p, "key").s;
     if (*k && strcmp(k, key)) continue;
     O *kv = o_new(), *val = o_child(kv, KV "value");
-    o_set(kv, KV "key", S(key)), o_set(kv, KV "type", I(type));
+    o_set(kv, KV "key", S(key)), o_set(kv, KV "type", I(type == T_TRI ? T_INT : type));
     if (type == T_STRING || type == T_JSON) o_set(kv, KV "stringOrJSONValue", v);
     if (type == T_SIZE) o_set(kv, KV "sizeValue", v);
     const char *name = type == T_BOOL ? "bool" : type == T_DOUBLE ? "double" : type == T_TRI ? "triState" : "int";
