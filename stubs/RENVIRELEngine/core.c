@@ -3,7 +3,9 @@
    P/Invoke declarations and writes one export per entry point into obj/exports.c, which includes this
    file: each export packs its arguments into V values and calls a handler H(Name) below, or a generic
    behaviour (objects, fields, lists, constants). Objects are bags of named values plus a list of items. */
+#define _GNU_SOURCE /* the recursive mutex initializer */
 #include <dirent.h>
+#include <pthread.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
@@ -16,6 +18,7 @@ typedef struct { char t; int64_t i; double d; char *s; void *p; } V; /* t: i, d,
 typedef struct { char *k; V v; } F;
 struct O { int nf, ni, kept; F *f; V *it; };
 #define H(name) static V h_##name(V *a, int n)
+static pthread_mutex_t lock = PTHREAD_RECURSIVE_MUTEX_INITIALIZER_NP; /* every export holds it */
 static const V NONE;
 static V I(int64_t i) { V v = {'i', i, (double)i}; return v; }
 static V S(const char *s) { V v = {'s'}; v.s = (char *)s; return v; }

@@ -49,7 +49,7 @@ def ret(t):
     t = short(t)
     num = '(r.t==\'d\'?r.d:(double)r.i)'
     if t == 'void':
-        return 'void', ''
+        return 'void', 'pthread_mutex_unlock(&lock);'
     if t == 'bool':
         return 'int', 'return %s!=0;' % num
     if t in INT:
@@ -123,6 +123,8 @@ for n, t, ps in sorted(decls):
     cps = [param(p) for p in ps]
     args = ', '.join('%s p%d' % (c, j) for j, (c, _) in enumerate(cps)) or 'void'
     pack = ''.join(' { V v = NONE; %s; a[%d] = v; }' % (pk.replace('x', 'p%d' % j), j) for j, (_, pk) in enumerate(cps))
-    out.append('EXPORT %s CSharp_%s(%s) {\n  V a[%d] = {{0}}; int n = %d; (void)n;%s\n  V r = %s; (void)r; %s\n}'
-               % (ct, n, args, max(len(ps), 1), len(ps), pack, body(n, t, ps), conv))
+    if ct != 'void':
+        conv = '%s ret = %s pthread_mutex_unlock(&lock); return ret;' % (ct, conv[len('return '):])
+    out.append('EXPORT %s CSharp_%s(%s) {\n  V a[%d] = {{0}}; int n = %d; (void)n;%s\n  pthread_mutex_lock(&lock);\n'
+               '  V r = %s; (void)r;\n  %s\n}' % (ct, n, args, max(len(ps), 1), len(ps), pack, body(n, t, ps), conv))
 open(out_file, 'w').write('\n'.join(out) + '\n')
