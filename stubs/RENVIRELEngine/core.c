@@ -353,6 +353,8 @@ H(RENVIRELManager_RemoveSource) {
 H(RENVIRELManager_GetActiveSources) { return P(o_copy(sources())); }
 static V need_source(void) { return P(sources()->ni ? result(0, "") : result(-1, "no device")); }
 H(RENVIRELManager_StartPreview) { return need_source(); }
+H(RENVIRELManager_StartWebcamPreview) { return need_source(); }
+H(RENVIRELManager_StartTimeshift) { return need_source(); }
 H(RENVIRELManager_StartRecording) {
   V r = need_source();
   char **out = a[3].p;

@@ -12,7 +12,7 @@ namespace Tests.Engine
         [Fact]
         public void APropertyChangeReachesTheObserversOfItsKeyOnly()
         {
-            var engine = EGAVManager.GetRENVIRELManager();
+            var engine = EGAVManager.GetEGAVManager();
             string key = SwigEGAV.kPropertyLibraryIsDirty;
             var seen = new List<string>();
             var observer = new UIObserver((sender, property) => seen.Add(sender + " " + property.key + " " + property.value.intValue));
@@ -33,7 +33,7 @@ namespace Tests.Engine
         [Fact]
         public void AnEngineErrorArrivesAsTheManagedException()
         {
-            var engine = EGAVManager.GetRENVIRELManager();
+            var engine = EGAVManager.GetEGAVManager();
             Assert.Throws<ArgumentNullException>(() => engine.GetBoolProperty("source", null));
 
             var ids = new EGAVUTF8StringList(new[] { "a" });
