@@ -78,7 +78,7 @@ static int o_eq(O *x, O *y) {
 }
 static int v_eq(V x, V y) {
   if (x.t != y.t) return 0;
-  if (x.t == 's') return !strcmp(x.s, y.s);
+  if (x.t == 's') return x.s && y.s ? !strcmp(x.s, y.s) : x.s == y.s;
   if (x.t == 'o') return o_eq(x.p, y.p);
   return x.t == 'p' ? x.p == y.p : x.i == y.i && x.d == y.d;
 }
@@ -473,3 +473,7 @@ H(EGAVSmartFolderFilterBase_GetAtomicFilter) { return P(o_copy(o_get(a[0].p, "at
 H(EGAVSmartFolderFilterBase_GetCompositeFilter) { return P(o_copy(o_get(a[0].p, "composite").p)); }
 H(EGAVSmartFolderCompositeFilter_GetFilter1) { return P(o_copy(o_get(a[0].p, "f1").p)); }
 H(EGAVSmartFolderCompositeFilter_GetFilter2) { return P(o_copy(o_get(a[0].p, "f2").p)); }
+H(EGAVRecordingHelper_DeleteRecording) {
+  if (nulls(a, n)) return NONE;
+  return P(remove(a[0].s) ? result(h_EGAVResult_ErrNotFound_get(a, 0).i, a[0].s) : result(0, ""));
+}
