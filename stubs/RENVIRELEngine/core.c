@@ -400,7 +400,10 @@ static const char *word(const char **p) {
   while (**p == ' ') ++*p;
   int quoted = **p == '"';
   *p += quoted;
-  while (**p && (quoted ? **p != '"' : **p != ' ' && **p != ')') && k < 1023) w[k++] = *(*p)++;
+  while (**p && (quoted ? **p != '"' : **p != ' ' && **p != ')') && k < 1023) {
+    *p += quoted && **p == '\\' && (*p)[1]; /* Escape's backslash */
+    w[k++] = *(*p)++;
+  }
   *p += quoted && **p;
   return w[k] = 0, w;
 }
@@ -445,6 +448,15 @@ static O *referencing(const char *id) { /* the folders whose filter names the fo
   for (int j = 0; j < folders()->nf; j++)
     if (strcmp(folders()->f[j].k, id) && strstr(folders()->f[j].v.s, quoted)) l_add(ids, S(folders()->f[j].k));
   return free(quoted), ids;
+}
+H(EGAVRecordingHelper_Escape) { /* a string value between the quotes of a filter */
+  static char *e;
+  if (nulls(a, n)) return NONE;
+  e = realloc(e, 2 * strlen(a[0].s) + 1);
+  char *q = e;
+  for (const char *c = a[0].s; *c; *q++ = *c++)
+    if (*c == '"' || *c == '\\') *q++ = '\\';
+  return *q = 0, S(e);
 }
 H(EGAVRecordingHelper_GetReferencingSmartFolders) {
   if (nulls(a, n)) return NONE;
