@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Specialized;
+using System.Configuration;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
@@ -15,10 +16,10 @@ namespace Obvoto.BaseClasses
     public static partial class SystemInfo
     {
         /// <summary>
-        /// The setting (an environment variable) that holds the address the report is posted to; without it
-        /// nothing is sent.
+        /// The appSetting of the program's configuration that holds the address the report is posted to;
+        /// without it nothing is sent.
         /// </summary>
-        private const string ReportServerSetting = "OBVOTO_REPORT_SERVER";
+        private const string ReportServerSetting = "SystemInfoReportServer";
 
         private static readonly SemaphoreSlim reportLock = new SemaphoreSlim(1, 1);
 
@@ -29,10 +30,10 @@ namespace Obvoto.BaseClasses
         /// </summary>
         public static async Task ReportSystemInfoToObvotoServerAsync(string clientName, TimeSpan minInterval)
         {
-            string server = Environment.GetEnvironmentVariable(ReportServerSetting);
+            string server = ConfigurationManager.AppSettings[ReportServerSetting];
             if (string.IsNullOrEmpty(server))
             {
-                Trace.WriteLine("SystemInfo: no report sent, " + ReportServerSetting + " is not set.");
+                Log.Instance.TraceLine(TraceLevel.Warning, "SystemInfo: no report sent, the appSetting " + ReportServerSetting + " is not set.");
                 return;
             }
 
@@ -65,7 +66,7 @@ namespace Obvoto.BaseClasses
             }
             catch (Exception e)
             {
-                Trace.WriteLine("SystemInfo: report failed: " + e.Message);
+                Log.Instance.TraceLine(TraceLevel.Warning, "SystemInfo: report failed: " + e.Message);
             }
             finally
             {

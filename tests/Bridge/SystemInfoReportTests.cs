@@ -1,9 +1,9 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
-using System.Threading.Tasks;
 using CSharpBridgeLibrary.Common;
 using Obvoto.BaseClasses;
 using Xunit;
@@ -12,24 +12,60 @@ using BridgeLibrary = CSharpBridgeLibrary.CSharpBridgeLibrary;
 namespace Tests.Bridge
 {
     /// <summary>
-    /// The report goes to the stand-in report server on this machine, which the setting points at.
+    /// The report goes to the stand-in report server on this machine. The calls run in an AppDomain whose
+    /// configuration file sets the appSetting SystemInfoReportServer, as a host program's .config does.
     /// </summary>
     public class SystemInfoReportTests
     {
-        private static int FreePort()
+        private static string FreeUrl()
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            return port;
+            return "http://127.0.0.1:" + port + "/";
         }
 
-        private static ReportServer.ReportServer StartServer()
+        /// <summary>
+        /// Runs body in a new AppDomain configured with the given report server; "client" is its data. The
+        /// domain is unloaded once afterwards has run, so fire-and-forget calls can finish.
+        /// </summary>
+        private static void WithReportServer(string url, string client, CrossAppDomainDelegate body, Action afterwards = null)
         {
-            string url = "http://127.0.0.1:" + FreePort() + "/";
-            Environment.SetEnvironmentVariable("OBVOTO_REPORT_SERVER", url);
-            return new ReportServer.ReportServer(url);
+            string config = Path.GetTempFileName();
+            File.WriteAllText(config, "<configuration><appSettings><add key=\"SystemInfoReportServer\" value=\"" + url + "\" /></appSettings></configuration>");
+            AppDomain domain = AppDomain.CreateDomain("report", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            try
+            {
+                domain.SetData("client", client);
+                domain.DoCallBack(body);
+                afterwards?.Invoke();
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                File.Delete(config);
+            }
+        }
+
+        private static string Client => (string)AppDomain.CurrentDomain.GetData("client");
+
+        private static void HostReportsTwice()
+        {
+            ICSharpBridgeCommon common;
+            BridgeLibrary.CreateCommon(out common);
+            common.ReportSystemInfo(Client);
+            common.ReportSystemInfo(Client);
+        }
+
+        private static void ReportEveryTime()
+        {
+            SystemInfo.ReportSystemInfoToObvotoServerAsync(Client, TimeSpan.Zero).Wait();
+        }
+
+        private static void ReportOnceADay()
+        {
+            SystemInfo.ReportSystemInfoToObvotoServerAsync(Client, TimeSpan.FromHours(24)).Wait();
         }
 
         private static int ReportsOf(ReportServer.ReportServer server, string client)
@@ -41,44 +77,44 @@ namespace Tests.Bridge
         public void HostReportIsSentOnceWithinTheInterval()
         {
             string client = "test-" + Guid.NewGuid().ToString("N");
-            using (ReportServer.ReportServer server = StartServer())
+            string url = FreeUrl();
+            using (ReportServer.ReportServer server = new ReportServer.ReportServer(url))
             {
-                ICSharpBridgeCommon common;
-                BridgeLibrary.CreateCommon(out common);
-                common.ReportSystemInfo(client);
-                common.ReportSystemInfo(client);
-
-                for (int i = 0; i < 100 && ReportsOf(server, client) == 0; i++)
+                WithReportServer(url, client, HostReportsTwice, () =>
                 {
-                    Thread.Sleep(100);
-                }
-                Thread.Sleep(1000);
+                    for (int i = 0; i < 100 && ReportsOf(server, client) == 0; i++)
+                    {
+                        Thread.Sleep(100);
+                    }
+                    Thread.Sleep(1000);
+                });
                 Assert.Equal(1, ReportsOf(server, client));
                 Assert.Equal(Environment.ProcessorCount.ToString(), server.Reports.First(report => report["client"] == client)["processorCount"]);
             }
         }
 
         [Fact]
-        public async Task ReportIsSentAgainOnceTheIntervalHasPassed()
+        public void ReportIsSentAgainOnceTheIntervalHasPassed()
         {
             string client = "test-" + Guid.NewGuid().ToString("N");
-            using (ReportServer.ReportServer server = StartServer())
+            string url = FreeUrl();
+            using (ReportServer.ReportServer server = new ReportServer.ReportServer(url))
             {
-                await SystemInfo.ReportSystemInfoToObvotoServerAsync(client, TimeSpan.Zero);
-                await SystemInfo.ReportSystemInfoToObvotoServerAsync(client, TimeSpan.Zero);
+                WithReportServer(url, client, ReportEveryTime);
+                WithReportServer(url, client, ReportEveryTime);
                 Assert.Equal(2, ReportsOf(server, client));
             }
         }
 
         [Fact]
-        public async Task FailedReportIsTriedAgainOnTheNextCall()
+        public void FailedReportIsTriedAgainOnTheNextCall()
         {
             string client = "test-" + Guid.NewGuid().ToString("N");
-            Environment.SetEnvironmentVariable("OBVOTO_REPORT_SERVER", "http://127.0.0.1:" + FreePort() + "/");
-            await SystemInfo.ReportSystemInfoToObvotoServerAsync(client, TimeSpan.FromHours(24));
-            using (ReportServer.ReportServer server = StartServer())
+            WithReportServer(FreeUrl(), client, ReportOnceADay);
+            string url = FreeUrl();
+            using (ReportServer.ReportServer server = new ReportServer.ReportServer(url))
             {
-                await SystemInfo.ReportSystemInfoToObvotoServerAsync(client, TimeSpan.FromHours(24));
+                WithReportServer(url, client, ReportOnceADay);
                 Assert.Equal(1, ReportsOf(server, client));
             }
         }
