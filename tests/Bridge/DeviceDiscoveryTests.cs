@@ -15,7 +15,8 @@ namespace Tests.Bridge
         /// <summary>
         /// A service announced on the loopback interface only (so nothing leaves this machine) is found
         /// through the library as the host gets it: one DeviceAdded with ip:port and the deviceid TXT value,
-        /// and one DeviceRemoved after its goodbye.
+        /// and one DeviceRemoved after its goodbye. Needs some interface besides loopback to be up (Makaretu
+        /// opens its sockets only then), with or without multicast.
         /// </summary>
         [Fact]
         public void AnnouncedServiceIsAddedOnceAndRemovedAfterGoodbye()
