@@ -15,8 +15,18 @@ namespace Tests.Bridge
     /// The report goes to the stand-in report server on this machine. The calls run in an AppDomain whose
     /// configuration file sets the appSetting SystemInfoReportServer, as a host program's .config does.
     /// </summary>
-    public class SystemInfoReportTests
+    public class SystemInfoReportTests : IDisposable
     {
+        private readonly string client = "test-" + Guid.NewGuid().ToString("N");
+
+        /// <summary>
+        /// Drops the time of this test client's last report, which SystemInfo keeps.
+        /// </summary>
+        public void Dispose()
+        {
+            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Obvoto", "SystemInfoReport", client + ".txt"));
+        }
+
         private static string FreeUrl()
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
@@ -76,7 +86,6 @@ namespace Tests.Bridge
         [Fact]
         public void HostReportIsSentOnceWithinTheInterval()
         {
-            string client = "test-" + Guid.NewGuid().ToString("N");
             string url = FreeUrl();
             using (ReportServer.ReportServer server = new ReportServer.ReportServer(url))
             {
@@ -96,7 +105,6 @@ namespace Tests.Bridge
         [Fact]
         public void ReportIsSentAgainOnceTheIntervalHasPassed()
         {
-            string client = "test-" + Guid.NewGuid().ToString("N");
             string url = FreeUrl();
             using (ReportServer.ReportServer server = new ReportServer.ReportServer(url))
             {
@@ -109,7 +117,6 @@ namespace Tests.Bridge
         [Fact]
         public void FailedReportIsTriedAgainOnTheNextCall()
         {
-            string client = "test-" + Guid.NewGuid().ToString("N");
             WithReportServer(FreeUrl(), client, ReportOnceADay);
             string url = FreeUrl();
             using (ReportServer.ReportServer server = new ReportServer.ReportServer(url))
