@@ -12,12 +12,56 @@ using BridgeLibrary = CSharpBridgeLibrary.CSharpBridgeLibrary;
 namespace Tests.Bridge
 {
     /// <summary>
-    /// The report goes to the stand-in report server on this machine. The calls run in an AppDomain whose
-    /// configuration file sets the appSetting SystemInfoReportServer, as a host program's .config does.
+    /// The AppDomain that the report calls run in: its configuration file sets the appSetting
+    /// SystemInfoReportServer to a free port of this machine, as a host program's .config does.
     /// </summary>
-    public class SystemInfoReportTests : IDisposable
+    public sealed class ReportDomain : IDisposable
     {
+        public readonly string Url;
+        private readonly string config = Path.GetTempFileName();
+        private readonly AppDomain domain;
+
+        public ReportDomain()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/";
+            listener.Stop();
+            File.WriteAllText(config, "<configuration><appSettings><add key=\"SystemInfoReportServer\" value=\"" + Url + "\" /></appSettings></configuration>");
+            domain = AppDomain.CreateDomain("report", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+        }
+
+        /// <summary>
+        /// Runs body in the domain, where Client gives the client name.
+        /// </summary>
+        public void Run(string client, CrossAppDomainDelegate body)
+        {
+            domain.SetData("client", client);
+            domain.DoCallBack(body);
+        }
+
+        public static string Client => (string)AppDomain.CurrentDomain.GetData("client");
+
+        public void Dispose()
+        {
+            AppDomain.Unload(domain);
+            File.Delete(config);
+        }
+    }
+
+    /// <summary>
+    /// The report goes to the stand-in report server, which each test starts at the configured address.
+    /// </summary>
+    [Collection("Bridge")]
+    public class SystemInfoReportTests : IClassFixture<ReportDomain>, IDisposable
+    {
+        private readonly ReportDomain domain;
         private readonly string client = "test-" + Guid.NewGuid().ToString("N");
+
+        public SystemInfoReportTests(ReportDomain domain)
+        {
+            this.domain = domain;
+        }
 
         /// <summary>
         /// Drops the time of this test client's last report, which SystemInfo keeps.
@@ -27,58 +71,25 @@ namespace Tests.Bridge
             File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Obvoto", "SystemInfoReport", client + ".txt"));
         }
 
-        private static string FreeUrl()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return "http://127.0.0.1:" + port + "/";
-        }
-
-        /// <summary>
-        /// Runs body in a new AppDomain configured with the given report server; "client" is its data. The
-        /// domain is unloaded once afterwards has run, so fire-and-forget calls can finish.
-        /// </summary>
-        private static void WithReportServer(string url, string client, CrossAppDomainDelegate body, Action afterwards = null)
-        {
-            string config = Path.GetTempFileName();
-            File.WriteAllText(config, "<configuration><appSettings><add key=\"SystemInfoReportServer\" value=\"" + url + "\" /></appSettings></configuration>");
-            AppDomain domain = AppDomain.CreateDomain("report", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
-            try
-            {
-                domain.SetData("client", client);
-                domain.DoCallBack(body);
-                afterwards?.Invoke();
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-                File.Delete(config);
-            }
-        }
-
-        private static string Client => (string)AppDomain.CurrentDomain.GetData("client");
-
         private static void HostReportsTwice()
         {
             ICSharpBridgeCommon common;
             BridgeLibrary.CreateCommon(out common);
-            common.ReportSystemInfo(Client);
-            common.ReportSystemInfo(Client);
+            common.ReportSystemInfo(ReportDomain.Client);
+            common.ReportSystemInfo(ReportDomain.Client);
         }
 
         private static void ReportEveryTime()
         {
-            SystemInfo.ReportSystemInfoToObvotoServerAsync(Client, TimeSpan.Zero).Wait();
+            SystemInfo.ReportSystemInfoToObvotoServerAsync(ReportDomain.Client, TimeSpan.Zero).Wait();
         }
 
         private static void ReportOnceADay()
         {
-            SystemInfo.ReportSystemInfoToObvotoServerAsync(Client, TimeSpan.FromHours(24)).Wait();
+            SystemInfo.ReportSystemInfoToObvotoServerAsync(ReportDomain.Client, TimeSpan.FromHours(24)).Wait();
         }
 
-        private static int ReportsOf(ReportServer.ReportServer server, string client)
+        private int ReportsOf(ReportServer.ReportServer server)
         {
             return server.Reports.Count(report => report["client"] == client);
         }
@@ -86,18 +97,15 @@ namespace Tests.Bridge
         [Fact]
         public void HostReportIsSentOnceWithinTheInterval()
         {
-            string url = FreeUrl();
-            using (ReportServer.ReportServer server = new ReportServer.ReportServer(url))
+            using (ReportServer.ReportServer server = new ReportServer.ReportServer(domain.Url))
             {
-                WithReportServer(url, client, HostReportsTwice, () =>
+                domain.Run(client, HostReportsTwice);
+                for (int i = 0; i < 100 && ReportsOf(server) == 0; i++)
                 {
-                    for (int i = 0; i < 100 && ReportsOf(server, client) == 0; i++)
-                    {
-                        Thread.Sleep(100);
-                    }
-                    Thread.Sleep(1000);
-                });
-                Assert.Equal(1, ReportsOf(server, client));
+                    Thread.Sleep(100);
+                }
+                Thread.Sleep(1000);
+                Assert.Equal(1, ReportsOf(server));
                 Assert.Equal(Environment.ProcessorCount.ToString(), server.Reports.First(report => report["client"] == client)["processorCount"]);
             }
         }
@@ -105,24 +113,22 @@ namespace Tests.Bridge
         [Fact]
         public void ReportIsSentAgainOnceTheIntervalHasPassed()
         {
-            string url = FreeUrl();
-            using (ReportServer.ReportServer server = new ReportServer.ReportServer(url))
+            using (ReportServer.ReportServer server = new ReportServer.ReportServer(domain.Url))
             {
-                WithReportServer(url, client, ReportEveryTime);
-                WithReportServer(url, client, ReportEveryTime);
-                Assert.Equal(2, ReportsOf(server, client));
+                domain.Run(client, ReportEveryTime);
+                domain.Run(client, ReportEveryTime);
+                Assert.Equal(2, ReportsOf(server));
             }
         }
 
         [Fact]
         public void FailedReportIsTriedAgainOnTheNextCall()
         {
-            WithReportServer(FreeUrl(), client, ReportOnceADay);
-            string url = FreeUrl();
-            using (ReportServer.ReportServer server = new ReportServer.ReportServer(url))
+            domain.Run(client, ReportOnceADay);
+            using (ReportServer.ReportServer server = new ReportServer.ReportServer(domain.Url))
             {
-                WithReportServer(url, client, ReportOnceADay);
-                Assert.Equal(1, ReportsOf(server, client));
+                domain.Run(client, ReportOnceADay);
+                Assert.Equal(1, ReportsOf(server));
             }
         }
     }
