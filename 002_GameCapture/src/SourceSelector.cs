@@ -1,6 +1,6 @@
 using Obvoto.RENVIREL;
 using TorraRia;
-using GameCapture.App;
+using static GameCapture.App;
 
 internal sealed class SourceSelector
 {

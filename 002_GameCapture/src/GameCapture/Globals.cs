@@ -43,6 +43,34 @@ namespace GameCapture
         public const string PRODUCT_NAME_COMPACT = "4KCaptureUtility";
 
         /// <summary>
+        /// Product name shown in the window title and reported to remote clients.
+        /// </summary>
+        public const string PRODUCT_NAME = "GameCapture";
+
+        /// <summary>
+        /// Application id reported to remote clients.
+        /// </summary>
+        public const string APP_ID = "GameCapture";
+
+        /// <summary>
+        /// Application folder name under the settings folder.
+        /// </summary>
+        public const string APP_NAME = "GameCapture";
+
+        /// <summary>
+        /// Settings folder under AppData/Roaming.
+        /// </summary>
+        public const string SETTINGS_FOLDER = COMPANY_NAME_SHORT;
+
+        /// <summary>
+        /// Names of the default smart folders.
+        /// </summary>
+        public const string SMART_FOLDER_TODAY_NAME = "Today";
+        public const string SMART_FOLDER_LAST_WEEK_NAME = "Last Week";
+        public const string SMART_FOLDER_NEW_6_NAME = "New (6 hours)";
+        public const string SMART_FOLDER_NEW_24_NAME = "New (24 hours)";
+
+        /// <summary>
         /// Product name for client registration.
         /// </summary>
         public const string PRODUCT_CLIENT_NAME = "4KCU";
