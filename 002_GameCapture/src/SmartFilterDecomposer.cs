@@ -114,7 +114,7 @@ internal sealed class SmartFilterDecomposer
         // Rating is shown as a bool that is true only for the maximum rating.
         int padRating = (int) SmartFolderFilterValueDeserializer.DeserializeInt(atomicFilter.mFilterValue);
         newFilter.FilterValueViewModel.BoolValue = padRating == EGAVRecordingMetaData.Content.MaxRating;
-        newFilter.FilterValueViewModel.LastFilterValueType = SmartFolderValueType.Bool;
+        newFilter.FilterValueViewModel.ValueType = SmartFolderValueType.Bool;
 
         return newFilter;
     }
@@ -133,7 +133,7 @@ internal sealed class SmartFilterDecomposer
                        FilterValueViewModel =
                            {
                                IntValue = (int) (SmartFolderFilterValueDeserializer.DeserializeInt(atomicFilter.mFilterValue) / (int) Math.Pow(2, 20)),
-                               LastFilterValueType = SmartFolderValueType.Int
+                               ValueType = SmartFolderValueType.Int
                            }
                    };
     }
@@ -203,7 +203,7 @@ internal sealed class SmartFilterDecomposer
                 egavSmartFolderAtomicFilter1.mTargetProperty);
         }
         viewModel.FilterValueViewModel.SelectedComboBoxValue = frameRate;
-        viewModel.FilterValueViewModel.LastFilterValueType = SmartFolderValueType.ValueList;
+        viewModel.FilterValueViewModel.ValueType = SmartFolderValueType.ValueList;
         return true;
     }
 
@@ -265,7 +265,7 @@ internal sealed class SmartFilterDecomposer
         }
         viewModel.FilterValueViewModel.DateTimeFrom = dateTimeFrom;
         viewModel.FilterValueViewModel.DateTimeTo = dateTimeTo;
-        viewModel.FilterValueViewModel.LastFilterValueType = SmartFolderValueType.DateTimeFromTo;
+        viewModel.FilterValueViewModel.ValueType = SmartFolderValueType.DateTimeFromTo;
         return true;
     }
 }

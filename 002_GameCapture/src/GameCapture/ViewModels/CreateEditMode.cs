@@ -1,4 +1,3 @@
-using EGAVResources.Localization;
 
 namespace GameCapture.ViewModels
 {

@@ -607,6 +607,16 @@ namespace GameCapture.ViewModels
             }
         }
 
+        /// <summary>
+        /// Whether the hidden settings are shown; set by the preferences when the source changes.
+        /// </summary>
+        private bool _cShowHiddenSettings;
+        public bool ShowHiddenSettings
+        {
+            get { return _cShowHiddenSettings; }
+            set { SetProperty(ref _cShowHiddenSettings, value); }
+        }
+
         private string _productName;
         public string ProductName
         {

@@ -6,20 +6,12 @@ using System.Windows.Threading;
 
 using GameCapture.Views.Popovers;
 
-using TorraRia.CommandDistributor;
-using TorraRia.ConnectionWatcher;
 using Obvoto.BaseClasses;
-using Obvoto.UI;
-using Obvoto.UI.AboutBox;
-using Obvoto.UI.General;
-using TorraRia.XMLPropertySerializer;
 using Microsoft.Win32;
 
 
 
-using GameCapture.DataStore;
 using TorraRia.View_Model;
-using GameCapture.GameCapturePipe;
 
 
 namespace GameCapture.ViewModels

@@ -1,6 +1,4 @@
 using Obvoto.BaseClasses.WPF;
-using Obvoto.Data.Model.Common.DAO;
-using GameCapture.Models.Settings;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;

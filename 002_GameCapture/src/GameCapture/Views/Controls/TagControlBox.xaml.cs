@@ -10,7 +10,6 @@ using Obvoto.BaseClasses.WPF;
 using System.Collections.ObjectModel;
 using BaseClasses.WPF;
 using Obvoto.RENVIREL;
-using CaptureDevices.CaptureManager;
 using GameCapture.ViewModels;
 using System.Windows.Threading;
 using GameCapture.Utilities;

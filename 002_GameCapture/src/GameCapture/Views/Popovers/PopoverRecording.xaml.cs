@@ -7,7 +7,6 @@ using System.Windows.Media.Animation;
 
 using Obvoto.BaseClasses;
 using BaseClasses.UI;
-using Game_Capture;
 
 namespace GameCapture.Views.Popovers
 {

@@ -5,9 +5,6 @@ using System.Windows.Interop;
 
 using GameCapture.ViewModels;
 using GameCapture.ViewModels.SmartFolders;
-using TorraRia.Localization;
-using EGAVResources.Localization;
-using Obvoto.UI.General;
 
 
 namespace GameCapture.Views.Popovers

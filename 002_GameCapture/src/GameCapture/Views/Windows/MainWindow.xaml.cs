@@ -8,7 +8,6 @@ using Obvoto.BaseClasses.Localization;
 using Obvoto.BaseClasses.UI;
 using Obvoto.BaseClasses.UIHelper;
 using GameCapture.Views.Popovers;
-using GameCapture.AdbHelpers;
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
