@@ -215,6 +215,18 @@ namespace GameCapture.Models
             set { SetProperty(settings.mVideoEncoderSettings.mFrameRateFps, (frameRateFps) => settings.mVideoEncoderSettings.mFrameRateFps = (double)frameRateFps, (double)value, "MaxRecordingFrameRateFps"); }
         }
 
+        /// <summary>
+        /// The largest video the encoder is configured for, read from the encoder settings.
+        /// </summary>
+        public int MaxVideoWidth => settings.mVideoEncoderSettings.mSize.width;
+
+        public int MaxVideoFrameRate => (int)Math.Round(settings.mVideoEncoderSettings.mFrameRateFps);
+
+        /// <summary>
+        /// The configured encoder bit rate in whole Mbps; the engine stores bits per second.
+        /// </summary>
+        public int VideoEncoderBitRateMpbs => (int)(settings.mVideoEncoderSettings.mBitRateBps / 1000000);
+
         public EGAVVideoEncoderPreset QualityPreset
         {
             get => settings.mVideoEncoderSettings.mQualityPreset;

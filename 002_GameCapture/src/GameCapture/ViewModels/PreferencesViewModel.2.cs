@@ -779,5 +779,34 @@ namespace GameCapture.ViewModels
 			NotifyPropertyChanged(StringTable.GetString(31525));
 			NotifyPropertyChanged("FirmwareUpdate_IsEnabled");
 		}
+
+		/// <summary>
+		/// Carries the requested HDR EDID value through the firmware prompt and the deferred
+		/// visibility update of EnableHDREDID.
+		/// </summary>
+		private sealed class EdidModeHelper
+		{
+			public PreferencesViewModel viewModel;
+			public bool enableHdr;
+
+			// HDR EDID stays requested only when the firmware update it needs succeeded.
+			internal void OnFirmwareUpdated(bool success)
+			{
+				enableHdr = success;
+			}
+
+			// The mixed EDID mode is hidden while HDR can be enabled, because ApplySettings_Device
+			// replaces it with the internal mode then.
+			internal void UpdateEdidModeVisibility()
+			{
+				foreach (DeviceEDIDMode edidMode in viewModel.AvailableEDIDModes)
+				{
+					if (edidMode.EDIDMode == SwigEGAV.kPropertyVideoCaptureDeviceEDIDModeMix)
+					{
+						edidMode.IsVisible = !viewModel.CanEnableHdr;
+					}
+				}
+			}
+		}
 	}
 }

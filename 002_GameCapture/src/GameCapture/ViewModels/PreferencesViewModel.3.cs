@@ -607,7 +607,7 @@ namespace GameCapture.ViewModels
 				{
 					// The default EDID is the first entry of internal type. It is set only when an
 					// EDID was applied before.
-					if (availableEDID.Type != EDID.EDIDType.kEDID_TYPE_INTERNAL)
+					if (availableEDID.Type != DeviceEDIDType.Internal)
 						continue;
 
 					CaptureSettings.SetEDID(availableEDID.FilePath, CaptureSettings.Instance.EdidHdrEnabled);
@@ -674,12 +674,14 @@ namespace GameCapture.ViewModels
 						int compares = source2.mType.CompareTo(source1.mType);
 
 						if (compares == 0) {
-							return (string.Compare(source1.mDeviceName, source2.mDeviceName, true));
+							return (string.Compare(source1.DisplayName, source2.DisplayName, true));
 						}
 
 						return (compares);
 					}
 				);
+
+				deviceSourceInitialized = true;
 			});
 
 			Task.Run(async () => {
@@ -787,15 +789,11 @@ namespace GameCapture.ViewModels
 			});
 		}
 
-		/// <summary>
-		/// CanEnableHdr decides whether ApplySettings_Device replaces the mixed EDID mode with the
-		/// internal one.
-		/// </summary>
 		private async Task SetIsVideoHdrAsync() 
 		{
 			await Task.Run(() => {
 				// Grab the info from the api
-				CanEnableHdr = TorraRia.Api.Instance.GetIsVideoHdr();
+				IsVideoHDR = TorraRia.Api.Instance.GetIsVideoHdr();
 			});
 		}
 
@@ -846,6 +844,98 @@ namespace GameCapture.ViewModels
 				}
 			});
 		}
+
+		/// <summary>
+		/// Reads the device behind the main capture source and updates the model flags that are
+		/// derived from its name.
+		/// </summary>
+		private async Task GetDeviceName()
+		{
+			await GetDeviceInfoAsync();
+			DeviceInfo = TorraRia.Api.Instance.GetDeviceInfo();
+			UpdateDeviceType(SelectedSource);
+		}
+
+		private async Task GetCLMultiviewSupportAsync()
+		{
+			await Task.Run(() => {
+				string mainCaptureSourceID = SourceSelector.GetMainCaptureSourceID();
+				HasMultiview = mainCaptureSourceID.Length > 0 && TorraRia.Api.Instance.Engine.HasProperty(mainCaptureSourceID, Obvoto.RENVIREL.SwigEGAV.kPropertyCLProMultiviewLayout);
+			});
+		}
+
+		// Observer handlers: each one rereads from the engine what its property reported.
+
+		private async Task HandleCaptureDeviceAllSourcesAsync()
+		{
+			await EnumerateSourcesAsync();
+			await InitializeViewModelState_Device();
+		}
+
+		private async Task HandleCaptureDeviceSignalStateChangedAsync()
+		{
+			await HandleCaptureDeviceResolutionInfoChangedAsync();
+			await SetIsVideoHdrAsync();
+		}
+
+		private async Task HandleCaptureDeviceResolutionInfoChangedAsync()
+		{
+			await Task.Run(() => {
+				string videoSourceID = SourceSelector.GetMainCaptureSourceID();
+				VideoFormat inputFormat;
+				VideoFormat outputFormat;
+				string inputFormatString;
+				SourceFormatResolver.GetSourceFormat(videoSourceID, out inputFormat, out inputFormatString, true);
+				SourceFormatResolver.GetSourceFormat(videoSourceID, out outputFormat, out _, false);
+				SourceInputFormatString = inputFormatString;
+				SourceInputFormat = inputFormat;
+				SourceOutputFormat = outputFormat;
+			});
+		}
+
+		private async Task HandleCaptureDeviceIsHDRChangedAsync()
+		{
+			await SetIsVideoHdrAsync();
+		}
+
+		private async Task HandleCaptureDeviceMultiviewLayoutChangedAsync()
+		{
+			await Task.Run(() => {
+				string mainCaptureSourceID = SourceSelector.GetMainCaptureSourceID();
+				if (mainCaptureSourceID.Length > 0) {
+					SelectedMultiViewLayout = TorraRia.Api.Instance.Engine.GetIntProperty(mainCaptureSourceID, Obvoto.RENVIREL.SwigEGAV.kPropertyCLProMultiviewLayout);
+				}
+			});
+		}
+
+		private async Task HandleCaptureDeviceMultiviewInputsChangedAsync()
+		{
+			await Task.Run(() => {
+				string mainCaptureSourceID = SourceSelector.GetMainCaptureSourceID();
+				if (mainCaptureSourceID.Length > 0) {
+					SelectedMultiViewInputs = TorraRia.Api.Instance.Engine.GetIntProperty(mainCaptureSourceID, Obvoto.RENVIREL.SwigEGAV.kPropertyCLProMultiviewInputs);
+				}
+			});
+		}
+
+		private async Task HandleCaptureDeviceFWVersionChangedAsync()
+		{
+			await Task.Run(() => {
+				string mainCaptureSourceID = SourceSelector.GetMainCaptureSourceID();
+				if (mainCaptureSourceID.Length > 0) {
+					FirmwareVersion = TorraRia.Api.Instance.Engine.GetStringProperty(mainCaptureSourceID, Obvoto.RENVIREL.SwigEGAV.kPropertyVideoCaptureDeviceFirmwareVersionString);
+				}
+			});
+		}
+
+		/// <summary>
+		/// The main capture source as the engine describes it; null until a device is present.
+		/// </summary>
+		public Obvoto.RENVIREL.EGAVSourceDescriptor DeviceInfo { get; private set; }
+
+		// Cleared when the view starts and set once EnumerateSourcesAsync has built the source list.
+		private volatile bool deviceSourceInitialized;
+		private bool deviceRefreshSize;
 
 		#endregion
 	}

@@ -171,6 +171,20 @@ namespace GameCapture.ViewModels
             NotifyPropertyChanged("ShowTab_Capture");
         }
 
+        /// <summary>
+        /// Hands a firmware version read on a worker thread to the view model on the UI thread.
+        /// </summary>
+        private sealed class FirmwareVersionApplier
+        {
+            public PreferencesViewModel viewModel;
+            public string firmwareVersion;
+
+            internal void ApplyFirmwareVersion()
+            {
+                viewModel.FirmwareVersion = firmwareVersion;
+            }
+        }
+
         #endregion
 
         #region Mic
@@ -580,11 +594,34 @@ namespace GameCapture.ViewModels
         }
 
         /// <summary>
+        /// Reads the picture values of the main capture source and takes them as the saved
+        /// baseline. The backing fields are written directly, so nothing is sent back to the device.
+        /// </summary>
+        private void InitializeUI_Picture()
+        {
+            string captureDeviceId = SourceSelector.GetMainCaptureSourceID();
+            if (string.IsNullOrEmpty(captureDeviceId))
+            {
+                return;
+            }
+            SupportsPictureSettings = Api.Instance.Engine.GetBoolProperty(captureDeviceId, SwigEGAV.kPropertyVideoSourceSupportsPictureSettings);
+            currentPictureSettings.Brightness = Api.Instance.Engine.GetIntProperty(captureDeviceId, SwigEGAV.kPropertyVPABrightness);
+            currentPictureSettings.Contrast = Api.Instance.Engine.GetIntProperty(captureDeviceId, SwigEGAV.kPropertyVPAContrast);
+            currentPictureSettings.Saturation = Api.Instance.Engine.GetIntProperty(captureDeviceId, SwigEGAV.kPropertyVPASaturation);
+            currentPictureSettings.Hue = Api.Instance.Engine.GetIntProperty(captureDeviceId, SwigEGAV.kPropertyVPAHue);
+            savedPictureSettings = new ProcAmpValues(currentPictureSettings.Brightness, currentPictureSettings.Contrast, currentPictureSettings.Saturation, currentPictureSettings.Hue);
+            NotifyPropertyChanged("Brightness");
+            NotifyPropertyChanged("Contrast");
+            NotifyPropertyChanged("Saturation");
+            NotifyPropertyChanged("Hue");
+        }
+
+        /// <summary>
         /// Compares the snapshot taken at the last apply with the live values.
         /// </summary>
         private bool CheckForChanges_Picture()
         {
-            if (all != currentPictureSettings) return true;
+            if (savedPictureSettings != currentPictureSettings) return true;
             return false;
         }
 
@@ -598,7 +635,7 @@ namespace GameCapture.ViewModels
         /// </summary>
         private void ApplySettings_Picture()
         {
-            all = currentPictureSettings;
+            savedPictureSettings = new ProcAmpValues(currentPictureSettings.Brightness, currentPictureSettings.Contrast, currentPictureSettings.Saturation, currentPictureSettings.Hue);
         }
 
         private void RevertEngineSettings_Picture(ref EGAVEngineSettings engineSettings)
@@ -610,10 +647,10 @@ namespace GameCapture.ViewModels
         /// </summary>
         private void RevertSettings_Picture()
         {
-            Saturation = all.Saturation;
-            Hue = all.Hue;
-            Brightness = all.Brightness;
-            Contrast = all.Contrast;
+            Saturation = savedPictureSettings.Saturation;
+            Hue = savedPictureSettings.Hue;
+            Brightness = savedPictureSettings.Brightness;
+            Contrast = savedPictureSettings.Contrast;
         }
 
         /// <summary>

@@ -429,6 +429,42 @@ namespace GameCapture.ViewModels
             }
         }
 
+        /// <summary>
+        /// Fills the encoder list, then the compression types of the encoder selected there. The
+        /// selection is handed to the UI thread, so that queue is drained before the types are read.
+        /// </summary>
+        private async Task InitializeUI_RefreshEncoders()
+        {
+            await EnumerateVideoEncodersAsync(false);
+            await Application.Current.Dispatcher.InvokeAsync(() => { });
+            await EnumerateVideoCompressionTypesAsync();
+        }
+
+        private async Task InitializeUI_RecordingResolutionsAndPresets()
+        {
+            await EnumerateVideoFormatsAsync();
+            await EnumeratePresetsAsync();
+        }
+
+        /// <summary>
+        /// Writes the selected encoder's derived configuration (size capped by the source, bit rate
+        /// for the chosen quality) into the engine's encoder settings.
+        /// </summary>
+        private async Task ApplyEncoderConfigurationSettingsAsync()
+        {
+            await Task.Run(() =>
+            {
+                if (SelectedEncoder == null || SelectedEncoder.OutputFormat == null)
+                {
+                    App.TraceLine(TraceLevel.Error, "selectedEncoder has no output format");
+                    return;
+                }
+                EGAVEngineSettings settings = App.EngineSettings.Settings;
+                settings.mVideoEncoderSettings = SelectedEncoder.OutputFormat;
+                App.EngineSettings.Settings = settings;
+            });
+        }
+
         bool HasEncoderTypeChanged()
         {
             // Check if we selected a different encoder type
@@ -517,16 +553,16 @@ namespace GameCapture.ViewModels
         {
             try
             {
-                EGAVRecordingSettings recordingSettings = engineSettings.Settings.mRecordingSettings;
+                EGAVRecordingSettings recordingSettings = engineSettings.mRecordingSettings;
                 if ((object)recordingSettings != null)
                 {
-                    engineSettings.Settings.mRecordingSettings.mRecordingFolder = RecordingFolder;
+                    engineSettings.mRecordingSettings.mRecordingFolder = RecordingFolder;
                 }
                 else
                 {
                     App.TraceLine(TraceLevel.Error, "settings.Settings.mRecordingSettings is null");
                 }
-                EGAVVideoEncoderConfiguration videoEncoderSettings = engineSettings.Settings.mVideoEncoderSettings;
+                EGAVVideoEncoderConfiguration videoEncoderSettings = engineSettings.mVideoEncoderSettings;
                 if ((object)videoEncoderSettings != null)
                 {
                     // For the 4K60SPlus encoder, height and frame rate are left as they are.
@@ -534,8 +570,8 @@ namespace GameCapture.ViewModels
                     {
                         if (SelectedMaxRecordingVideoFormat != null)
                         {
-                            engineSettings.Settings.mVideoEncoderSettings.SetHeight(SelectedMaxRecordingVideoFormat.height); // also changes width
-                            engineSettings.Settings.mVideoEncoderSettings.mFrameRateFps = SelectedMaxRecordingVideoFormat.frameRateFps;
+                            engineSettings.mVideoEncoderSettings.SetHeight(SelectedMaxRecordingVideoFormat.height, true); // also changes width
+                            engineSettings.mVideoEncoderSettings.mFrameRateFps = SelectedMaxRecordingVideoFormat.frameRateFps;
                         }
                         else
                         {
@@ -544,7 +580,7 @@ namespace GameCapture.ViewModels
                     }
                     if (SelectedPreset != null)
                     {
-                        engineSettings.Settings.mVideoEncoderSettings.mQualityPreset = SelectedPreset.preset;
+                        engineSettings.mVideoEncoderSettings.mQualityPreset = SelectedPreset.preset;
                     }
                     else
                     {
@@ -552,7 +588,7 @@ namespace GameCapture.ViewModels
                     }
                     if (SelectedVideoCompressionType != null)
                     {
-                        engineSettings.Settings.mVideoEncoderSettings.mCompression = SelectedVideoCompressionType.StreamType;
+                        engineSettings.mVideoEncoderSettings.mCompression = SelectedVideoCompressionType.StreamType;
                     }
                     else
                     {
@@ -567,24 +603,24 @@ namespace GameCapture.ViewModels
                 // Encoder selection
                 if (SelectedEncoder != null)
                 {
-                    engineSettings.Settings.mRecordingVideoEncoder = SelectedEncoder.ToEncoderSelector();
+                    engineSettings.mRecordingVideoEncoder = SelectedEncoder.ToEncoderSelector();
                 }
                 else
                 {
                     App.TraceLine(TraceLevel.Error, "selectedEncoder is null");
                 }
 
-                if (engineSettings.Settings.mMaxPreviewDuringRecordingResolution != null)
+                if (engineSettings.mMaxPreviewDuringRecordingResolution != null)
                 {
                     // Max preview resolution
                     int maxRecordingVideoHeight;
                     int maxRecordingFrameRateFps;
                     GetRecordingPreviewFormat(RecordingReducePreviewResolution, out maxRecordingVideoHeight, out maxRecordingFrameRateFps);
-                    engineSettings.Settings.mMaxPreviewDuringRecordingResolution.height = maxRecordingVideoHeight;
+                    engineSettings.mMaxPreviewDuringRecordingResolution.height = maxRecordingVideoHeight;
                     // Width is derived as 16:9 with integer division: 1080 gives 1920, 720 gives
                     // 1280, 1000 gives 1777.
-                    engineSettings.Settings.mMaxPreviewDuringRecordingResolution.width = maxRecordingVideoHeight * 16 / 9;
-                    engineSettings.Settings.mMaxPreviewDuringRecordingFrameRateFps = maxRecordingFrameRateFps;
+                    engineSettings.mMaxPreviewDuringRecordingResolution.width = maxRecordingVideoHeight * 16 / 9;
+                    engineSettings.mMaxPreviewDuringRecordingFrameRateFps = maxRecordingFrameRateFps;
                 }
                 else
                 {
@@ -592,13 +628,13 @@ namespace GameCapture.ViewModels
                 }
 
                 // Flashback recording settings
-                if (engineSettings.Settings.mTimeshiftSettings != null)
+                if (engineSettings.mTimeshiftSettings != null)
                 {
                     // Set timeshift mode
-                    engineSettings.Settings.mTimeshiftSettings.mStartMode = EnableFlashbackRecording ? EGAVTimeshiftSettings.StartMode.kEGAVTimeshiftStartManually : EGAVTimeshiftSettings.StartMode.kEGAVTimeshiftStartOff;
+                    engineSettings.mTimeshiftSettings.mStartMode = EnableFlashbackRecording ? EGAVTimeshiftSettings.StartMode.kEGAVTimeshiftStartManually : EGAVTimeshiftSettings.StartMode.kEGAVTimeshiftStartOff;
 
                     // Set timeshift buffer size
-                    engineSettings.Settings.mTimeshiftSettings.mTimeshiftSize = new EGAVDuration((long)(this.FlashbackDurationSeconds * (double)(EGAVDuration.kUSecondsPerSecond)));
+                    engineSettings.mTimeshiftSettings.mTimeshiftSize = new EGAVDuration((long)(this.FlashbackDurationSeconds * (double)(EGAVDuration.kUSecondsPerSecond)));
                 }
                 else
                 {
@@ -669,11 +705,11 @@ namespace GameCapture.ViewModels
             AppSettings defaultSettings = new AppSettings();
             EGAVEngineSettings defaultEngineSettings = new EGAVEngineSettings();
 
-            EgavRvcEncoderSettingsLimits bitRateLimits = App.EngineSettings.Settings.mVideoEncoderBitRateLimits;
+            EGAVVideoEncoderBitRateLimits bitRateLimits = App.EngineSettings.Settings.mVideoEncoderBitRateLimits;
             // This default depends on the encoder type, whereas RecordingQualityDefault comes from
             // fresh app preferences, so the two can differ.
             double defaultRecordingQuality = bitRateLimits.GetDefaultRecordingQuality(SelectedEncoder.Type);
-            EncodingCompressionType defaultSelectedVideoCompressionType = new EncodingCompressionType(defaultEngineSettings.Settings.mVideoEncoderSettings.mCompression);
+            EncodingCompressionType defaultSelectedVideoCompressionType = new EncodingCompressionType(defaultEngineSettings.mVideoEncoderSettings.mCompression);
 
             App.EngineSettings.RecordingVideoCompressionType = defaultSelectedVideoCompressionType.StreamType;
             App.EngineSettings.RecordingQuality = defaultRecordingQuality;

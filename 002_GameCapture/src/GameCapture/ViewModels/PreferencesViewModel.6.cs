@@ -158,7 +158,7 @@ namespace GameCapture.ViewModels
 			// dispatcher instead of being set here.
 			Application.Current.Dispatcher.BeginInvoke(new Action(delegate ()
 			{
-				this.VideoEncoders = encoders;
+				this.AvailableEncoders = encoders;
 				this.SelectedEncoder = selectedEncoder;
 			}), new object[0]);
 		}
@@ -175,28 +175,28 @@ namespace GameCapture.ViewModels
 		{
 			await Task.Run(delegate ()
 			{
-				EGAVVideoEncoderConfiguration configuration = App.EngineSettings.Settings.mEncodingConfiguration;
-				EncoderCompressionTypes = new ObservableCollection<EncodingCompressionType>();
+				EGAVVideoEncoderConfiguration configuration = App.EngineSettings.Settings.mVideoEncoderSettings;
+				AvailableVideoCompressionTypes = new ObservableCollection<EncodingCompressionType>();
 				// Pass-through is always added first, so First() below always has an element.
 				EncodingCompressionType item = new EncodingCompressionType(EGAVVideoCompression.kEGAVVideoCompressionPassThrough);
-				EncoderCompressionTypes.Add(item);
+				AvailableVideoCompressionTypes.Add(item);
 				EGAVVideoEncoderConfiguration encoderDescriptor = SelectedEncoder.OutputFormat;
 				if (encoderDescriptor.mCompression.HasFlag(EGAVVideoCompression.kEGAVVideoCompressionH264))
 				{
-					EncoderCompressionTypes.Add(new EncodingCompressionType(EGAVVideoCompression.kEGAVVideoCompressionH264));
+					AvailableVideoCompressionTypes.Add(new EncodingCompressionType(EGAVVideoCompression.kEGAVVideoCompressionH264));
 				}
 				// HEVC types are offered only when the encoder reports it can decode them.
 				if (encoderDescriptor.mCompression.HasFlag(EGAVVideoCompression.kEGAVVideoCompressionHEVC8) && encoderDescriptor.mCanDecode)
 				{
-					EncoderCompressionTypes.Add(new EncodingCompressionType(EGAVVideoCompression.kEGAVVideoCompressionHEVC8));
+					AvailableVideoCompressionTypes.Add(new EncodingCompressionType(EGAVVideoCompression.kEGAVVideoCompressionHEVC8));
 				}
 				if (encoderDescriptor.mCompression.HasFlag(EGAVVideoCompression.kEGAVVideoCompressionHEVC10) && encoderDescriptor.mCanDecode)
 				{
-					EncoderCompressionTypes.Add(new EncodingCompressionType(EGAVVideoCompression.kEGAVVideoCompressionHEVC10));
+					AvailableVideoCompressionTypes.Add(new EncodingCompressionType(EGAVVideoCompression.kEGAVVideoCompressionHEVC10));
 				}
 				// The saved compression is matched against the list in order, so the earliest
 				// matching entry wins; with no saved configuration the first entry is used.
-				EncodingCompressionType selectedEncoderCompressionType = (configuration != null) ? EncoderCompressionTypes.FirstOrDefault(delegate (EncodingCompressionType x)
+				EncodingCompressionType selectedEncoderCompressionType = (configuration != null) ? AvailableVideoCompressionTypes.FirstOrDefault(delegate (EncodingCompressionType x)
 				{
 					if (configuration.mCompression.HasFlag(x.StreamType))
 					{
@@ -210,20 +210,20 @@ namespace GameCapture.ViewModels
 				}) : null;
 				if (selectedEncoderCompressionType == null)
 				{
-					selectedEncoderCompressionType = EncoderCompressionTypes.First<EncodingCompressionType>();
+					selectedEncoderCompressionType = AvailableVideoCompressionTypes.First<EncodingCompressionType>();
 				}
 				Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(delegate ()
 				{
 					// The current selection is kept in the list before switching, so the bound
 					// selection never points outside its items.
-					if (!EncoderCompressionTypes.Any((EncodingCompressionType x) => x.StreamType == EncoderCompressionType.StreamType))
+					if (!AvailableVideoCompressionTypes.Any((EncodingCompressionType x) => x.StreamType == SelectedVideoCompressionType.StreamType))
 					{
-						EncoderCompressionTypes.Add(EncoderCompressionType);
+						AvailableVideoCompressionTypes.Add(SelectedVideoCompressionType);
 					}
 					// The encoder's output format gets the new compression before the property is
 					// set, so change handlers see a matching format.
 					SelectedEncoder.OutputFormat.mCompression = selectedEncoderCompressionType.StreamType;
-					EncoderCompressionType = selectedEncoderCompressionType;
+					SelectedVideoCompressionType = selectedEncoderCompressionType;
 				}));
 			});
 		}
@@ -261,13 +261,13 @@ namespace GameCapture.ViewModels
 				}
 				Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(delegate ()
 				{
-					if (!availableOutputFormats.Any((VideoFormat x) => x.Equals(SelectedMaxRecordingVideoFormat)))
+					if (!availableFormatItems.Any((VideoFormat x) => x.Equals(SelectedMaxRecordingVideoFormat)))
 					{
-						availableOutputFormats.Add(SelectedMaxRecordingVideoFormat);
+						availableFormatItems.Add(SelectedMaxRecordingVideoFormat);
 					}
 					// The current maximum recording format is kept even when it exceeds the limit,
 					// so the bound selection stays in the list.
-					availableOutputFormats = new ObservableCollection<VideoFormat>(from x in filteredFormats
+					AvailableVideoFormats = new ObservableCollection<VideoFormat>(from x in filteredFormats
 																				   where x.Equals(SelectedMaxRecordingVideoFormat) || x.height <= num
 																				   select x);
 					SourceVideoFormat compressedPreviewVideoFormat;
@@ -281,9 +281,12 @@ namespace GameCapture.ViewModels
 						// are capped at HD_1080p.
 						compressedPreviewVideoFormat = SourceVideoFormat.HD_1080p;
 					}
-					PreviewVideoFormats = new ObservableCollection<VideoFormat>(from c in filteredFormats
+					AvailableStreamLinkVideoFormats = new ObservableCollection<VideoFormat>(from c in filteredFormats
 																				where archivedType(c.height) <= (int)compressedPreviewVideoFormat
 																				select c);
+					// Both lists select the format the engine settings hold, else their first entry.
+					SelectedMaxRecordingVideoFormat = AvailableVideoFormats.FirstOrDefault((VideoFormat x) => x.height == App.EngineSettings.MaxRecordingVideoHeight && x.frameRateFps == App.EngineSettings.MaxRecordingFrameRateFps) ?? AvailableVideoFormats.FirstOrDefault();
+					SelectedMaxStreamLinkVideoFormat = AvailableStreamLinkVideoFormats.FirstOrDefault((VideoFormat x) => x.height == App.EngineSettings.MaxStreamLinkVideoHeight && x.frameRateFps == App.EngineSettings.MaxStreamLinkFrameRateFps) ?? AvailableStreamLinkVideoFormats.FirstOrDefault();
 				}));
 			});
 		}
@@ -298,7 +301,7 @@ namespace GameCapture.ViewModels
 					string presetFolderPath = GameGainMediaManager.GetTemplateDirectory() + "\\" + App.EngineSettings.Settings.mVideoEncoderPresetFolder;
 					// Any ", " in the combined folder path becomes a path separator.
 					presetFolderPath = presetFolderPath.Replace(", ", "\\");
-					TorraRia.Api.Instance.Engine.SpewString(Obvoto.RENVIREL.Trace.Level.Debug, "Enumerating Presets \"" + text + "\" in folder \"" + presetFolderPath + "\"");
+					TorraRia.Api.Instance.Engine.SpewString(Obvoto.RENVIREL.Trace.Level.Debug, "Enumerating AvailablePresets \"" + text + "\" in folder \"" + presetFolderPath + "\"");
 					string[] array = Directory.GetFiles(presetFolderPath, text);
 					for (int i = 0; i < array.Length; i++)
 					{
@@ -355,7 +358,7 @@ namespace GameCapture.ViewModels
 								if (flag5)
 								{
 									GameCaptureMediaManager.ResetPresetsDirectory();
-									TorraRia.Api.Instance.Engine.SpewString(Obvoto.RENVIREL.Trace.Level.Error, "Presets folder corrupted. Path = " + text2);
+									TorraRia.Api.Instance.Engine.SpewString(Obvoto.RENVIREL.Trace.Level.Error, "AvailablePresets folder corrupted. Path = " + text2);
 								}
 							}
 							bool flag6 = preset != null && !string.IsNullOrWhiteSpace(preset.Path) && presets.FirstOrDefault((EncoderPreset x) => string.Equals(x.Path, preset.Path, StringComparison.CurrentCultureIgnoreCase)) == null;
@@ -376,24 +379,24 @@ namespace GameCapture.ViewModels
 				}
 				Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(delegate ()
 				{
-					Presets = presets;
-					if (Presets.Any<EncoderPreset>())
+					AvailablePresets = presets;
+					if (AvailablePresets.Any<EncoderPreset>())
 					{
 						// The saved preset name is compared case-insensitively with each path; the
 						// "Default" fallback applies only when nothing matched and no name is
 						// stored.
-						EncoderPreset selectedPreset = (from x in Presets
+						EncoderPreset selectedPreset = (from x in AvailablePresets
 														where string.Equals(x.Path, App.EngineSettings.Settings.mVideoEncoderPresetName, StringComparison.CurrentCultureIgnoreCase)
 														select x).FirstOrDefault<EncoderPreset>();
 						SelectedPreset = selectedPreset;
 						bool flag = SelectedPreset == null && App.EngineSettings.Settings.mVideoEncoderPresetName == "";
 						if (flag)
 						{
-							SelectedPreset = Presets.FirstOrDefault((EncoderPreset x) => string.Equals(x.Path, "Default"));
+							SelectedPreset = AvailablePresets.FirstOrDefault((EncoderPreset x) => string.Equals(x.Path, "Default"));
 						}
 					}
 				}));
-				Presets.CollectionChanged += delegate (object x, NotifyCollectionChangedEventArgs y)
+				AvailablePresets.CollectionChanged += delegate (object x, NotifyCollectionChangedEventArgs y)
 				{
 					// Rebuilds the list with visible presets only, sorted by SortString, then
 					// restores the previous selection by Equals; a selection that is now hidden
@@ -401,10 +404,10 @@ namespace GameCapture.ViewModels
 					Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(delegate ()
 					{
 						EncoderPreset previousSelectedPreset = SelectedPreset;
-						ObservableCollection<EncoderPreset> presets2 = Presets.Filter((EncoderPreset p) => p.IsVisible).Sort((EncoderPreset p1, EncoderPreset p2) => p1.SortString.CompareTo(p2.SortString));
-						Presets.Clear();
-						Presets = presets2;
-						SelectedPreset = Presets.FirstOrDefault((EncoderPreset p) => p.Equals(previousSelectedPreset));
+						ObservableCollection<EncoderPreset> presets2 = AvailablePresets.Filter((EncoderPreset p) => p.IsVisible).Sort((EncoderPreset p1, EncoderPreset p2) => p1.SortString.CompareTo(p2.SortString));
+						AvailablePresets.Clear();
+						AvailablePresets = presets2;
+						SelectedPreset = AvailablePresets.FirstOrDefault((EncoderPreset p) => p.Equals(previousSelectedPreset));
 					}));
 				};
 			});
@@ -756,6 +759,7 @@ namespace GameCapture.ViewModels
 				}
 			}
 			this.ApplySettings_Device_Encoder();
+			ActionHelper.ExecuteAsync(new SettingsApplier { owner = this }.ApplyAllSettings, default(TimeSpan?), false);
 			// The rest is queued asynchronously, so this method returns true before engine
 			// settings are written.
 			ActionHelper.ExecuteAsync(delegate ()
@@ -768,7 +772,7 @@ namespace GameCapture.ViewModels
 				}
 				EGAVEngineSettings settings = App.EngineSettings.Settings;
 				EGAVVideoEncoderBitRateLimits newLimits = settings.mVideoEncoderBitRateLimits;
-				EGAVVideoEncoderConfiguration currentConfiguration = settings.mEncodingConfiguration;
+				EGAVVideoEncoderConfiguration currentConfiguration = settings.mVideoEncoderSettings;
 				if (currentConfiguration != null)
 				{
 					EGAVVideoEncoderBitRateLimit limitForPreset = GameGainMediaManager.GetEncoderLimitsByPreset(SelectedPreset);
@@ -778,19 +782,81 @@ namespace GameCapture.ViewModels
 					if (!currentConfiguration.Equals(this.SelectedEncoder.OutputFormat))
 					{
 						currentConfiguration = (EGAVVideoEncoderConfiguration)this.SelectedEncoder.OutputFormat.Clone();
-						settings.mEncodingConfiguration = currentConfiguration;
+						settings.mVideoEncoderSettings = currentConfiguration;
 						newLimits.SetLimitsForSizeAndFrameRate(currentConfiguration.mFrameRateFps, currentConfiguration.mAspectRatio, currentConfiguration.mSize, currentConfiguration.mType, limitForPreset);
 					}
 					else if (App.EngineSettings.VideoEncoderBitRateMpbs != (int)currentConfiguration.mBitRateInMpbs)
 					{
 						currentConfiguration.SetBitRate(App.EngineSettings.VideoEncoderBitRateMpbs, false);
-						settings.mEncodingConfiguration = currentConfiguration;
+						settings.mVideoEncoderSettings = currentConfiguration;
 					}
 				}
 				settings.mVideoEncoderBitRateLimits = newLimits;
 				App.EngineSettings.Settings = settings;
 			}, default(TimeSpan?), false);
 			return true;
+		}
+
+		private sealed class SettingsApplier
+		{
+			public PreferencesViewModel owner;
+			public bool liveCommentaryDisabled;
+
+			internal void ApplyAllSettings()
+			{
+				// The mutex is released at the end only if this wait reported ownership; an
+				// exception in any step below leaves it held and isApplyingSettings left true.
+				bool item = this.owner.recordingMutex.WaitOne();
+				// Raised while the settings are written so that change tracking does not react to
+				// the writes made here; cleared before CheckForChanges so that call sees the final
+				// state.
+				this.owner.isUpdatingSettings = true;
+				this.owner.SettingsChanged = false;
+				this.owner.ApplySettings_Device();
+				this.owner.ApplySettings_Picture();
+				// The engine settings are copied, each ApplyEngineSettings step edits the copy by
+				// ref, and the result is stored once, so the engine gets a single combined update.
+				EGAVEngineSettings settings = App.EngineSettings.Settings;
+				this.owner.ApplyEngineSettings_General(ref settings);
+				this.owner.ApplyEngineSettings_Device(ref settings);
+				this.owner.ApplyEngineSettings_Picture(ref settings);
+				this.owner.ApplyEngineSettings_Recording(ref settings);
+				this.owner.ApplyEngineSettings_Mic(ref settings);
+				bool flag = false;
+				if (this.owner.ParentViewModel != null && this.owner.ParentViewModel.CanvasViewModel != null)
+				{
+					// Live commentary is switched on afterwards only when the canvas has it off
+					// and this applier was not told it is disabled.
+					flag = !this.owner.ParentViewModel.CanvasViewModel.IsLiveCommentaryActivated && !this.liveCommentaryDisabled;
+					if (!this.owner.ParentViewModel.CanvasViewModel.IsLiveCommentaryActivated)
+					{
+						// The stored engine flag follows the canvas: if the canvas has commentary
+						// off, it is written as off here even if a step above set it.
+						settings.mIsLiveCommentaryActivated = false;
+					}
+				}
+				// The app-level apply steps below run after the engine settings are stored, so
+				// they run against the updated engine state.
+				App.EngineSettings.Settings = settings;
+				this.owner.ApplySettings_General();
+				this.owner.ApplySettings_Recording();
+				this.owner.ApplySettings_Mic();
+				this.owner.isUpdatingSettings = false;
+				this.owner.CheckForChanges();
+				// Saved before live commentary is turned on, so the file holds the state written
+				// above.
+				App.AppSettings.SaveSettings();
+				if (flag)
+				{
+					// Done after the main write so it is not overwritten by the copied settings.
+					App.EngineSettings.IsLiveCommentaryActivated = true;
+					this.owner.ParentViewModel.CanvasViewModel.RefreshPreferencesDependencies();
+				}
+				if (item)
+				{
+					this.owner.recordingMutex.ReleaseMutex();
+				}
+			}
 		}
 
 		public void RevertSettings()

@@ -79,68 +79,6 @@ namespace GameCapture.ViewModels
             }
         }
 
-        private sealed class SettingsApplier
-        {
-            public PreferencesViewModel owner;
-            public bool liveCommentaryDisabled;
-
-            internal void ApplyAllSettings()
-            {
-                // The mutex is released at the end only if this wait reported ownership; an
-                // exception in any step below leaves it held and isApplyingSettings left true.
-                bool item = this.owner.mutex.WaitOne();
-                // Raised while the settings are written so that change tracking does not react to
-                // the writes made here; cleared before CheckForChanges so that call sees the final
-                // state.
-                this.owner.isApplyingSettings = true;
-                this.owner.SettingsChanged = false;
-                this.owner.ApplySettings_Device();
-                this.owner.ApplySettings_Picture();
-                // The engine settings are copied, each ApplyEngineSettings step edits the copy by
-                // ref, and the result is stored once, so the engine gets a single combined update.
-                EGAVEngineSettings settings = App.EngineSettings.Settings;
-                this.owner.ApplyEngineSettings_General(ref settings);
-                this.owner.ApplyEngineSettings_Device(ref settings);
-                this.owner.ApplyEngineSettings_Picture(ref settings);
-                this.owner.ApplyEngineSettings_Recording(ref settings);
-                this.owner.ApplyEngineSettings_Mic(ref settings);
-                bool flag = false;
-                if (this.owner.ParentViewModel != null && this.owner.ParentViewModel.CanvasViewModel != null)
-                {
-                    // Live commentary is switched on afterwards only when the canvas has it off
-                    // and this applier was not told it is disabled.
-                    flag = !this.owner.ParentViewModel.CanvasViewModel.IsLiveCommentaryActivated && !this.liveCommentaryDisabled;
-                    if (!this.owner.ParentViewModel.CanvasViewModel.IsLiveCommentaryActivated)
-                    {
-                        // The stored engine flag follows the canvas: if the canvas has commentary
-                        // off, it is written as off here even if a step above set it.
-                        settings.mIsLiveCommentaryActivated = false;
-                    }
-                }
-                // The app-level apply steps below run after the engine settings are stored, so
-                // they run against the updated engine state.
-                App.EngineSettings.Settings = settings;
-                this.owner.ApplySettings_General();
-                this.owner.ApplySettings_Recording();
-                this.owner.ApplySettings_Mic();
-                this.owner.isApplyingSettings = false;
-                this.owner.CheckForChanges();
-                // Saved before live commentary is turned on, so the file holds the state written
-                // above.
-                App.AppSettings.SaveSettings();
-                if (flag)
-                {
-                    // Done after the main write so it is not overwritten by the copied settings.
-                    App.EngineSettings.IsLiveCommentaryActivated = true;
-                    this.owner.ParentViewModel.CanvasViewModel.RefreshPreferencesDependencies();
-                }
-                if (item)
-                {
-                    this.owner.mutex.ReleaseMutex();
-                }
-            }
-        }
-
         /// <summary>
         /// These wrappers run the blocking refresh on the thread pool so the UI stays responsive;
         /// the refresh methods must therefore not touch UI objects directly.

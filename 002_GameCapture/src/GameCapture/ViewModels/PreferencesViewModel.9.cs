@@ -23,6 +23,11 @@ namespace GameCapture.ViewModels
             }
         }
 
+        /// <summary>
+        /// True when the preview pipeline uses this source.
+        /// </summary>
+        public bool IsActive { get; set; }
+
         public SourceDescriptor()
         {
         }

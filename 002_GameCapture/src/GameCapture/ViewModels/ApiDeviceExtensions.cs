@@ -1,0 +1,101 @@
+using System.Collections.Generic;
+using Obvoto.RENVIREL;
+
+namespace GameCapture.ViewModels
+{
+    /// <summary>
+    /// The device calls the preferences make on TorraRia.Api that return the program's own types,
+    /// which TorraRia cannot see. Each one reads the main capture source from the engine.
+    /// </summary>
+    internal static class ApiDeviceExtensions
+    {
+        extension(TorraRia.Api api)
+        {
+            /// <summary>
+            /// The device side of the engine.
+            /// </summary>
+            public EGAVManager Device => api.Engine;
+        }
+
+        /// <summary>
+        /// The selectable sources; a source counts as active when the preview pipeline uses it.
+        /// </summary>
+        public static IEnumerable<SourceDescriptor> GetAllSources(this TorraRia.Api api)
+        {
+            List<EGAVSourceDescriptor> activeSources = new List<EGAVSourceDescriptor>();
+            string pipelineID = api.Engine.GetPreviewPipelineID();
+            if (!string.IsNullOrEmpty(pipelineID))
+            {
+                foreach (EGAVSourceDescriptor activeSource in api.Engine.GetActiveSources(pipelineID))
+                {
+                    activeSources.Add(activeSource);
+                }
+            }
+
+            List<SourceDescriptor> sources = new List<SourceDescriptor>();
+            foreach (EGAVSourceDescriptor source in SourceSelector.GetAvailableSources())
+            {
+                SourceDescriptor sourceDescriptor = new SourceDescriptor(source);
+                sourceDescriptor.IsActive = activeSources.Exists(activeSource => activeSource.mType == source.mType && activeSource.mDevicePath == source.mDevicePath);
+                sources.Add(sourceDescriptor);
+            }
+            return sources;
+        }
+
+        /// <summary>
+        /// One entry per input in the device's mask of available audio inputs; null without a
+        /// capture source.
+        /// </summary>
+        public static IEnumerable<DeviceAudioInput> GetAudioInputs(this TorraRia.Api api)
+        {
+            string videoSourceID = SourceSelector.GetMainCaptureSourceID();
+            if (string.IsNullOrEmpty(videoSourceID))
+            {
+                return null;
+            }
+            long availableAudioInputs = api.Engine.GetIntProperty(videoSourceID, SwigEGAV.kPropertyVideoCaptureDeviceAvailableAudioInputs);
+            List<DeviceAudioInput> audioInputs = new List<DeviceAudioInput>();
+            foreach (DeviceAudioInput audioInput in new[] { DeviceAudioInput.Embedded, DeviceAudioInput.Analog, DeviceAudioInput.External })
+            {
+                if (((long)audioInput & availableAudioInputs) != 0)
+                {
+                    audioInputs.Add(audioInput);
+                }
+            }
+            return audioInputs;
+        }
+
+        /// <summary>
+        /// The device's default EDID, plus the entry for picking an EDID file when the device takes
+        /// custom EDIDs.
+        /// </summary>
+        public static IEnumerable<DeviceEDIDType> GetEDIDs(this TorraRia.Api api)
+        {
+            List<DeviceEDIDType> edids = new List<DeviceEDIDType>();
+            string videoSourceID = SourceSelector.GetMainCaptureSourceID();
+            if (string.IsNullOrEmpty(videoSourceID))
+            {
+                return edids;
+            }
+            edids.Add(DeviceEDIDType.Default);
+            if (api.Engine.GetBoolProperty(videoSourceID, SwigEGAV.kPropertyVideoCaptureDeviceSupportsCustomEDID))
+            {
+                edids.Add(DeviceEDIDType.Custom);
+            }
+            return edids;
+        }
+
+        /// <summary>
+        /// The formats the recording encoders are configured to produce.
+        /// </summary>
+        public static EGAVVideoFormatList GetEncodedVideoFormatList(this EGAVManager engine)
+        {
+            EGAVVideoFormatList videoFormats = new EGAVVideoFormatList();
+            foreach (EGAVVideoEncoderDescriptor encoder in engine.GetAvailableEncoders())
+            {
+                videoFormats.Add(encoder.mEncoderConfiguration.GetAsVideoFormat(true));
+            }
+            return videoFormats;
+        }
+    }
+}
