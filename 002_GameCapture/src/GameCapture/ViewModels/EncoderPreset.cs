@@ -1,4 +1,3 @@
-using System;
 using Obvoto.BaseClasses.Localization;
 using Obvoto.RENVIREL;
 
@@ -14,32 +13,6 @@ namespace GameCapture.ViewModels
 		public EncoderPreset(EGAVVideoEncoderPreset preset)
 		{
 			this.preset = preset;
-		}
-
-		/// <summary>
-		/// A preset stored as a file. Its file name, when it names a preset value, sets that value.
-		/// </summary>
-		public EncoderPreset(string path)
-		{
-			Path = path;
-			Enum.TryParse(System.IO.Path.GetFileNameWithoutExtension(path), true, out preset);
-		}
-
-		/// <summary>
-		/// The preset file; empty for a preset given only by its value.
-		/// </summary>
-		public string Path { get; private set; } = "";
-
-		public bool IsVisible { get; set; } = true;
-
-		public bool ShowAsRecommended { get; set; }
-
-		/// <summary>
-		/// File presets sort by file name, the others by their display text.
-		/// </summary>
-		public string SortString
-		{
-			get { return string.IsNullOrEmpty(Path) ? ToString() : System.IO.Path.GetFileNameWithoutExtension(Path); }
 		}
 
 		public override string ToString()

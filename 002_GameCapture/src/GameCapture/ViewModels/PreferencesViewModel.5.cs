@@ -440,10 +440,22 @@ namespace GameCapture.ViewModels
             await EnumerateVideoCompressionTypesAsync();
         }
 
+        /// <summary>
+        /// Fills the formats, then the quality presets with the one the engine settings hold selected.
+        /// </summary>
         private async Task InitializeUI_RecordingResolutionsAndPresets()
         {
             await EnumerateVideoFormatsAsync();
-            await EnumeratePresetsAsync();
+            PresetUpdater presetUpdater = new PresetUpdater();
+            presetUpdater.owner = this;
+            presetUpdater.presets = new ObservableCollection<EncoderPreset>
+            {
+                new EncoderPreset(EGAVVideoEncoderPreset.Balanced),
+                new EncoderPreset(EGAVVideoEncoderPreset.Quality),
+                new EncoderPreset(EGAVVideoEncoderPreset.Performance)
+            };
+            presetUpdater.selectedPreset = presetUpdater.presets.FirstOrDefault(preset => preset.preset == App.EngineSettings.QualityPreset);
+            await Application.Current.Dispatcher.InvokeAsync(presetUpdater.UpdatePresets);
         }
 
         /// <summary>

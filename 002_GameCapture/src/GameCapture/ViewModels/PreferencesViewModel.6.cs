@@ -291,128 +291,6 @@ namespace GameCapture.ViewModels
 			});
 		}
 
-		private async Task EnumeratePresetsAsync()
-		{
-			await Task.Run(delegate ()
-			{
-				ObservableCollection<EncoderPreset> presets = new ObservableCollection<EncoderPreset>();
-				foreach (string text in App.EngineSettings.Settings.mVideoEncoderPresetPaths)
-				{
-					string presetFolderPath = GameGainMediaManager.GetTemplateDirectory() + "\\" + App.EngineSettings.Settings.mVideoEncoderPresetFolder;
-					// Any ", " in the combined folder path becomes a path separator.
-					presetFolderPath = presetFolderPath.Replace(", ", "\\");
-					TorraRia.Api.Instance.Engine.SpewString(Obvoto.RENVIREL.Trace.Level.Debug, "Enumerating AvailablePresets \"" + text + "\" in folder \"" + presetFolderPath + "\"");
-					string[] array = Directory.GetFiles(presetFolderPath, text);
-					for (int i = 0; i < array.Length; i++)
-					{
-						FileInfo fileInfo = new FileInfo(array[i]);
-						// Engine presets are deduplicated by exact, case-sensitive path; the
-						// .ggpreset pass below compares case-insensitively.
-						bool flag = presets.FirstOrDefault((EncoderPreset x) => string.Equals(x.Path, fileInfo.FullName)) == null;
-						if (flag)
-						{
-							presets.Add(new EncoderPreset(fileInfo.FullName));
-						}
-					}
-				}
-				bool showAsRecommendedPreset = true;
-				// When default presets were reset and renamed, no preset is marked as recommended.
-				bool flag2 = ResetAndRenameDefaultPresets();
-				if (flag2)
-				{
-					showAsRecommendedPreset = false;
-				}
-				string[] presetsDirectories = new string[]
-				{
-					GameGainMediaManager.GetPresetsDirectory(),
-					GameGainMediaManager.GetTemplateDirectory()
-				};
-				foreach (string text2 in presetsDirectories)
-				{
-					bool flag3 = Directory.Exists(text2);
-					if (flag3)
-					{
-						string ggloPresetsPath = GameGainMediaManager.GetPresetsDirectory();
-						bool flag4 = text2 == ggloPresetsPath;
-						string[] ggloPresets;
-						// The presets directory is searched recursively, the template directory
-						// only at its top level.
-						if (flag4)
-						{
-							ggloPresets = Directory.EnumerateFiles(text2, "*.ggpreset", SearchOption.AllDirectories).ToArray<string>();
-						}
-						else
-						{
-							ggloPresets = Directory.EnumerateFiles(text2, "*.ggpreset", SearchOption.TopDirectoryOnly).ToArray<string>();
-						}
-						foreach (string path in ggloPresets)
-						{
-							EncoderPreset preset = null;
-							try
-							{
-								preset = new EncoderPreset(path);
-							}
-							catch (Exception ex)
-							{
-								bool flag5 = ex != null;
-								if (flag5)
-								{
-									GameCaptureMediaManager.ResetPresetsDirectory();
-									TorraRia.Api.Instance.Engine.SpewString(Obvoto.RENVIREL.Trace.Level.Error, "AvailablePresets folder corrupted. Path = " + text2);
-								}
-							}
-							bool flag6 = preset != null && !string.IsNullOrWhiteSpace(preset.Path) && presets.FirstOrDefault((EncoderPreset x) => string.Equals(x.Path, preset.Path, StringComparison.CurrentCultureIgnoreCase)) == null;
-							if (flag6)
-							{
-								preset.IsVisible = !presetIsHidden(Path.GetFileNameWithoutExtension(preset.Path));
-								// Only visible presets from the presets directory can be marked
-								// recommended.
-								bool flag7 = text2 == ggloPresetsPath && preset.IsVisible && showAsRecommendedPreset;
-								if (flag7)
-								{
-									preset.ShowAsRecommended = showAsRecommendedPreset;
-								}
-								presets.Add(preset);
-							}
-						}
-					}
-				}
-				Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(delegate ()
-				{
-					AvailablePresets = presets;
-					if (AvailablePresets.Any<EncoderPreset>())
-					{
-						// The saved preset name is compared case-insensitively with each path; the
-						// "Default" fallback applies only when nothing matched and no name is
-						// stored.
-						EncoderPreset selectedPreset = (from x in AvailablePresets
-														where string.Equals(x.Path, App.EngineSettings.Settings.mVideoEncoderPresetName, StringComparison.CurrentCultureIgnoreCase)
-														select x).FirstOrDefault<EncoderPreset>();
-						SelectedPreset = selectedPreset;
-						bool flag = SelectedPreset == null && App.EngineSettings.Settings.mVideoEncoderPresetName == "";
-						if (flag)
-						{
-							SelectedPreset = AvailablePresets.FirstOrDefault((EncoderPreset x) => string.Equals(x.Path, "Default"));
-						}
-					}
-				}));
-				AvailablePresets.CollectionChanged += delegate (object x, NotifyCollectionChangedEventArgs y)
-				{
-					// Rebuilds the list with visible presets only, sorted by SortString, then
-					// restores the previous selection by Equals; a selection that is now hidden
-					// becomes null.
-					Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(delegate ()
-					{
-						EncoderPreset previousSelectedPreset = SelectedPreset;
-						ObservableCollection<EncoderPreset> presets2 = AvailablePresets.Filter((EncoderPreset p) => p.IsVisible).Sort((EncoderPreset p1, EncoderPreset p2) => p1.SortString.CompareTo(p2.SortString));
-						AvailablePresets.Clear();
-						AvailablePresets = presets2;
-						SelectedPreset = AvailablePresets.FirstOrDefault((EncoderPreset p) => p.Equals(previousSelectedPreset));
-					}));
-				};
-			});
-		}
-
 		private void UpdateEncoderOutputWarning()
 		{
 			bool flag = false;
@@ -795,6 +673,22 @@ namespace GameCapture.ViewModels
 				App.EngineSettings.Settings = settings;
 			}, default(TimeSpan?), false);
 			return true;
+		}
+
+		private sealed class PresetUpdater
+		{
+			public ObservableCollection<EncoderPreset> presets;
+			public EncoderPreset selectedPreset;
+			public PreferencesViewModel owner;
+
+			internal void UpdatePresets()
+			{
+				this.owner.AvailablePresets = this.presets;
+				// Selection is enabled only with two or more presets; a single preset leaves
+				// nothing to choose.
+				this.owner.IsPresetSelectionEnabled = this.owner.AvailablePresets.Count > 1;
+				this.owner.SelectedPreset = this.selectedPreset;
+			}
 		}
 
 		private sealed class SettingsApplier
