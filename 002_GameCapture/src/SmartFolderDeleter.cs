@@ -1,6 +1,5 @@
 using Obvoto.BaseClasses;
 using Obvoto.BaseClasses.Localization;
-using Obvoto.BaseClasses.Logger;
 using Obvoto.BaseClasses.WPF;
 using Obvoto.RENVIREL;
 using Obvoto.BaseClasses.FirmwareUpdate;

@@ -1,5 +1,4 @@
 using Obvoto.BaseClasses.Localization;
-using Obvoto.BaseClasses.Utilities;
 using GameCapture.Common;
 using GameCapture.Common.Hotkeys;
 using GameCapture.Models.SmartFolders;

@@ -2,7 +2,6 @@ using Obvoto.BaseClasses;
 using Obvoto.BaseClasses.FirmwareUpdate.Models;
 using Obvoto.BaseClasses.FirmwareUpdate.ViewModels;
 using Obvoto.BaseClasses.Localization;
-using Obvoto.BaseClasses.Logger;
 using Obvoto.BaseClasses.WPF;
 using Obvoto.RENVIREL;
 using TorraRia;

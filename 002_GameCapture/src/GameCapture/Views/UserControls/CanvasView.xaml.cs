@@ -5,7 +5,6 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using Obvoto.BaseClasses.Localization;
 using Obvoto.BaseClasses.UI;
-using Obvoto.BaseClasses.Utilities;
 using Obvoto.RENVIREL;
 using TorraRia.View;
 using TorraRia.View_Model;
