@@ -1,5 +1,4 @@
 using Obvoto.BaseClasses.Localization;
-using Obvoto.BaseClasses.Settings;
 using System.Windows;
 using System.Windows.Controls;
 
