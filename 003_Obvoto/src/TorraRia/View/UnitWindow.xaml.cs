@@ -8,10 +8,8 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using Microsoft.WindowsAPICodePack.Dialogs;
 using Obvoto.BaseClasses.Hotkeys;
-using Obvoto.BaseClasses.Log;
 using TorraRia.View_Model;
 using TorraRia.View_Model.Mixer;
-using TorraRia.View_Model.EGSM;
 using Obvoto.RENVIREL;
 
 namespace TorraRia.View

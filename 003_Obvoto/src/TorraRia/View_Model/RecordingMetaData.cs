@@ -18,6 +18,11 @@ using Obvoto.BaseClasses.Localization;
 
 namespace TorraRia.View_Model {
     /// <summary>
+    /// Raised by EditCommand: the control that asked for the edit, and the recording to edit.
+    /// </summary>
+    public delegate void EditRecordingDelegate(FrameworkElement control, RecordingMetaData recording);
+
+    /// <summary>
     /// View model for one recorded video. It wraps the base metadata and adds change notification,
     /// on-demand thumbnail loading, and commands that are passed on as events.
     /// </summary>

@@ -43,8 +43,8 @@ namespace TorraRia.View_Model
         }
 
         /// <summary>
-        /// Builds a new collection on every read, and that collection starts its own 1.2-second
-        /// refresh timer, so each read polls the engine again.
+        /// Builds a new collection of the descriptor's children on every read; a siblings
+        /// collection does not poll the engine.
         /// </summary>
         public UnitCollection Siblings
         {
@@ -323,7 +323,7 @@ namespace TorraRia.View_Model
     }
 
     /// <summary>
-    /// Observable list of units; when built with forSiblings it polls the engine's active units
+    /// Observable list of units; unless built forSiblings it polls the engine's active units
     /// every 1.2 seconds and rebuilds itself when the set changes.
     /// </summary>
     public class UnitCollection : ObservableCollection<Unit>
@@ -337,7 +337,7 @@ namespace TorraRia.View_Model
         public UnitCollection(bool forSiblings, Dispatcher dispatcher = null)
         {
             _dispatcher = dispatcher;
-            if (forSiblings)
+            if (!forSiblings)
             {
                 _timer = new Timer(UpdateTimer, null, 0, 1200);
             }
