@@ -3,7 +3,9 @@
    P/Invoke declarations and writes one export per entry point into obj/exports.c, which includes this
    file: each export packs its arguments into V values and calls a handler H(Name) below, or a generic
    behaviour (objects, fields, lists, constants). Objects are bags of named values plus a list of items. */
+#define _GNU_SOURCE /* the recursive mutex initializer */
 #include <dirent.h>
+#include <pthread.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
@@ -16,6 +18,7 @@ typedef struct { char t; int64_t i; double d; char *s; void *p; } V; /* t: i, d,
 typedef struct { char *k; V v; } F;
 struct O { int nf, ni, kept; F *f; V *it; };
 #define H(name) static V h_##name(V *a, int n)
+static pthread_mutex_t lock = PTHREAD_RECURSIVE_MUTEX_INITIALIZER_NP; /* every export holds it */
 static const V NONE;
 static V I(int64_t i) { V v = {'i', i, (double)i}; return v; }
 static V S(const char *s) { V v = {'s'}; v.s = (char *)s; return v; }
@@ -246,7 +249,7 @@ H(EGAVSmartFolderConstants_StringLimiter_get) { return I('"'); }
 H(EGAVSmartFolderConstants_WhiteSpace_get) { return I(' '); }
 
 /* The manager: one instance with a property store per object id and the observers of its keys. */
-enum { T_INT, T_DOUBLE, T_STRING, T_JSON, T_SIZE, T_BOOL, T_TRI = T_INT }; /* EGAVPropertyType */
+enum { T_INT, T_DOUBLE, T_STRING, T_JSON, T_SIZE, T_BOOL, T_TRI }; /* EGAVPropertyType, and tri-state */
 typedef void (*obs1)(const char *, void *);
 typedef void (*obs0)(const char *, void *, void *);
 static O *mgr;
@@ -291,7 +294,7 @@ static void notify(const char *id, const char *key, V v, int type) {
     const char *k = o_get(l->it[j].p, "key").s;
     if (*k && strcmp(k, key)) continue;
     O *kv = o_new(), *val = o_child(kv, KV "value");
-    o_set(kv, KV "key", S(key)), o_set(kv, KV "type", I(type));
+    o_set(kv, KV "key", S(key)), o_set(kv, KV "type", I(type == T_TRI ? T_INT : type));
     if (type == T_STRING || type == T_JSON) o_set(kv, KV "stringOrJSONValue", v);
     if (type == T_SIZE) o_set(kv, KV "sizeValue", v);
     const char *name = type == T_BOOL ? "bool" : type == T_DOUBLE ? "double" : type == T_TRI ? "triState" : "int";
