@@ -3,7 +3,6 @@ using Obvoto.RENVIREL;
 using TorraRia;
 using GameCapture.Models;
 using GameCapture.Properties;
-using GameCapture.Resources;
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;

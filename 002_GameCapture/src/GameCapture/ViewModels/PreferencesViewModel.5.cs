@@ -436,7 +436,7 @@ namespace GameCapture.ViewModels
         private async Task InitializeUI_RefreshEncoders()
         {
             await EnumerateVideoEncodersAsync(false);
-            await Application.Current.Dispatcher.InvokeAsync(() => { });
+            await System.Windows.Application.Current.Dispatcher.InvokeAsync(() => { });
             await EnumerateVideoCompressionTypesAsync();
         }
 
@@ -455,7 +455,7 @@ namespace GameCapture.ViewModels
                 new EncoderPreset(EGAVVideoEncoderPreset.Performance)
             };
             presetUpdater.selectedPreset = presetUpdater.presets.FirstOrDefault(preset => preset.preset == App.EngineSettings.QualityPreset);
-            await Application.Current.Dispatcher.InvokeAsync(presetUpdater.UpdatePresets);
+            await System.Windows.Application.Current.Dispatcher.InvokeAsync(presetUpdater.UpdatePresets);
         }
 
         /// <summary>

@@ -341,6 +341,30 @@ namespace GameCapture.ViewModels
 			ShowOutputFormatWarning = flag;
 		}
 
+		/// <summary>
+		/// The format that stream output renders at most: the engine's preview limit, in lines.
+		/// </summary>
+		private int CompressedVideoFormatRendering
+		{
+			get { return App.EngineSettings.MaxPreviewVideoHeight; }
+		}
+
+		/// <summary>
+		/// The smallest SourceVideoFormat with at least the given lines, as a number; larger
+		/// formats rank above every value.
+		/// </summary>
+		private static int archivedType(int height)
+		{
+			foreach (SourceVideoFormat sourceVideoFormat in Enum.GetValues(typeof(SourceVideoFormat)))
+			{
+				if (height <= (int)sourceVideoFormat)
+				{
+					return (int)sourceVideoFormat;
+				}
+			}
+			return int.MaxValue;
+		}
+
 		private void GetRecordingPreviewFormat(bool reducedFormat, out int videoHeight, out int frameRateFps)
 		{
 			// The reduced format is fixed at 1080 and 30 fps; otherwise the preview maxima from

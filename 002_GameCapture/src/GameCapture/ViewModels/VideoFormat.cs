@@ -25,6 +25,14 @@ namespace GameCapture.ViewModels
 			this.isInterlaced = isInterlaced;
 		}
 
+		/// <summary>
+		/// Takes size, whole frame rate and interlacing from an engine format.
+		/// </summary>
+		public VideoFormat(EGAVVideoFormat videoFormat)
+			: this(videoFormat.GetSize().width, videoFormat.GetSize().height, (int)Math.Round(videoFormat.mFrameRateFps.AsDouble()), videoFormat.mIsInterlaced)
+		{
+		}
+
 		public string DisplayName => ToString();
 
 		public bool IsValid
