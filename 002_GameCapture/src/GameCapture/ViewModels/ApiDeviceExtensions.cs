@@ -18,26 +18,14 @@ namespace GameCapture.ViewModels
         }
 
         /// <summary>
-        /// The selectable sources; a source counts as active when the preview pipeline uses it.
+        /// The sources the program lets the user choose from.
         /// </summary>
         public static IEnumerable<SourceDescriptor> GetAllSources(this TorraRia.Api api)
         {
-            List<EGAVSourceDescriptor> activeSources = new List<EGAVSourceDescriptor>();
-            string pipelineID = api.Engine.GetPreviewPipelineID();
-            if (!string.IsNullOrEmpty(pipelineID))
-            {
-                foreach (EGAVSourceDescriptor activeSource in api.Engine.GetActiveSources(pipelineID))
-                {
-                    activeSources.Add(activeSource);
-                }
-            }
-
             List<SourceDescriptor> sources = new List<SourceDescriptor>();
             foreach (EGAVSourceDescriptor source in SourceSelector.GetAvailableSources())
             {
-                SourceDescriptor sourceDescriptor = new SourceDescriptor(source);
-                sourceDescriptor.IsActive = activeSources.Exists(activeSource => activeSource.mType == source.mType && activeSource.mDevicePath == source.mDevicePath);
-                sources.Add(sourceDescriptor);
+                sources.Add(new SourceDescriptor(source));
             }
             return sources;
         }

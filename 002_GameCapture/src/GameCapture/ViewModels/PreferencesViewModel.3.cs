@@ -674,7 +674,7 @@ namespace GameCapture.ViewModels
 						int compares = source2.mType.CompareTo(source1.mType);
 
 						if (compares == 0) {
-							return (string.Compare(source1.DisplayName, source2.DisplayName, true));
+							return (string.Compare(source1.mDeviceName, source2.mDeviceName, true));
 						}
 
 						return (compares);

@@ -23,11 +23,6 @@ namespace GameCapture.ViewModels
             }
         }
 
-        /// <summary>
-        /// True when the preview pipeline uses this source.
-        /// </summary>
-        public bool IsActive { get; set; }
-
         public SourceDescriptor()
         {
         }
