@@ -214,9 +214,9 @@ namespace GameCapture.ViewModels
 				}
 				Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(delegate ()
 				{
-					// The current selection is kept in the list before switching, so the bound
-					// selection never points outside its items.
-					if (!AvailableVideoCompressionTypes.Any((EncodingCompressionType x) => x.StreamType == SelectedVideoCompressionType.StreamType))
+					// The current selection, if any, is kept in the list before switching, so the
+					// bound selection never points outside its items.
+					if (SelectedVideoCompressionType != null && !AvailableVideoCompressionTypes.Any((EncodingCompressionType x) => x.StreamType == SelectedVideoCompressionType.StreamType))
 					{
 						AvailableVideoCompressionTypes.Add(SelectedVideoCompressionType);
 					}
