@@ -430,14 +430,17 @@ namespace GameCapture.ViewModels
         }
 
         /// <summary>
-        /// Fills the encoder list, then the compression types of the encoder selected there. The
-        /// selection is handed to the UI thread, so that queue is drained before the types are read.
+        /// Fills the encoder list, then the compression types of the encoder selected there, if
+        /// any. The selection is handed to the UI thread, so that queue is drained before it is read.
         /// </summary>
         private async Task InitializeUI_RefreshEncoders()
         {
             await EnumerateVideoEncodersAsync(false);
             await System.Windows.Application.Current.Dispatcher.InvokeAsync(() => { });
-            await EnumerateVideoCompressionTypesAsync();
+            if (SelectedEncoder != null)
+            {
+                await EnumerateVideoCompressionTypesAsync();
+            }
         }
 
         /// <summary>
