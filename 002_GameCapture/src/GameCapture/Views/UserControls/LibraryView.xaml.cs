@@ -83,6 +83,7 @@ namespace GameCapture.Views.UserControls
                 viewModel.OnDeleteRecordingMessageBox += ViewModel_OnDeleteRecordingMessageBox;
                 viewModel.OnDeleteSelectedRecordingsMessageBox += ViewModel_OnDeleteSelectedRecordingsMessageBox;
                 viewModel.OnEditMetaRecording += ViewModel_OnEditMetaRecording;
+                viewModel.SmartFolderServiceProvider = new SmartFolderEditServiceFactory(Application.Current.MainWindow);
             }
         }
 
