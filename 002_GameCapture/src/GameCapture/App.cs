@@ -59,7 +59,12 @@ namespace GameCapture
             if (HasArgument(e.Args, Globals.COMMAND_LINE_ARG_BETA))
                 AppSettings.AutoUpdate_CheckForBetaVersions = true;
 
-            Log.Instance.Initialize(AppSettings.LogFile);
+            // Log writes to the trace listeners; the log file is one of them.
+            if (AppSettings.LogFile.Length > 0)
+            {
+                Trace.Listeners.Add(new TextWriterTraceListener(AppSettings.LogFile));
+                Trace.AutoFlush = true;
+            }
             TraceLine(TraceLevel.Info, Globals.PRODUCT_NAME + " " + string.Join(" ", e.Args));
 
             EngineSettings = new EngineSettings();

@@ -778,7 +778,7 @@ namespace GameCapture.ViewModels
 
 		private void CreateSmartFolder()
 		{
-			List<SmartFolderNameId> nameIdSmartFolders = availableSmartFolders.Select(smartFolder => new SmartFolderNameId(smartFolder.Name, smartFolder.Id));
+			List<SmartFolderNameId> nameIdSmartFolders = availableSmartFolders.Select(smartFolder => new SmartFolderNameId(smartFolder.Name, smartFolder.Id)).ToList();
 			
 			var service = SmartFolderServiceProvider.GetCreateEditSmartFolderService(nameIdSmartFolders);
 			var result = service.CreateSmartFolder();
@@ -1201,7 +1201,7 @@ namespace GameCapture.ViewModels
 					// Formats come out of GetFormats in ascending sortable order. FormatAsc
 					// reverses them here, and the final reversal below flips them back, so
 					// ascending format groups end up in ascending order.
-					categories = categories.Reverse().ToArray();
+					categories = Enumerable.Reverse(categories).ToArray();
 				}
 				filterText += "Format_";
 			}

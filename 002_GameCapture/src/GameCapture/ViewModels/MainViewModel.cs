@@ -511,8 +511,8 @@ namespace GameCapture.ViewModels
                 {
                     // The player size is in logical units, so it is multiplied by DPI to compare
                     // it with the content size in device pixels.
-                    fVideoRendererHeight = (_cPlayerVm.Player != null) ? _cPlayerVm.Player.ActualHeight * DPI : 0;
-                    fVideoRendererWidth = (_cPlayerVm.Player != null) ? _cPlayerVm.Player.ActualWidth * DPI : 0;
+                    fVideoRendererHeight = (_cPlayerVm.Player != null) ? ((FrameworkElement)_cPlayerVm.Player).ActualHeight * DPI : 0;
+                    fVideoRendererWidth = (_cPlayerVm.Player != null) ? ((FrameworkElement)_cPlayerVm.Player).ActualWidth * DPI : 0;
                 }
                 catch { }
             }

@@ -20,7 +20,7 @@ namespace Obvoto.BaseClasses
             LogLevel logLevel;
             logLevel = LogLevel.Verbose;
             AppCenter.LogLevel = logLevel;
-            Log.Instance.TraceLine(TraceLevel.Info, fy.bln(34476));
+            Log.Instance.TraceLine(TraceLevel.Info, StringTable.GetString(34476));
             try
             {
                 string twoLetterISORegionName = RegionInfo.CurrentRegion.TwoLetterISORegionName;

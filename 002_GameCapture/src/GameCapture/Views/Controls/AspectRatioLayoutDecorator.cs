@@ -21,6 +21,15 @@ namespace GameCapture.Views.Controls
                 new FrameworkPropertyMetadata(1.0, FrameworkPropertyMetadataOptions.AffectsMeasure), ValidateAspectRatio);
 
         /// <summary>
+        /// Accepts only a positive, finite ratio.
+        /// </summary>
+        private static bool ValidateAspectRatio(object value)
+        {
+            double aspectRatio = (double)value;
+            return aspectRatio > 0.0 && !Double.IsInfinity(aspectRatio);
+        }
+
+        /// <summary>
         /// With no child the decorator takes no space; otherwise it fits the constraint to the
         /// ratio before measuring the child.
         /// </summary>
