@@ -50,6 +50,7 @@ namespace GameCapture.Views.UserControls
                 viewModel.OnShowUnits += OnShowUnits;
                 viewModel.OnRebootRequired += OnRebootRequired;
                 viewModel.OnShowInfoBox += OnShowInfoBox;
+                CommandBindings.AddRange(new[] { new CommandBinding(CanvasViewModel.JumpToBeginningCommand, CanvasViewModel.JumpToBeginningCommandExecuted), new CommandBinding(CanvasViewModel.JumpToEndCommand, CanvasViewModel.JumpToEndCommandExecuted), new CommandBinding(CanvasViewModel.WindForwardCommand, CanvasViewModel.WindForwardCommandExecuted), new CommandBinding(CanvasViewModel.WindBackCommand, CanvasViewModel.WindBackCommandExecuted), new CommandBinding(CanvasViewModel.NextGopCommand, CanvasViewModel.NextGopCommandExecuted), new CommandBinding(CanvasViewModel.PreviousGopCommand, CanvasViewModel.PreviousGopCommandExecuted) });
 
 				// Runs after the event hookups so that events raised during initialisation reach
 				// this view.

@@ -93,6 +93,8 @@ namespace GameCapture.Views.UserControls
         }
         
 
+        private void OnListSelectionChanged(object sender, SelectionChangedEventArgs e) => (DataContext as LibraryViewModel)?.ListViewSelectionChangedCommand.Execute(new System.Collections.ObjectModel.ObservableCollection<object>(((System.Windows.Controls.ListBox)sender).SelectedItems.Cast<object>()));
+
         private void OnUnload(object sender, RoutedEventArgs e)
         {
         }
