@@ -94,6 +94,12 @@ namespace GameCapture.Views.Controls
                     }
                 };
             }
+            // The editor's input box hands its loading and its focus loss to the commands.
+            if (GetTemplateChild("inputBox") is AutoCompleteBox inputBox)
+            {
+                inputBox.Loaded += (s, e) => InputBoxLoadedCommand.Execute(inputBox);
+                inputBox.LostFocus += (s, e) => FocusLostCommand.Execute(inputBox);
+            }
             base.OnApplyTemplate();
         }
 
