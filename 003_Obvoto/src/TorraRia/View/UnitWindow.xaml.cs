@@ -10,7 +10,6 @@ using Microsoft.WindowsAPICodePack.Dialogs;
 using Obvoto.BaseClasses.Hotkeys;
 using TorraRia.View_Model;
 using TorraRia.View_Model.Mixer;
-using TorraRia.View_Model.EGSM;
 using Obvoto.RENVIREL;
 
 namespace TorraRia.View

@@ -83,6 +83,7 @@ namespace GameCapture.Views.UserControls
                 viewModel.OnDeleteRecordingMessageBox += ViewModel_OnDeleteRecordingMessageBox;
                 viewModel.OnDeleteSelectedRecordingsMessageBox += ViewModel_OnDeleteSelectedRecordingsMessageBox;
                 viewModel.OnEditMetaRecording += ViewModel_OnEditMetaRecording;
+                viewModel.SmartFolderServiceProvider = new SmartFolderEditServiceFactory(Application.Current.MainWindow);
             }
         }
 
@@ -91,6 +92,8 @@ namespace GameCapture.Views.UserControls
             AdjustVisibilities();
         }
         
+
+        private void OnListSelectionChanged(object sender, SelectionChangedEventArgs e) => (DataContext as LibraryViewModel)?.ListViewSelectionChangedCommand.Execute(new System.Collections.ObjectModel.ObservableCollection<object>(((System.Windows.Controls.ListBox)sender).SelectedItems.Cast<object>()));
 
         private void OnUnload(object sender, RoutedEventArgs e)
         {
