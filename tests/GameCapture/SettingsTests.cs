@@ -6,11 +6,22 @@ using Xunit;
 
 namespace Tests.GameCapture
 {
+    // Sets XDG_CONFIG_HOME for the whole process, so it runs alone.
+    [CollectionDefinition("Settings", DisableParallelization = true)]
+    public class SettingsCollection { }
+
+    // Only Mono reads XDG_CONFIG_HOME for ApplicationData; elsewhere the test would write into the real folder.
+    public sealed class MonoFactAttribute : FactAttribute
+    {
+        public MonoFactAttribute() { if (Type.GetType("Mono.Runtime") == null) Skip = "needs Mono"; }
+    }
+
     // SettingsContainer's load and save need WPF (the window defaults read the screen), which Mono
     // lacks; the folder layout that Initialize starts with is tested here.
+    [Collection("Settings")]
     public class SettingsTests
     {
-        [Fact]
+        [MonoFact]
         public void SettingsPathsAreCreatedUnderTheAppDataFolderAndFailWhenOneCannotBe()
         {
             string appData = Path.Combine(Path.GetTempPath(), "gc-settings-" + Guid.NewGuid().ToString("N"));

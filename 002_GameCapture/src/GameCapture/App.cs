@@ -97,9 +97,9 @@ namespace GameCapture
         /// <summary>
         /// Opens the firmware update window for the main capture source.
         /// </summary>
-        public static void UpdateFirmware(BoolDelegate firmwareUpdateFinishedDelegate = null, Window ownerWindow = null, string confirmationMessage = null, bool showHiddenUpdates = false, bool manualUpdate = false)
+        public static void UpdateFirmware(BoolDelegate firmwareUpdateFinishedDelegate = null, Window ownerWindow = null, string confirmationMessage = null, bool showHiddenUpdates = false)
         {
-            FirmwareUpdateLauncher.UpdateFirmware(firmwareUpdateFinishedDelegate, ownerWindow, confirmationMessage, showHiddenUpdates, manualUpdate);
+            FirmwareUpdateLauncher.UpdateFirmware(firmwareUpdateFinishedDelegate, ownerWindow, confirmationMessage, showHiddenUpdates);
         }
 
         #region Trace

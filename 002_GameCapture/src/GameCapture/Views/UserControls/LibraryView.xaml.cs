@@ -93,6 +93,10 @@ namespace GameCapture.Views.UserControls
         }
         
 
+        private void OnTitleLostFocus(object sender, RoutedEventArgs e) => ((sender as FrameworkElement)?.DataContext as RecordingMetaData)?.LostFocusCommand.Execute();
+
+        private void OnGridViewClick(object sender, RoutedEventArgs e) => ((LibraryViewModel)DataContext).IsListView = false;
+
         private void OnListSelectionChanged(object sender, SelectionChangedEventArgs e) => (DataContext as LibraryViewModel)?.ListViewSelectionChangedCommand.Execute(new System.Collections.ObjectModel.ObservableCollection<object>(((System.Windows.Controls.ListBox)sender).SelectedItems.Cast<object>()));
 
         private void OnUnload(object sender, RoutedEventArgs e)
