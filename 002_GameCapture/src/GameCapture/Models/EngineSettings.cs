@@ -216,16 +216,18 @@ namespace GameCapture.Models
         }
 
         /// <summary>
-        /// The largest video the encoder is configured for, read from the encoder settings.
+        /// The largest video the encoder is configured for, in lines: its caller compares it with
+        /// format heights.
         /// </summary>
-        public int MaxVideoWidth => settings.mVideoEncoderSettings.mSize.width;
+        public int MaxVideoWidth => settings.mVideoEncoderSettings.mSize.height;
 
         public int MaxVideoFrameRate => (int)Math.Round(settings.mVideoEncoderSettings.mFrameRateFps);
 
         /// <summary>
-        /// The configured encoder bit rate in whole Mbps; the engine stores bits per second.
+        /// The bit rate in whole Mbps that the chosen recording quality gives for the configured
+        /// encoder format, by the same lookup the preferences use.
         /// </summary>
-        public int VideoEncoderBitRateMpbs => (int)(settings.mVideoEncoderSettings.mBitRateBps / 1000000);
+        public int VideoEncoderBitRateMpbs => (int)settings.mVideoEncoderBitRateLimits.GetBitrateMpbsForQuality(settings.mVideoEncoderSettings.GetAsVideoFormat(true), settings.mRecordingSettings.mRecordingQuality, settings.mVideoEncoderSettings.mType);
 
         public EGAVVideoEncoderPreset QualityPreset
         {

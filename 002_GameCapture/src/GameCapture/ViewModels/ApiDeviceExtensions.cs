@@ -68,7 +68,7 @@ namespace GameCapture.ViewModels
             edids.Add(DeviceEDIDType.Default);
             if (api.Engine.GetBoolProperty(videoSourceID, SwigEGAV.kPropertyVideoCaptureDeviceSupportsCustomEDID))
             {
-                edids.Add(DeviceEDIDType.Custom);
+                edids.Add(DeviceEDIDType.UserDefined);
             }
             return edids;
         }

@@ -289,18 +289,18 @@ namespace GameCapture.ViewModels
 			{
 				return selectedEdid;
 			}
-			// Choosing the Custom entry opens a file picker through OnOpenEDIDFileDialog instead
-			// of storing the entry itself. This is skipped while initializing so that restoring
-			// saved state never opens a dialog. Any non-Custom value, or null, is stored directly.
+			// Choosing the UserDefined entry opens a file picker through OnOpenEDIDFileDialog
+			// instead of storing the entry itself. This is skipped while initializing so that
+			// restoring saved state never opens a dialog. Any other value, or null, is stored directly.
 			set
 			{
 				// Null is stored as-is without a dialog.
-				if (!isInitializing && value != null && value.Type == DeviceEDIDType.Custom && edidSelectionHandler != null)
+				if (!isInitializing && value != null && value.Type == DeviceEDIDType.UserDefined && edidSelectionHandler != null)
 				{
 					string text = edidSelectionHandler();
 					// A missing or cancelled path leaves selectedEdid unchanged. The property is
 					// re-announced so the bound list falls back to the previous selection instead
-					// of showing Custom.
+					// of showing UserDefined.
 					if (System.IO.File.Exists(text))
 					{
 						DeviceEDID deviceEDID = new DeviceEDID(DeviceEDIDType.Custom, text);

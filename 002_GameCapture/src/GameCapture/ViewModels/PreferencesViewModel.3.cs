@@ -851,9 +851,10 @@ namespace GameCapture.ViewModels
 		/// </summary>
 		private async Task GetDeviceName()
 		{
-			await GetDeviceInfoAsync();
-			DeviceInfo = TorraRia.Api.Instance.GetDeviceInfo();
-			UpdateDeviceType(SelectedSource);
+			await Task.Run(() => {
+				DeviceInfo = TorraRia.Api.Instance.GetDeviceInfo();
+				UpdateDeviceType(SelectedSource);
+			});
 		}
 
 		private async Task GetCLMultiviewSupportAsync()

@@ -469,6 +469,10 @@ namespace GameCapture.ViewModels
         {
             await Task.Run(() =>
             {
+                // ApplyAllSettings starts this and holds the mutex to its end, so this write waits
+                // for the writes made there.
+                recordingMutex.WaitOne();
+                recordingMutex.ReleaseMutex();
                 if (SelectedEncoder == null || SelectedEncoder.OutputFormat == null)
                 {
                     App.TraceLine(TraceLevel.Error, "selectedEncoder has no output format");

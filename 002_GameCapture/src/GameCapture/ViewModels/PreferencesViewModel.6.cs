@@ -214,8 +214,8 @@ namespace GameCapture.ViewModels
 				}
 				Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(delegate ()
 				{
-					// The current selection, if any, is kept in the list before switching, so the
-					// bound selection never points outside its items.
+					// The current selection is kept in the list before switching, so the bound
+					// selection never points outside its items.
 					if (SelectedVideoCompressionType != null && !AvailableVideoCompressionTypes.Any((EncodingCompressionType x) => x.StreamType == SelectedVideoCompressionType.StreamType))
 					{
 						AvailableVideoCompressionTypes.Add(SelectedVideoCompressionType);
@@ -284,9 +284,12 @@ namespace GameCapture.ViewModels
 					AvailableStreamLinkVideoFormats = new ObservableCollection<VideoFormat>(from c in filteredFormats
 																				where archivedType(c.height) <= (int)compressedPreviewVideoFormat
 																				select c);
-					// Both lists select the format the engine settings hold, else their first entry.
-					SelectedMaxRecordingVideoFormat = AvailableVideoFormats.FirstOrDefault((VideoFormat x) => x.height == App.EngineSettings.MaxRecordingVideoHeight && x.frameRateFps == App.EngineSettings.MaxRecordingFrameRateFps) ?? AvailableVideoFormats.FirstOrDefault();
-					SelectedMaxStreamLinkVideoFormat = AvailableStreamLinkVideoFormats.FirstOrDefault((VideoFormat x) => x.height == App.EngineSettings.MaxStreamLinkVideoHeight && x.frameRateFps == App.EngineSettings.MaxStreamLinkFrameRateFps) ?? AvailableStreamLinkVideoFormats.FirstOrDefault();
+					// A list whose selection is missing from it selects the format the engine
+					// settings hold, else its first entry.
+					if (!AvailableVideoFormats.Contains(SelectedMaxRecordingVideoFormat))
+						SelectedMaxRecordingVideoFormat = AvailableVideoFormats.FirstOrDefault((VideoFormat x) => x.height == App.EngineSettings.MaxRecordingVideoHeight && x.frameRateFps == App.EngineSettings.MaxRecordingFrameRateFps) ?? AvailableVideoFormats.FirstOrDefault();
+					if (!AvailableStreamLinkVideoFormats.Contains(SelectedMaxStreamLinkVideoFormat))
+						SelectedMaxStreamLinkVideoFormat = AvailableStreamLinkVideoFormats.FirstOrDefault((VideoFormat x) => x.height == App.EngineSettings.MaxStreamLinkVideoHeight && x.frameRateFps == App.EngineSettings.MaxStreamLinkFrameRateFps) ?? AvailableStreamLinkVideoFormats.FirstOrDefault();
 				}));
 			});
 		}
@@ -661,7 +664,6 @@ namespace GameCapture.ViewModels
 				}
 			}
 			this.ApplySettings_Device_Encoder();
-			ActionHelper.ExecuteAsync(new SettingsApplier { owner = this }.ApplyAllSettings, default(TimeSpan?), false);
 			// The rest is queued asynchronously, so this method returns true before engine
 			// settings are written.
 			ActionHelper.ExecuteAsync(delegate ()
@@ -695,6 +697,9 @@ namespace GameCapture.ViewModels
 				}
 				settings.mVideoEncoderBitRateLimits = newLimits;
 				App.EngineSettings.Settings = settings;
+				// On this thread after the writes above, so none of them is lost and its
+				// CheckForChanges and SaveSettings come last.
+				new SettingsApplier { owner = this }.ApplyAllSettings();
 			}, default(TimeSpan?), false);
 			return true;
 		}
@@ -723,7 +728,7 @@ namespace GameCapture.ViewModels
 			internal void ApplyAllSettings()
 			{
 				// The mutex is released at the end only if this wait reported ownership; an
-				// exception in any step below leaves it held and isApplyingSettings left true.
+				// exception in any step below leaves it held and isUpdatingSettings left true.
 				bool item = this.owner.recordingMutex.WaitOne();
 				// Raised while the settings are written so that change tracking does not react to
 				// the writes made here; cleared before CheckForChanges so that call sees the final
