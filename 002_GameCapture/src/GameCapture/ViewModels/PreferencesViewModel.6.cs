@@ -175,7 +175,7 @@ namespace GameCapture.ViewModels
 		{
 			await Task.Run(delegate ()
 			{
-				EGAVVideoEncoderConfiguration configuration = App.EngineSettings.Settings.mVideoEncoderSettings;
+				EGAVVideoEncoderConfiguration configuration = App.EngineSettings.Settings.mEncodingConfiguration;
 				AvailableVideoCompressionTypes = new ObservableCollection<EncodingCompressionType>();
 				// Pass-through is always added first, so First() below always has an element.
 				EncodingCompressionType item = new EncodingCompressionType(EGAVVideoCompression.kEGAVVideoCompressionPassThrough);
@@ -676,7 +676,7 @@ namespace GameCapture.ViewModels
 				}
 				EGAVEngineSettings settings = App.EngineSettings.Settings;
 				EGAVVideoEncoderBitRateLimits newLimits = settings.mVideoEncoderBitRateLimits;
-				EGAVVideoEncoderConfiguration currentConfiguration = settings.mVideoEncoderSettings;
+				EGAVVideoEncoderConfiguration currentConfiguration = settings.mEncodingConfiguration;
 				if (currentConfiguration != null)
 				{
 					EGAVVideoEncoderBitRateLimit limitForPreset = GameGainMediaManager.GetEncoderLimitsByPreset(SelectedPreset);
@@ -686,13 +686,13 @@ namespace GameCapture.ViewModels
 					if (!currentConfiguration.Equals(this.SelectedEncoder.OutputFormat))
 					{
 						currentConfiguration = (EGAVVideoEncoderConfiguration)this.SelectedEncoder.OutputFormat.Clone();
-						settings.mVideoEncoderSettings = currentConfiguration;
+						settings.mEncodingConfiguration = currentConfiguration;
 						newLimits.SetLimitsForSizeAndFrameRate(currentConfiguration.mFrameRateFps, currentConfiguration.mAspectRatio, currentConfiguration.mSize, currentConfiguration.mType, limitForPreset);
 					}
 					else if (App.EngineSettings.VideoEncoderBitRateMpbs != (int)currentConfiguration.mBitRateInMpbs)
 					{
 						currentConfiguration.SetBitRate(App.EngineSettings.VideoEncoderBitRateMpbs, false);
-						settings.mVideoEncoderSettings = currentConfiguration;
+						settings.mEncodingConfiguration = currentConfiguration;
 					}
 				}
 				settings.mVideoEncoderBitRateLimits = newLimits;
