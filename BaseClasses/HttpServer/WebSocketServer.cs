@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -23,6 +24,7 @@ namespace Obvoto.BaseClasses.HttpServer
     {
         private readonly List<Client> clients = new List<Client>();
         private readonly List<Task> tasks = new List<Task>();
+        private readonly List<TcpClient> connections = new List<TcpClient>();
         private TcpListener listener;
         private int maxClients;
 
@@ -74,12 +76,9 @@ namespace Obvoto.BaseClasses.HttpServer
                 listener = null;
                 running = tasks.ToArray();
                 tasks.Clear();
+                foreach (TcpClient connection in connections.ToArray())
+                    connection.Close(); // also those still in their handshake
             }
-            Client[] connected;
-            lock (clients)
-                connected = clients.ToArray();
-            foreach (Client client in connected)
-                client.Close();
             await Task.WhenAll(running).ConfigureAwait(false);
         }
 
@@ -125,7 +124,16 @@ namespace Obvoto.BaseClasses.HttpServer
                     return; // stopped
                 }
                 lock (tasks)
+                {
+                    if (listener != tcpListener)
+                    {
+                        tcpClient.Close(); // accepted just as the server stopped
+                        return;
+                    }
+                    connections.Add(tcpClient);
+                    tasks.RemoveAll(task => task.IsCompleted);
                     tasks.Add(ServeClientAsync(tcpClient));
+                }
             }
         }
 
@@ -160,8 +168,15 @@ namespace Obvoto.BaseClasses.HttpServer
             {
                 // the connection broke or was closed
             }
+            catch (Exception exception)
+            {
+                // an event handler or a bad frame: only this connection ends
+                Log.Instance.TraceLine(TraceLevel.Error, "WebSocketServer: connection ended by " + exception);
+            }
             finally
             {
+                lock (tasks)
+                    connections.Remove(tcpClient);
                 tcpClient.Close();
             }
         }

@@ -31,11 +31,12 @@ namespace Obvoto.BaseClasses.Localization
         public static bool IsRightToLeftText => Culture.TextInfo.IsRightToLeft;
 
         /// <summary>
-        /// The language's own name with a capital first letter, e.g. "English", "Deutsch".
+        /// The language's own name with a capital first letter, e.g. "English", "Deutsch";
+        /// Portuguese with its country, "Português (Brasil)", as the app's language list names it.
         /// </summary>
         public static string GetLanguage()
         {
-            CultureInfo language = Culture.IsNeutralCulture || Culture.Parent.Equals(CultureInfo.InvariantCulture) ? Culture : Culture.Parent;
+            CultureInfo language = Culture.IsNeutralCulture || Culture.Parent.Equals(CultureInfo.InvariantCulture) || Culture.Parent.Name == "pt" ? Culture : Culture.Parent;
             string name = language.NativeName;
             return name.Length == 0 ? name : char.ToUpper(name[0], language) + name.Substring(1);
         }

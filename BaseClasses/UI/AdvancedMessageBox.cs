@@ -10,10 +10,10 @@ using System.Windows.Forms;
 namespace Obvoto.BaseClasses.UI
 {
     /// <summary>
-    /// Message box with a window title, a headline and a message. It is shown through the Windows
-    /// Forms message box, whose buttons keep their own captions: one button text gives OK, two give
-    /// OK and Cancel. Only the overload that hands a check box state back shows its own small window
-    /// with the given button texts, the check box and an optional help link.
+    /// Message box with a window title, a headline and a message, shown in its own small window with
+    /// the given button texts (OK, and Cancel when a cancel text is given); the overload that hands a
+    /// check box state back adds the check box. Yes/No/Cancel goes through the Windows Forms message
+    /// box, whose buttons keep their own captions.
     /// </summary>
     public static class AdvancedMessageBox
     {
@@ -24,7 +24,7 @@ namespace Obvoto.BaseClasses.UI
 
         public static DialogResult Show(string title, string headline, string message, string okText, string cancelText, MessageBoxIcon icon)
         {
-            return ShowStandard(title, headline, message, string.IsNullOrEmpty(cancelText) ? MessageBoxButtons.OK : MessageBoxButtons.OKCancel, icon, null);
+            return ShowWindow(title, headline, message, okText, cancelText, false, "", false, null, out _);
         }
 
         public static DialogResult Show(string title, string headline, string message, string okText, string cancelText, MessageBoxIcon icon, bool showCheckBox)

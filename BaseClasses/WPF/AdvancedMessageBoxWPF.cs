@@ -6,7 +6,7 @@ namespace Obvoto.BaseClasses.WPF
 {
     /// <summary>
     /// The same message box as AdvancedMessageBox, with the overloads the WPF views call. A visible
-    /// help URL adds a Help button (or, with a check box, a link) that opens it.
+    /// help URL adds a link that opens it.
     /// </summary>
     public static class AdvancedMessageBoxWPF
     {
@@ -27,8 +27,8 @@ namespace Obvoto.BaseClasses.WPF
 
         public static DialogResult Show(string title, string headline, string message, string okText, string cancelText, MessageBoxIcon icon, bool showCheckBox, bool checkBoxChecked, Visibility helpVisibility, string helpUrl)
         {
-            return AdvancedMessageBox.ShowStandard(title, headline, message, string.IsNullOrEmpty(cancelText) ? MessageBoxButtons.OK : MessageBoxButtons.OKCancel, icon,
-                helpVisibility == Visibility.Visible ? helpUrl : null);
+            return AdvancedMessageBox.ShowWindow(title, headline, message, okText, cancelText, false, "", false,
+                helpVisibility == Visibility.Visible ? helpUrl : null, out _);
         }
 
         public static DialogResult Show(string title, string headline, string message, string okText, string cancelText, MessageBoxIcon icon, bool showCheckBox, string checkBoxText, out bool checkBoxChecked, bool checkBoxCheckedAtStart, Visibility helpVisibility, string helpUrl)

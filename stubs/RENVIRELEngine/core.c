@@ -150,6 +150,7 @@ static V l_op(const char *op, V *a, int n) {
   }
   if (!l) return raise_arg(1, "null list", 0);
   if (!strcmp(op, "size") || !strcmp(op, "capacity")) return I(l->ni);
+  if (!strcmp(op, "reserve")) return NONE; /* items are added one at a time; nothing to reserve */
   if (!strcmp(op, "empty")) return I(l->ni == 0);
   if (!strcmp(op, "Clear")) c = l->ni, i = 0, op = "RemoveRange";
   if (!strcmp(op, "Add")) return l_add(l, a[1]), NONE;
@@ -287,12 +288,18 @@ H(KVObserver_director_connect) {
 }
 H(delete_KVObserver) { return mgr ? drop_observer(a[0].p, NULL) : (void)0, o_free(a[0].p), NONE; }
 #define KV "RENVIRELPropertyKVPair_"
+static int registered(O *obs) {
+  O *l = observers();
+  for (int j = 0; j < l->ni; j++)
+    if (o_get(l->it[j].p, "obs").p == obs) return 1;
+  return 0;
+}
 static void notify(const char *id, const char *key, V v, int type) {
   O *l = o_copy(observers()); /* an observer may add or remove observers */
   for (int j = 0; j < l->ni; j++) {
     O *obs = o_get(l->it[j].p, "obs").p;
     const char *k = o_get(l->it[j].p, "key").s;
-    if (*k && strcmp(k, key)) continue;
+    if ((*k && strcmp(k, key)) || !registered(obs)) continue; /* one deleted by an earlier callback */
     O *kv = o_new(), *val = o_child(kv, KV "value");
     o_set(kv, KV "key", S(key)), o_set(kv, KV "type", I(type == T_TRI ? T_INT : type));
     if (type == T_STRING || type == T_JSON) o_set(kv, KV "stringOrJSONValue", v);
@@ -410,7 +417,8 @@ static const char *word(const char **p) {
 static O *parse(const char **p) {
   O *f = o_new();
   while (**p == ' ') ++*p;
-  if (*(*p)++ != '(') return f;
+  if (**p != '(') return f;
+  ++*p;
   while (**p == ' ') ++*p;
   if (**p == '(') {
     O *c = o_child(f, "composite");

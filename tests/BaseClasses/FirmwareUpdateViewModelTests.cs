@@ -31,6 +31,7 @@ namespace Tests.BaseClasses
             public override bool PrepareFirmwareUpdate()
             {
                 Thread.Sleep(PrepareMs);
+                FirmwareUpdateState = FirmwareUpdateState.PrepareUpdateSuccess;
                 return true;
             }
 
@@ -90,6 +91,7 @@ namespace Tests.BaseClasses
             var neverBack = new FakeDevice(1) { DeviceBackAfterAsks = int.MaxValue };
             Assert.False(neverBack.RunFirmwareUpdate());
             Assert.Equal(FirmwareUpdateState.UpdateError, neverBack.FirmwareUpdateState);
+            Assert.Equal(FirmwareUpdateState.UpdateError, slowPrepare.FirmwareUpdateState);   // its prepare step has ended by now
         }
 
         [Fact]

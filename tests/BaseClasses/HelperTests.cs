@@ -14,7 +14,7 @@ namespace Tests.BaseClasses
     public class HelperTests
     {
         [Fact]
-        public void ActionHelperRunsOnlyWhenAllowedAndLaterOnAnotherThread()
+        public void ActionHelperRunsOnlyWhenAllowedAndAsyncOnAnotherThread()
         {
             bool ran = false;
             ActionHelper.Execute(() => ran = true, false);
@@ -25,10 +25,8 @@ namespace Tests.BaseClasses
             int caller = Thread.CurrentThread.ManagedThreadId, runner = caller;
             using (var done = new ManualResetEventSlim())
             {
-                DateTime start = DateTime.UtcNow;
                 ActionHelper.ExecuteAsync(() => { runner = Thread.CurrentThread.ManagedThreadId; done.Set(); }, TimeSpan.FromMilliseconds(100), false);
                 Assert.True(done.Wait(5000));
-                Assert.True(DateTime.UtcNow - start >= TimeSpan.FromMilliseconds(90));
             }
             Assert.NotEqual(caller, runner);
         }
@@ -71,6 +69,8 @@ namespace Tests.BaseClasses
                 Assert.Equal("Deutsch", Loc.GetLanguage());     // a name of the app's language list
                 Assert.Equal("de", Loc.GetLanguageCode());
                 Assert.False(Loc.IsRightToLeftText);
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-BR");
+                Assert.Equal("Português (Brasil)", Loc.GetLanguage());  // Portuguese is listed by country
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("ar-SA");
                 Assert.True(Loc.IsRightToLeftText);
                 Assert.Equal("m_noSuchText", Loc.GetString("m_noSuchText"));

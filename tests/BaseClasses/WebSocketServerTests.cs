@@ -132,5 +132,20 @@ namespace Tests.BaseClasses
             }
             await server.StopAsync();
         }
+
+        [Fact]
+        public async Task StopsWhileAConnectionHasNotSentItsHandshake()
+        {
+            int port = FreePort();
+            var server = new WebSocketServer();
+            Assert.True(await server.StartAsync(port, 10, false));
+            using (var idle = new TcpClient())
+            {
+                await idle.ConnectAsync(IPAddress.Loopback, port);
+                await Task.Delay(500);   // time for the server to accept it
+                Task stop = server.StopAsync();
+                Assert.Same(stop, await Task.WhenAny(stop, Task.Delay(10000)));
+            }
+        }
     }
 }

@@ -28,7 +28,8 @@ namespace TorraRia
         public EGAVManager Engine { get { return EGAVManager.GetEGAVManager(); } }
 
         /// <summary>
-        /// The main capture source of the preview pipeline; null while there is none.
+        /// The main capture source of the preview pipeline (a copy the caller owns, since the list's
+        /// items go with the list); null while there is none.
         /// </summary>
         public EGAVSourceDescriptor GetDeviceInfo()
         {
@@ -39,7 +40,7 @@ namespace TorraRia
                 {
                     if (source.mUsageType == EGAVSourceUsageType.eEGAVSourceUsageTypeMainSource)
                     {
-                        return source;
+                        return new EGAVSourceDescriptor(source);
                     }
                 }
             }

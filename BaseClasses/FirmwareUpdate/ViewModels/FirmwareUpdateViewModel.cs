@@ -18,6 +18,7 @@ namespace Obvoto.BaseClasses.FirmwareUpdate.ViewModels
     public abstract class FirmwareUpdateViewModel : NotifiableData
     {
         private FirmwareUpdateState firmwareUpdateState = FirmwareUpdateState.Idle;
+        private int? timedOutStep;
         private int firmwareUpdateProgressPercent;
         private string customConfirmationMessage;
         private string customSuccessMessage;
@@ -60,7 +61,11 @@ namespace Obvoto.BaseClasses.FirmwareUpdate.ViewModels
         public FirmwareUpdateState FirmwareUpdateState
         {
             get => firmwareUpdateState;
-            set => SetProperty(ref firmwareUpdateState, value);
+            set
+            {
+                if (timedOutStep == null || Task.CurrentId != timedOutStep)
+                    SetProperty(ref firmwareUpdateState, value);
+            }
         }
 
         public int FirmwareUpdateProgressPercent
@@ -183,12 +188,16 @@ namespace Obvoto.BaseClasses.FirmwareUpdate.ViewModels
         }
 
         /// <summary>
-        /// A step that has not ended within its timeout counts as failed; it goes on by itself.
+        /// A step that has not ended within its timeout counts as failed; it goes on by itself, but
+        /// the state it sets from then on is ignored.
         /// </summary>
-        private static bool RunStep(Func<bool> step, TimeSpan timeout)
+        private bool RunStep(Func<bool> step, TimeSpan timeout)
         {
             Task<bool> task = Task.Run(step);
-            return task.Wait(timeout) && task.Result;
+            if (task.Wait(timeout))
+                return task.Result;
+            timedOutStep = task.Id;
+            return false;
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace Obvoto.BaseClasses.WPF.Controls
 
         protected override string Format(DateTime value)
         {
-            return value.ToString("g", CultureInfo.CurrentCulture);
+            return value.ToString("G", CultureInfo.CurrentCulture); // with seconds, so the text parses back to the same value
         }
     }
 }

@@ -50,8 +50,8 @@ namespace TorraRia.View_Model
         {
             get
             {
-                // Captures the dispatcher of the thread reading the property, which the collection
-                // later uses to marshal Clear and Add.
+                // Captures the dispatcher of the thread reading the property; a siblings collection
+                // does not poll, so it never marshals Clear and Add through it.
                 UnitCollection unitCollection = new UnitCollection(true, Dispatcher.CurrentDispatcher);
                 foreach (var child in _unitDescriptor.GetChildren())
                 {
