@@ -11,9 +11,9 @@ namespace Obvoto.BaseClasses.AutoUpdate
 {
     /// <summary>
     /// Asks the update server whether a newer version of the product is out, and offers it to the
-    /// user. The server is the one that the appSetting "AutoUpdateServer" of the program's
-    /// configuration names (host and port); the server names that the program passes are not
-    /// asked, and without the setting there is no check.
+    /// user. The server is the one that the program passes (the second name is the same in the
+    /// program), or, where the program's configuration sets the appSetting "AutoUpdateServer"
+    /// (host and port), that one instead, e.g. a server on this machine.
     ///
     /// The question: GET http(s)://SERVER/update?product=P&amp;version=V&amp;beta=true|false&amp;language=L
     /// The answer: &lt;update version="1.2.3.4" url="download page"/&gt;, or &lt;update/&gt; when
@@ -33,52 +33,50 @@ namespace Obvoto.BaseClasses.AutoUpdate
         /// <summary>
         /// Checks for a newer version. Unless silent, it offers one (not the skipped version,
         /// unless the check is manual): the user may open its download page or skip it, and either
-        /// choice is written to skippedVersion. Returns true when an error occurred; when no server
-        /// answered, updateServerUnreachable is set too.
+        /// choice is written to skippedVersion. Returns true only when the user opened the download
+        /// page, as the program then closes so that the update can be installed; when the server does
+        /// not answer, updateServerUnreachable is set instead. The owner is the window that the messages
+        /// belong to (or null); it is an object so that the check runs where WPF does not load.
         /// </summary>
         public bool CheckForUpdates(string server, string server2, string productName, Bitmap icon, string currentVersion, ref string skippedVersion,
-            bool silent, bool includeBeta, bool manualUpdate, bool showUpToDateMessage, bool useHttps, ref bool updateServerUnreachable, Window owner)
+            bool silent, bool includeBeta, bool manualUpdate, bool showUpToDateMessage, bool useHttps, ref bool updateServerUnreachable, object owner)
         {
             updateServerUnreachable = false;
             string configuredServer = ConfigurationManager.AppSettings[ServerSetting];
-            if (string.IsNullOrEmpty(configuredServer))
-            {
-                Log.Instance.TraceLine(TraceLevel.Warning, "AutoUpdate: no update check, the appSetting " + ServerSetting + " is not set.");
-                return false;
-            }
             Update update;
             try
             {
-                update = FindUpdate(configuredServer, productName, currentVersion, includeBeta, useHttps);
+                update = FindUpdate(string.IsNullOrEmpty(configuredServer) ? server : configuredServer, productName, currentVersion, includeBeta, useHttps);
             }
             catch (WebException)
             {
                 updateServerUnreachable = true;
-                return true;
+                return false;
             }
             catch (Exception exception) when (exception is System.Xml.XmlException || exception is FormatException)
             {
-                return true;
+                Log.Instance.TraceLine(TraceLevel.Warning, "AutoUpdate: the update server's answer is not understood: " + exception.Message);
+                return false;
             }
 
             if (update == null)
             {
                 if (showUpToDateMessage && !silent)
-                    Ask(owner, productName, productName + " " + currentVersion + " is up to date.", MessageBoxButton.OK);
+                    Ask(owner, productName, productName + " " + currentVersion + " is up to date.", false);
                 return false;
             }
             if (silent || (!manualUpdate && update.Version == skippedVersion))
                 return false;
 
-            MessageBoxResult answer = Ask(owner, productName,
+            bool? answer = Ask(owner, productName,
                 "Version " + update.Version + " of " + productName + " is available (you have " + currentVersion + ").\n\n"
-                + "Yes: open its download page. No: skip this version. Cancel: ask again later.",
-                MessageBoxButton.YesNoCancel);
-            if (answer == MessageBoxResult.Yes)
+                + "Yes: open its download page and close " + productName + ". No: skip this version. Cancel: ask again later.",
+                true);
+            if (answer == true)
                 Process.Start(update.Url);
-            if (answer == MessageBoxResult.Yes || answer == MessageBoxResult.No)
+            if (answer != null)
                 skippedVersion = update.Version;
-            return false;
+            return answer == true;
         }
 
         internal sealed class Update
@@ -116,11 +114,17 @@ namespace Obvoto.BaseClasses.AutoUpdate
             return Version.Parse(numbers.Contains('.') ? numbers : numbers + ".0");
         }
 
-        private static MessageBoxResult Ask(Window owner, string caption, string text, MessageBoxButton buttons)
+        /// <summary>
+        /// Shows the text with OK or, for a choice, with Yes, No and Cancel: true for Yes, false for
+        /// No, else null.
+        /// </summary>
+        private static bool? Ask(object owner, string caption, string text, bool choice)
         {
-            if (owner == null)
-                return MessageBox.Show(text, caption, buttons, MessageBoxImage.Information);
-            return owner.Dispatcher.Invoke(() => MessageBox.Show(owner, text, caption, buttons, MessageBoxImage.Information));
+            MessageBoxButton buttons = choice ? MessageBoxButton.YesNoCancel : MessageBoxButton.OK;
+            Window window = owner as Window;
+            MessageBoxResult answer = window == null ? MessageBox.Show(text, caption, buttons, MessageBoxImage.Information)
+                : window.Dispatcher.Invoke(() => MessageBox.Show(window, text, caption, buttons, MessageBoxImage.Information));
+            return answer == MessageBoxResult.Yes ? true : answer == MessageBoxResult.No ? false : (bool?)null;
         }
     }
 }

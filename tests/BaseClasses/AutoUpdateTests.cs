@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -8,20 +9,69 @@ using Xunit;
 
 namespace Tests.BaseClasses
 {
-    public class AutoUpdateTests
+    /// <summary>
+    /// The AppDomain that the update checks run in: its configuration file sets the appSetting
+    /// AutoUpdateServer to a free port of this machine, as a try of the program does.
+    /// </summary>
+    public sealed class UpdateDomain : IDisposable
     {
-        /// <summary>
-        /// An update server on this machine that answers every question with the given XML and
-        /// hands back the query it got.
-        /// </summary>
-        private static (string server, Task<string> query, HttpListener listener) Serve(string answer)
+        public readonly int Port;
+        private readonly string config = Path.GetTempFileName();
+        private readonly AppDomain domain;
+
+        public UpdateDomain()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            File.WriteAllText(config, "<configuration><appSettings><add key=\"AutoUpdateServer\" value=\"127.0.0.1:" + Port + "\" /></appSettings></configuration>");
+            domain = AppDomain.CreateDomain("update", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+        }
+
+        /// <summary>
+        /// Checks as the program does (silent or not, without the up-to-date message) for version
+        /// 2.0.5.1, the skipped version being 2.0.6; gives the result, whether the server was
+        /// unreachable and the skipped version.
+        /// </summary>
+        public string Check(bool silent)
+        {
+            domain.SetData("silent", silent);
+            domain.DoCallBack(() =>
+            {
+                string skipped = "2.0.6";
+                bool unreachable = false;
+                bool result = new AutoUpdate("Deutsch").CheckForUpdates("win.updates.example", "win.updates.example", "Game Capture", null, "2.0.5.1",
+                    ref skipped, (bool)AppDomain.CurrentDomain.GetData("silent"), true, false, false, false, ref unreachable, null);
+                AppDomain.CurrentDomain.SetData("result", result + " " + unreachable + " " + skipped);
+            });
+            return (string)domain.GetData("result");
+        }
+
+        public void Dispose()
+        {
+            AppDomain.Unload(domain);
+            File.Delete(config);
+        }
+    }
+
+    public class AutoUpdateTests : IClassFixture<UpdateDomain>
+    {
+        private readonly UpdateDomain domain;
+
+        public AutoUpdateTests(UpdateDomain domain)
+        {
+            this.domain = domain;
+        }
+
+        /// <summary>
+        /// The update server at the configured address, which answers one question with the given
+        /// XML and hands back the query it got.
+        /// </summary>
+        private (Task<string> query, HttpListener listener) Serve(string answer)
+        {
             var listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Prefixes.Add("http://127.0.0.1:" + domain.Port + "/");
             listener.Start();
             Task<string> query = Task.Run(async () =>
             {
@@ -31,34 +81,32 @@ namespace Tests.BaseClasses
                 context.Response.Close();
                 return context.Request.Url.PathAndQuery;
             });
-            return ("127.0.0.1:" + port, query, listener);
+            return (query, listener);
         }
 
         [Fact]
-        public async Task AsksTheServerAndFindsANewerVersion()
+        public async Task SilentCheckAsksTheConfiguredServerAndOffersNothing()
         {
-            var (server, query, listener) = Serve("<update version=\"2.1.0.0\" url=\"http://127.0.0.1/setup\"/>");
+            var (query, listener) = Serve("<update version=\"2.1.0.0\" url=\"http://127.0.0.1/setup\"/>");
             using (listener)
             {
-                var update = new AutoUpdate("Deutsch").FindUpdate(server, "Game Capture", "2.0.5.1", true, false);
-                Assert.Equal("2.1.0.0", update.Version);
-                Assert.Equal("http://127.0.0.1/setup", update.Url);
+                Assert.Equal("False False 2.0.6", domain.Check(true));
                 Assert.Equal("/update?product=Game%20Capture&version=2.0.5.1&beta=true&language=Deutsch", await query);
             }
         }
 
         [Fact]
-        public void FindsNothingWhenTheServerHasNoNewerVersion()
+        public void NoNewerVersionOffersNothing()
         {
-            var (server, query, listener) = Serve("<update version=\"2.0.5\"/>");
+            var (_, listener) = Serve("<update version=\"2.0.5\"/>");
             using (listener)
-                Assert.Null(new AutoUpdate("English").FindUpdate(server, "Game Capture", "2.0.5.1", false, false));
+                Assert.Equal("False False 2.0.6", domain.Check(false));
         }
 
         [Fact]
-        public void ReportsAnUnreachableServer()
+        public void UnreachableServerIsReportedWithoutClosingTheProgram()
         {
-            Assert.Throws<WebException>(() => new AutoUpdate("English").FindUpdate("127.0.0.1:1", "Game Capture", "1.0", false, false));
+            Assert.Equal("False True 2.0.6", domain.Check(false));
         }
     }
 }
