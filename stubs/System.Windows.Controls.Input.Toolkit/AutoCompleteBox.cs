@@ -2,9 +2,12 @@
 // no registry here serves. Only what 002 uses: the control itself (PopoverRecording.xaml, TagItem), its
 // Text and ItemsSource (bound by the XAML of 002) and a template whose text box is named "Text"
 // (PopoverRecording.StartFocus, TagItem.OnInputBoxLoaded) and edits Text.
-// It offers no suggestions: it edits text like a plain TextBox.
+// While the user types, a drop-down (a Popup, which AutoCompleteBoxHelper closes) lists the items of
+// ItemsSource that begin with the text; the one chosen there becomes Text.
 
 using System.Collections;
+using System.Linq;
+using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 
 namespace System.Windows.Controls
@@ -12,7 +15,7 @@ namespace System.Windows.Controls
     public class AutoCompleteBox : Control
     {
         public static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(AutoCompleteBox),
-            new FrameworkPropertyMetadata("", FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+            new FrameworkPropertyMetadata("", FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, (box, e) => ((AutoCompleteBox)box).Offer()));
 
         public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register("ItemsSource", typeof(IEnumerable), typeof(AutoCompleteBox));
 
@@ -25,9 +28,15 @@ namespace System.Windows.Controls
                 Mode = BindingMode.TwoWay,
                 UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged
             });
+            var popup = new FrameworkElementFactory(typeof(Popup), "Popup");
+            popup.SetValue(Popup.StaysOpenProperty, false);
+            popup.AppendChild(new FrameworkElementFactory(typeof(ListBox), "Selector"));
+            var panel = new FrameworkElementFactory(typeof(Grid));
+            panel.AppendChild(textBox);
+            panel.AppendChild(popup);
             var template = new ControlTemplate(typeof(AutoCompleteBox))
             {
-                VisualTree = textBox
+                VisualTree = panel
             };
             template.Seal();
             TemplateProperty.OverrideMetadata(typeof(AutoCompleteBox), new FrameworkPropertyMetadata(template));
@@ -43,6 +52,36 @@ namespace System.Windows.Controls
         {
             get { return (IEnumerable)GetValue(ItemsSourceProperty); }
             set { SetValue(ItemsSourceProperty, value); }
+        }
+
+        private Popup popup;
+        private ListBox selector;
+
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            popup = (Popup)GetTemplateChild("Popup");
+            selector = (ListBox)GetTemplateChild("Selector");
+            selector.SelectionChanged += (sender, e) =>
+            {
+                if (selector.SelectedItem != null)
+                {
+                    Text = (string)selector.SelectedItem;
+                    popup.IsOpen = false;
+                }
+            };
+        }
+
+        /// <summary>
+        /// While the user types, lists the items that begin with the text (ignoring case).
+        /// </summary>
+        private void Offer()
+        {
+            if (popup == null || !IsKeyboardFocusWithin)
+                return;
+            selector.ItemsSource = string.IsNullOrEmpty(Text) || ItemsSource == null ? null
+                : ItemsSource.OfType<object>().Select(item => item.ToString()).Where(item => item.StartsWith(Text, StringComparison.CurrentCultureIgnoreCase)).ToList();
+            popup.IsOpen = selector.HasItems;
         }
     }
 }
