@@ -3,7 +3,7 @@
 // Text and ItemsSource (bound by the XAML of 002) and a template whose text box is named "Text"
 // (PopoverRecording.StartFocus, TagItem.OnInputBoxLoaded) and edits Text.
 // While the user types, a drop-down (a Popup, which AutoCompleteBoxHelper closes) lists the items of
-// ItemsSource that begin with the text; the one chosen there becomes Text.
+// ItemsSource that begin with the text; the one clicked there becomes Text.
 
 using System.Collections;
 using System.Linq;
@@ -62,12 +62,14 @@ namespace System.Windows.Controls
             base.OnApplyTemplate();
             popup = (Popup)GetTemplateChild("Popup");
             selector = (ListBox)GetTemplateChild("Selector");
-            selector.SelectionChanged += (sender, e) =>
+            // Chosen with the mouse; handled, so the text box keeps the focus (TagItem ends editing when it loses it).
+            selector.PreviewMouseLeftButtonDown += (sender, e) =>
             {
-                if (selector.SelectedItem != null)
+                if (ItemsControl.ContainerFromElement(selector, (DependencyObject)e.OriginalSource) is ListBoxItem chosen)
                 {
-                    Text = (string)selector.SelectedItem;
+                    Text = (string)chosen.Content;
                     popup.IsOpen = false;
+                    e.Handled = true;
                 }
             };
         }
