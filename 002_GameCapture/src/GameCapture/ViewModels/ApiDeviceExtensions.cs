@@ -54,21 +54,30 @@ namespace GameCapture.ViewModels
         }
 
         /// <summary>
-        /// The device's default EDID, plus the entry for picking an EDID file when the device takes
-        /// custom EDIDs.
+        /// The device's default EDID, plus, when the device takes custom EDIDs, the EDID files the
+        /// user picked before (the saved entries themselves, those whose file exists) and the entry
+        /// for picking one, last.
         /// </summary>
-        public static IEnumerable<DeviceEDIDType> GetEDIDs(this TorraRia.Api api)
+        public static IEnumerable<DeviceEDID> GetEDIDs(this TorraRia.Api api, IEnumerable<DeviceEDID> userDefinedEDIDFiles)
         {
-            List<DeviceEDIDType> edids = new List<DeviceEDIDType>();
+            List<DeviceEDID> edids = new List<DeviceEDID>();
             string videoSourceID = SourceSelector.GetMainCaptureSourceID();
             if (string.IsNullOrEmpty(videoSourceID))
             {
                 return edids;
             }
-            edids.Add(DeviceEDIDType.Default);
+            edids.Add(new DeviceEDID(DeviceEDIDType.Default));
             if (api.Engine.GetBoolProperty(videoSourceID, SwigEGAV.kPropertyVideoCaptureDeviceSupportsCustomEDID))
             {
-                edids.Add(DeviceEDIDType.UserDefined);
+                // User added EDID files from a different source
+                foreach (DeviceEDID edid in userDefinedEDIDFiles)
+                {
+                    // User-defined files whose path no longer exists are dropped silently, not removed
+                    // from the saved settings.
+                    if (System.IO.File.Exists(edid.FilePath))
+                        edids.Add(edid);
+                }
+                edids.Add(new DeviceEDID(DeviceEDIDType.UserDefined));
             }
             return edids;
         }

@@ -680,6 +680,7 @@ namespace GameCapture.ViewModels
 						return (compares);
 					}
 				);
+				IsSourceSelectionEnabled = AvailableSources.Count > 0;
 
 				deviceSourceInitialized = true;
 			});
@@ -689,23 +690,30 @@ namespace GameCapture.ViewModels
 				while (!deviceSourceInitialized) {
 					await Task.Delay(200);
 				}
+				// The selected source and the firmware version are read here too: their observers
+				// fire only when they change.
+				await InitializeViewModelState_Device();
 				await GetDeviceName();
+				await HandleCaptureDeviceFWVersionChangedAsync();
 				await SetIsVideoHdrAsync();
 				await GetCLMultiviewSupportAsync();
 			});
 
 			// Select the source
 
-			foreach (var source in AvailableSources)
+			if (multiviewInfo.CaptureSource != null)
 			{
-				if (source.mType != multiviewInfo.CaptureSource.mType)
-					continue;
+				foreach (var source in AvailableSources)
+				{
+					if (source.mType != multiviewInfo.CaptureSource.mType)
+						continue;
 
-				if (source.mDevicePath != multiviewInfo.CaptureSource.mDevicePath)
-					continue;
+					if (source.mDevicePath != multiviewInfo.CaptureSource.mDevicePath)
+						continue;
 
-				SelectedSource = source;
-				break;
+					SelectedSource = source;
+					break;
+				}
 			}
 		}
 
@@ -770,6 +778,8 @@ namespace GameCapture.ViewModels
 					DeviceEDIDMode viewModel = new DeviceEDIDMode(source);
 					AvailableEDIDModes.Add(viewModel);
 				}
+				// The modes are listed only when the device supports switching them.
+				IsEDIDModeSelectionEnabled = AvailableEDIDModes.Count > 0;
 			});
 		}
 
@@ -777,15 +787,21 @@ namespace GameCapture.ViewModels
 		{
 			await Task.Run(() => {
 				// Grab a copy of the available EDIDs
-				var allEDIDs = TorraRia.Api.Instance.GetEDIDs();
+				var allEDIDs = TorraRia.Api.Instance.GetEDIDs(App.AppSettings.Preferences_UserDefinedEDIDFiles);
 
 				// Initialize
 				AvailableEDIDs.Clear();
 
 				foreach (var source in allEDIDs) {
-					DeviceEDID viewModel = new DeviceEDID(source);
+					DeviceEDID viewModel = source;
 					AvailableEDIDs.Add(viewModel);
 				}
+
+				// Lock out the UI display if we don't support custom EDIDs (appropriate for the SKUs);
+				// a device that asks to hide the EDID mode hides it unless hidden settings are shown.
+				string videoSourceID = SourceSelector.GetMainCaptureSourceID();
+				IsEDIDSelectionVisible = TorraRia.Api.Instance.Engine.GetBoolProperty(videoSourceID, Obvoto.RENVIREL.SwigEGAV.kPropertyVideoCaptureDeviceSupportsCustomEDID) &&
+					(!TorraRia.Api.Instance.Engine.GetBoolProperty(videoSourceID, Obvoto.RENVIREL.SwigEGAV.kPropertyVideoCaptureDeviceHideEdidMode) || ShowHiddenSettings);
 			});
 		}
 
@@ -810,6 +826,8 @@ namespace GameCapture.ViewModels
 					USBTransferMode viewModel = new USBTransferMode(source);
 					AvailableUSBTransferModes.Add(viewModel);
 				}
+				// The modes are listed only when the device supports switching them.
+				ShowUSBTransferModeSelection = AvailableUSBTransferModes.Count > 0;
 			});
 		}
 

@@ -1,3 +1,4 @@
+using Obvoto.BaseClasses.Localization;
 using Obvoto.BaseClasses.WPF;
 using Obvoto.RENVIREL;
 using TorraRia;
@@ -309,6 +310,81 @@ namespace GameCapture.ViewModels
             initialAudioInputMonitorAudio = AudioInputMonitorAudio;
             audioInputForceMono = ((EGAV_ENGINE_SETTINGS)Api.Instance.Engine.GetEngineSettings()).mLiveCommentaryForceMono;
             initialAudioInputForceMono = audioInputForceMono;
+            RefreshAudioSources();
+        }
+
+        private void RefreshAudioSources()
+        {
+            // sharedLock serialises list building; firstAudioSource and defaultAudioSource are
+            // shared fields changed here.
+            lock (sharedLock)
+            {
+                App.TraceInit();
+                App.TraceLine(System.Diagnostics.TraceLevel.Info, StringTable.GetString(2195));
+
+                ObservableCollection<AudioSourceDescriptor> audioSources = new ObservableCollection<AudioSourceDescriptor>();
+                string deviceName = string.Empty;
+                foreach (EGAVSourceDescriptor source in Api.Instance.Engine.GetAvailableSources())
+                {
+                    if (source.mUsageType != EGAVSourceUsageType.kSourceUsageAudio)
+                        continue;
+
+                    if (source.mType == EGAVSourceType.kCaptureDeviceAudio)
+                    {
+                        AudioSourceDescriptor deviceAudio = new AudioSourceDescriptor(source);
+                        // The device's own capture audio is renamed with a localised format; with
+                        // several such sources the last one sets deviceName and firstAudioSource.
+                        deviceName = string.Format(Loc.GetString(StringTable.GetString(2130)), deviceAudio.mUnit.mName);
+                        deviceAudio.mUnit.mName = deviceName;
+                        audioSources.Add(deviceAudio);
+                        firstAudioSource = deviceAudio;
+                    }
+                    else if (source.mType == EGAVSourceType.kSystemAudioDevice)
+                    {
+                        audioSources.Add(new AudioSourceDescriptor(source));
+                    }
+                }
+
+                AudioSourceDescriptor selectedAudioSource = null;
+                foreach (AudioSourceDescriptor audioSource in audioSources)
+                {
+                    if (audioSource.mDevicePath == App.EngineSettings.AudioSourceDevicePath && audioSource.mType == App.EngineSettings.AudioSourceDeviceType)
+                    {
+                        selectedAudioSource = audioSource;
+                        break;
+                    }
+                }
+
+                // A saved choice that resolves to nothing, or to the placeholder default, is
+                // replaced by the capture device's audio when one exists.
+                if (ReferenceEquals(selectedAudioSource, null) || ReferenceEquals(selectedAudioSource, defaultAudioSource))
+                {
+                    if (!ReferenceEquals(firstAudioSource, null))
+                        selectedAudioSource = firstAudioSource;
+                    else
+                        selectedAudioSource = defaultAudioSource;
+                }
+
+                bool isSourceSelectionEnabled = audioSources.Count > 0;
+                // With no audio sources at all, the default placeholder is renamed and listed so
+                // the selector still has one entry, which is also the selection.
+                if (audioSources.Count == 0)
+                {
+                    defaultAudioSource.mUnit.mName = Loc.GetString(StringTable.GetString(2088));
+                    audioSources.Add(defaultAudioSource);
+                }
+
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(delegate
+                {
+                    AudioInputAvailableSources = audioSources;
+                    AudioInputIsSourceSelectionEnabled = isSourceSelectionEnabled;
+                    // The loaded choice is the baseline that change checks and a revert compare
+                    // with; it is set first, so selecting it counts as no change.
+                    audioOutputDescriptor = selectedAudioSource;
+                    AudioInputSelectedSource = selectedAudioSource;
+                }));
+                App.TraceTerminate();
+            }
         }
 
         private void EngineEnabled_Mic(Boolean enable)
@@ -362,8 +438,8 @@ namespace GameCapture.ViewModels
         }
 
         /// <summary>
-        /// Requires audioOutputDescriptor to be set by an earlier apply; if it is null, this
-        /// throws. The stored settings are written directly, not through the properties.
+        /// audioOutputDescriptor is the source loaded by RefreshAudioSources or saved by the last
+        /// apply. The stored settings are written directly, not through the properties.
         /// </summary>
         private void RevertSettings_Mic()
         {

@@ -511,8 +511,8 @@ namespace GameCapture.ViewModels
                     if (value != null)
                     {
                         // The first selection, with no previous source, is only recorded. The
-                        // parent view model and the HDR checkbox are updated only when switching
-                        // to a different device.
+                        // parent view model, the HDR checkbox and the engine's source are updated
+                        // only when switching to a different device.
                         if (this.previousSourceDescriptor != null && this.previousSourceDescriptor.IsNotEqual(value))
                         {
                             // Uses the previously selected source's display name. Is4K60SPlus
@@ -525,6 +525,7 @@ namespace GameCapture.ViewModels
                             }, !isBusy);
 
                             ParentViewModel.SelectedSource = this.currentSource;
+                            SelectSource(this.currentSource);
                         }
 
                         // Holds the last non-null selection. Clearing the selection to null keeps
