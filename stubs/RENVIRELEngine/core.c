@@ -497,3 +497,27 @@ H(EGAVRecordingHelper_DeleteRecording) {
   if (nulls(a, n)) return NONE;
   return P(remove(a[0].s) ? result(h_EGAVResult_ErrNotFound_get(a, 0).i, a[0].s) : result(0, ""));
 }
+
+/* The engine settings: kept as set; UpdateSettings merges others into a copy and tells whether any value changed. */
+#define ES "RENVIRELManager_EngineSettings" /* gen.py's key of GetEngineSettings */
+H(RENVIRELManager_SetEngineSettings) { return o_set(M(), ES, a[1]), P(result(0, "")); }
+H(RENVIRELManager_ResetEngineSettings) { return o_del(M(), ES), P(result(0, "")); }
+static int merge(O *to, O *from) { /* keeps the members of to in place: the program may hold them */
+  int changed = 0;
+  for (int j = 0; j < from->nf; j++) {
+    V *s = o_slot(to, from->f[j].k, 1), v = from->f[j].v;
+    if (s->t == 'o' && v.t == 'o' && s->p && v.p) changed |= merge(s->p, v.p);
+    else if (!v_eq(*s, v)) v_free(*s), *s = v_dup(v), changed = 1;
+  }
+  int same = to->ni == from->ni;
+  for (int j = 0; same && j < to->ni; j++) same = v_eq(to->it[j], from->it[j]);
+  if (!same) {
+    for (int j = 0; j < to->ni; j++) v_free(to->it[j]);
+    to->ni = 0, changed = 1;
+    for (int j = 0; j < from->ni; j++) l_add(to, from->it[j]);
+  }
+  return changed;
+}
+H(EGAVEngineSettings_UpdateSettings) {
+  return a[1].p ? I(merge(a[0].p, a[1].p)) : raise_arg(1, "EGAVEngineSettings const & is null", 0);
+}
