@@ -4,13 +4,17 @@
    file: each export packs its arguments into V values and calls a handler H(Name) below, or a generic
    behaviour (objects, fields, lists, constants). Objects are bags of named values plus a list of items. */
 #define _GNU_SOURCE /* the recursive mutex initializer */
+#include <ctype.h>
 #include <dirent.h>
+#include <limits.h>
 #include <pthread.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <strings.h>
 #include <sys/stat.h>
+#include <time.h>
 
 #define EXPORT __attribute__((visibility("default")))
 typedef struct O O;
@@ -369,15 +373,73 @@ H(RENVIRELManager_StartRecording) {
   return r;
 }
 
-/* The recording helper: the recordings are the files in the recording path (nothing is decoded), and
-   the smart folders are the serialized filters submitted under their ids. */
+/* The recording helper: the recordings are the files in the recording path (nothing is decoded; an edit's content
+   is kept by the file's real path), the smart folders are the serialized filters submitted under their ids. */
 #define MD "EGAVRecordingMetaData_"
+#define MAIN_CLIP 0
+#define MAX_RATING 5
 static O *helper;
 H(EGAVRecordingHelper_GetEGAVRecordingHelper) {
   if (!helper) helper = o_new(), helper->kept = 1;
   return P(helper);
 }
+static O *edits(void) { return o_child(h_EGAVRecordingHelper_GetEGAVRecordingHelper(NULL, 0).p, "edits"); }
+static const char *real(const char *path) {
+  static char r[PATH_MAX];
+  return realpath(path, r) ? r : path;
+}
 H(EGAVRecordingHelper_SetRecordingPath) { return nulls(a, n) ? NONE : (o_set(a[0].p, "path", a[1]), NONE); }
+H(kClipNumberMainRecording_get) { return I(MAIN_CLIP); }
+H(kEGAVExtensionMP4_get) { return S(".mp4"); }
+H(kEGAVExtensionJPG_get) { return S(".jpg"); }
+H(kEGAVExtensionJPEG_get) { return S(".jpeg"); }
+H(kEGAVExtensionPNG_get) { return S(".png"); }
+H(kEGAVExtensionGIF_get) { return S(".gif"); }
+H(EGAVRecordingMetaData_Content_MinRating_get) { return I(0); }
+H(EGAVRecordingMetaData_Content_MaxRating_get) { return I(MAX_RATING); }
+static V md_get(O *md, const char *part, const char *field) { return o_get(o_get(md, part).p, field); }
+static const char *str(V v) { return v.t == 's' && v.s ? v.s : ""; }
+static int starred(O *md) { return md_get(md, MD "mContent", MD "Content_mRating").i == MAX_RATING; }
+H(EGAVRecordingMetaData_Content_IsStarred) { return I(o_get(a[0].p, MD "Content_mRating").i == MAX_RATING); }
+H(EGAVRecordingMetaData_CopyFrom) {
+  for (int j = 0; a[1].p && j < ((O *)a[1].p)->nf; j++) o_set(a[0].p, ((O *)a[1].p)->f[j].k, ((O *)a[1].p)->f[j].v);
+  return NONE;
+}
+H(RENVIRELRecordingTags_AddTag) {
+  V args[2] = {a[0], a[1]};
+  if (nulls(a, n)) return NONE;
+  if (!l_op("Contains", args, 2).i) l_add(a[0].p, a[1]);
+  return P(result(0, ""));
+}
+H(EGAVRecordingHelper_UpdateRecording) {
+  if (nulls(a, n)) return NONE;
+  return o_set(edits(), real(a[0].s), o_get(a[1].p, MD "mContent")), P(result(0, ""));
+}
+H(EGAVRecordingHelper_WriteMetaDataMP4) { return h_EGAVRecordingHelper_UpdateRecording(a, n); }
+static int folder_match(const char *id, O *md, int depth);
+static int kind(O *md, const char *const *exts) { /* the location ends in one of the extensions */
+  const char *loc = md_get(md, MD "mFile", MD "File_mLocation").s, *dot = loc ? strrchr(loc, '.') : NULL;
+  for (; dot && *exts; exts++)
+    if (!strcmp(dot, *exts)) return 1;
+  return 0;
+}
+static int in_category(O *md, O *filter) { /* FilterCategory: AllRecordings, Videos, Images, AnimatedImages, Clips, */
+  O *content = o_get(md, MD "mContent").p;  /* LiveCommentaryRecordings, Favorites, Game, Tag, Folder, SmartFolder, Recycle */
+  const char *game = o_get(filter, "RecordingFilter_mGame").s, *tag = o_get(filter, "RecordingFilter_mTag").s;
+  V args[2] = {P(o_get(content, MD "Content_mTags").p), S(tag)};
+  switch (o_get(filter, "RecordingFilter_mCategory").i) {
+    case 1: return kind(md, (const char *[]){".mp4", NULL});
+    case 2: return kind(md, (const char *[]){".jpg", ".jpeg", ".png", NULL});
+    case 3: return kind(md, (const char *[]){".gif", NULL});
+    case 4: return o_get(md_get(md, MD "mFormat", MD "Format_mTimeshiftedPart").p, "us").i > 0;
+    case 5: return 0; /* nothing is decoded: no recording has a live commentary */
+    case 6: return starred(md);
+    case 7: return !strcmp(str(S(game)), str(o_get(content, MD "Content_mGame")));
+    case 8: return args[0].p && tag && l_op("Contains", args, 2).i;
+    case 10: return folder_match(o_get(filter, "RecordingFilter_mSmartFolder").s, md, 0);
+    default: return 1;
+  }
+}
 H(EGAVRecordingHelper_GetCurrentRecordings) {
   if (nulls(a, n)) return NONE;
   const char *dir = n > 1 ? a[1].s : o_get(a[0].p, "path").s;
@@ -390,14 +452,17 @@ H(EGAVRecordingHelper_GetCurrentRecordings) {
     if (e->d_name[0] == '.' || stat(path, &st) || !S_ISREG(st.st_mode)) continue;
     O *md = o_new(), *file = o_child(md, MD "mFile");
     o_set(file, MD "File_mLocation", S(path)), o_set(file, MD "File_mFileSizeBytes", I(st.st_size));
-    o_set(file, MD "File_mCreationTimeUtc", I(st.st_mtime));
-    o_set(o_child(md, MD "mContent"), MD "Content_mTitle", S(e->d_name));
-    l_add(list, P(md)), o_free(md);
+    o_set(file, MD "File_mCreationTimeUtc", I(st.st_mtime)), o_set(file, MD "File_mClipNumber", I(MAIN_CLIP));
+    V *edit = o_slot(edits(), real(path), 0);
+    if (edit) o_set(md, MD "mContent", *edit);
+    else o_set(o_child(md, MD "mContent"), MD "Content_mTitle", S(e->d_name));
+    if (n < 3 || in_category(md, a[2].p)) l_add(list, P(md));
+    o_free(md);
   }
   if (d) closedir(d);
   return P(list);
 }
-static O *folders(void) { return o_child(helper, "folders"); }
+static O *folders(void) { return o_child(h_EGAVRecordingHelper_GetEGAVRecordingHelper(NULL, 0).p, "folders"); }
 H(EGAVRecordingHelper_SubmitSmartFolder) { return nulls(a, n) ? NONE : (o_set(folders(), a[1].s, a[2]), P(result(0, ""))); }
 /* Filters are written by the program as (target op "value") and (filter And filter), the words being
    the EGAVSmartFolderConstants strings. */
@@ -493,6 +558,124 @@ H(EGAVSmartFolderFilterBase_GetAtomicFilter) { return P(o_copy(o_get(a[0].p, "at
 H(EGAVSmartFolderFilterBase_GetCompositeFilter) { return P(o_copy(o_get(a[0].p, "composite").p)); }
 H(EGAVSmartFolderCompositeFilter_GetFilter1) { return P(o_copy(o_get(a[0].p, "f1").p)); }
 H(EGAVSmartFolderCompositeFilter_GetFilter2) { return P(o_copy(o_get(a[0].p, "f2").p)); }
+/* Evaluating a filter against a recording: the atomic filter's target names a value of the metadata, compared
+   with the filter value as text (strings, case-insensitive; versions in order), as a number, or as the time
+   period it falls in; a tag list matches if one tag does; "Recording" matches the folder named by the value. */
+#define SFC "EGAVSmartFolderConstants_"
+static int ends(const char *s, const char *tail) {
+  size_t n = strlen(s ? s : ""), m = strlen(tail);
+  return n >= m && !strcmp(s + n - m, tail);
+}
+static const char *periods[] = {"Today", "Yesterday", "ThisWeek", "LastWeek", "ThisMonth", "LastMonth", "ThisYear", "LastYear",
+                                "MoreThanTwoYears"}; /* as Sorting's SortCategoryDate */
+static int in_period(int64_t t, int k) {
+  time_t now = time(NULL);
+  struct tm from = *localtime(&now), to;
+  from.tm_hour = from.tm_min = from.tm_sec = 0, from.tm_isdst = -1;
+  int week = (from.tm_wday + 6) % 7; /* days since Monday */
+  if (k == 1) from.tm_mday--;
+  if (k == 2 || k == 3) from.tm_mday -= week + (k == 3) * 7;
+  if (k == 4 || k == 5) from.tm_mday = 1, from.tm_mon -= k == 5;
+  if (k >= 6) from.tm_mday = 1, from.tm_mon = 0, from.tm_year -= k == 7;
+  to = from;
+  to.tm_mday += k == 0 || k == 1 ? 1 : k == 2 || k == 3 ? 7 : 0, to.tm_mon += k == 4 || k == 5, to.tm_year += k == 6 || k == 7;
+  if (k == 8) from.tm_year = 0, to = *localtime(&now), to.tm_year -= 2;
+  return t >= mktime(&from) && t < mktime(&to);
+}
+static const char *targets[][4] = {
+  {"ContentTitle", MD "mContent", MD "Content_mTitle"}, {"ContentGame", MD "mContent", MD "Content_mGame"},
+  {"ContentTags", MD "mContent", MD "Content_mTags"}, {"ContentRating", MD "mContent", MD "Content_mRating"},
+  {"FileSize", MD "mFile", MD "File_mFileSizeBytes"}, {"FileDate", MD "mFile", MD "File_mCreationTimeUtc"},
+  {"FormatVideoWidth", MD "mFormat", MD "Format_mVideoSize", "ALRAFENSizeInteger_width"},
+  {"FormatVideoHeight", MD "mFormat", MD "Format_mVideoSize", "ALRAFENSizeInteger_height"},
+  {"FormatFrameRate", MD "mFormat", MD "Format_mFramerate"}, {"FormatDuration", MD "mFormat", MD "Format_mDuration", "us"},
+  {"FormatTimeShiftedPart", MD "mFormat", MD "Format_mTimeshiftedPart", "us"}, {"MiscEncoder", MD "mMisc", MD "Misc_mEncoder"},
+  {"MiscSoftwareVersion", MD "mMisc", MD "Misc_mSoftwareVersion"}};
+static int compare(V v, const char *op, const char *value) { /* a negated op compares as its positive */
+  if (v.t == 'o') {
+    for (int j = 0; v.p && j < ((O *)v.p)->ni; j++)
+      if (compare(((O *)v.p)->it[j], op, value)) return 1;
+    return 0;
+  }
+  if (strstr(op, "Within")) {
+    for (int k = 0; k < 9; k++)
+      if (ends(value, periods[k])) return in_period(v.i, k);
+    return 0;
+  }
+  const char *s = str(v);
+  size_t n = strlen(s), m = strlen(value);
+  if (strstr(op, "Contain")) return strcasestr(s, value) != NULL;
+  if (strstr(op, "StartsWith")) return !strncasecmp(s, value, m);
+  if (strstr(op, "EndsWith")) return n >= m && !strcasecmp(s + n - m, value);
+  int eq = strstr(op, "Equal") && !strstr(op, "Than");
+  double x = v.t == 'd' ? v.d : (double)v.i, y = strtod(value, NULL);
+  int c = v.t == 's' ? (eq ? strcasecmp : strverscmp)(s, value) : (x > y) - (x < y);
+  return eq ? c == 0 : strstr(op, "LessOrEqual") ? c <= 0 : strstr(op, "GreaterOrEqual") ? c >= 0 : strstr(op, "Less") ? c < 0
+                     : strstr(op, "Greater") && c > 0;
+}
+static int filter_match(O *f, O *md, int depth) {
+  O *c = o_get(f, "composite").p, *at = o_get(f, "atomic").p;
+  if (c) {
+    int x = filter_match(o_get(c, "f1").p, md, depth), y = filter_match(o_get(c, "f2").p, md, depth);
+    return o_get(c, "EGAVSmartFolderCompositeFilter_mOperation").i ? x || y : x && y;
+  }
+  if (!at) return 0;
+  const char *target = str(o_get(at, "RENVIRELSmartFolderAtomicFilter_mTargetProperty"));
+  const char *op = str(o_get(at, "RENVIRELSmartFolderAtomicFilter_mOperation"));
+  const char *value = str(o_get(at, "RENVIRELSmartFolderAtomicFilter_mFilterValue"));
+  int neg = strstr(op, "DoesNot") || strstr(op, "NotWithin");
+  if (ends(target, "Recording")) return neg != folder_match(value, md, depth + 1);
+  for (size_t j = 0; j < sizeof targets / sizeof *targets; j++)
+    if (ends(target, targets[j][0])) {
+      V v = md_get(md, targets[j][1], targets[j][2]);
+      return neg != compare(targets[j][3] ? o_get(v.p, targets[j][3]) : v, op, value);
+    }
+  return 0;
+}
+static int folder_match(const char *id, O *md, int depth) { /* a folder that refers to itself matches nothing */
+  const char *text = id ? o_get(folders(), id).s : NULL;
+  if (!text || depth > 16) return 0;
+  O *f = parse(&text);
+  int m = filter_match(f, md, depth);
+  return o_free(f), m;
+}
+H(EGAVRecordingHelper_EvaluateSmartFolder) {
+  if (nulls(a, n)) return NONE;
+  O *r = sf_result(o_slot(folders(), a[1].s, 0) ? 0 : h_EGAVResult_ErrNotFound_get(a, 0).i);
+  o_set(r, "EGAVSmartFolderResult_mBool", I(folder_match(a[1].s, a[2].p, 0)));
+  return P(r);
+}
+/* Sorting: the date category a creation time falls in; by title (its first letter, "#" if not a letter) or by
+   game, the sorted categories of a list, kept on the sorting object, and a recording's index among them. */
+H(Sorting_GetSortCategoryDate) {
+  int64_t t = a[0].t == 'o' ? md_get(a[0].p, MD "mFile", MD "File_mCreationTimeUtc").i : a[0].i;
+  int k = 0;
+  while (k < 8 && !in_period(t, k)) k++;
+  return I(k);
+}
+static const char *sort_key(O *md, int game) {
+  static char letter[2];
+  const char *s = str(md_get(md, MD "mContent", game ? MD "Content_mGame" : MD "Content_mTitle"));
+  return game ? s : (letter[0] = isalpha((unsigned char)*s) ? toupper((unsigned char)*s) : '#', letter);
+}
+static int by_text(const void *x, const void *y) { return strcmp(((const V *)x)->s, ((const V *)y)->s); }
+static V sort_categories(V *a, int game) {
+  O *l = o_new();
+  for (int j = 0; a[1].p && j < ((O *)a[1].p)->ni; j++) {
+    V args[2] = {P(l), S(sort_key(((O *)a[1].p)->it[j].p, game))};
+    if (!l_op("Contains", args, 2).i) l_add(l, args[1]);
+  }
+  qsort(l->it, l->ni, sizeof(V), by_text);
+  return o_set(a[0].p, "categories", P(l)), P(l);
+}
+static V sort_category(V *a, int game) {
+  V args[2] = {P(o_get(a[0].p, "categories").p), S(sort_key(a[1].p, game))};
+  return args[0].p ? l_op("IndexOf", args, 2) : I(-1);
+}
+H(Sorting_GetSortCategoriesTitle) { return sort_categories(a, 0); }
+H(Sorting_GetSortCategoriesGame) { return sort_categories(a, 1); }
+H(Sorting_GetSortCategoryTitle) { return sort_category(a, 0); }
+H(Sorting_GetSortCategoryGame) { return sort_category(a, 1); }
 H(EGAVRecordingHelper_DeleteRecording) {
   if (nulls(a, n)) return NONE;
   return P(remove(a[0].s) ? result(h_EGAVResult_ErrNotFound_get(a, 0).i, a[0].s) : result(0, ""));
@@ -521,3 +704,20 @@ static int merge(O *to, O *from) { /* keeps the members of to in place: the prog
 H(EGAVEngineSettings_UpdateSettings) {
   return a[1].p ? I(merge(a[0].p, a[1].p)) : raise_arg(1, "EGAVEngineSettings const & is null", 0);
 }
+
+/* Times: timestamps and durations (a timestamp too) in microseconds. */
+static O *at(int64_t us) {
+  O *t = o_new();
+  return o_set(t, "us", I(us)), t;
+}
+static int64_t us(V *a) { return o_get(a[0].p, "us").i; }
+H(new_EGAVTimestamp) { return P(at(a[0].i)); }
+H(new_EGAVDuration) { return P(n == 1 && a[0].t == 'o' ? o_copy(a[0].p) : at(n ? a[0].i : 0)); }
+H(EGAVDuration_kUSecondsPerSecond_get) { return I(1000000); }
+H(EGAVDuration_OneMinute) { return P(at(60 * 1000000LL)); }
+H(EGAVDuration_OneHour) { return P(at(3600 * 1000000LL)); }
+H(EGAVTimestamp_ToUsec) { return I(us(a)); }
+H(EGAVTimestamp_ToMsec) { return I(us(a) / 1000); }
+H(EGAVTimestamp_ToSec) { return (V){'d', us(a) / 1000000, us(a) / 1e6}; }
+H(EGAVTimestamp_IsNotEqual) { return I(us(a) != us(a + 1)); }
+H(EGAVDuration_ToStringSeconds) { return snprintf(buf, sizeof buf, "%.1f", us(a) / 1e6), S(buf); }
