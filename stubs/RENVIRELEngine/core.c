@@ -27,6 +27,7 @@ static const V NONE;
 static V I(int64_t i) { V v = {'i', i, (double)i}; return v; }
 static V S(const char *s) { V v = {'s'}; v.s = (char *)s; return v; }
 static V P(void *p) { V v = {'o'}; v.p = p; return v; }
+static V D(double d) { V v = {'d', (int64_t)d, d}; return v; }
 
 /* The SWIG runtime callbacks: managed exceptions and managed strings. */
 typedef void (*exc_cb)(const char *);
@@ -208,53 +209,26 @@ static V l_op(const char *op, V *a, int n) {
   return I(r);
 }
 
-/* Results: a code (>= 0 succeeds), an optional custom type and code, and a message. */
+/* Results: a code (>= 0 succeeds). */
 #define RC "EGAVResult_code"
 H(EGAVResult_ErrNotFound_get) { return I(-1); } /* gen.py numbers the other Err codes from -100 down */
-H(EGAVResult_ErrCustom_get) { return I(-2); }
 H(EGAVResult_ErrInvalidOperation_get) { return I(-3); }
-static O *result(int64_t code, const char *msg) {
+static O *result(int64_t code) {
   O *r = o_new();
-  o_set(r, RC, I(code));
-  o_set(r, "EGAVResult_msg", S(msg ? msg : ""));
-  return r;
+  return o_set(r, RC, I(code)), r;
 }
-H(new_EGAVResult) {
-  O *r = result(n == 1 || (n == 2 && a[1].t == 's') ? a[0].i : 0, n == 2 && a[1].t == 's' ? a[1].s : n == 3 ? a[2].s : "");
-  if (n >= 2 && a[1].t == 'i') o_set(r, RC, h_EGAVResult_ErrCustom_get(a, 0)), o_set(r, "EGAVResult_ctype", a[0]), o_set(r, "EGAVResult_ccode", a[1]);
-  return P(r);
-}
+H(new_EGAVResult) { return P(result(a[0].i)); }
 static int64_t code(V *a) { return o_get(a[0].p, RC).i; }
 H(EGAVResult_Succeeded) { return I(code(a) >= 0); }
 H(EGAVResult_Failed) { return I(code(a) < 0); }
-H(EGAVResult_GetResultCode) { return I(code(a)); }
-H(EGAVResult_GetCustomResultType) { return o_get(a[0].p, "EGAVResult_ctype"); }
-H(EGAVResult_GetCustomResultCode) { return o_get(a[0].p, "EGAVResult_ccode"); }
-H(EGAVResult_GetMessage) { return o_get(a[0].p, "EGAVResult_msg"); }
-H(EGAVResult_AssignFrom) {
-  if (a[1].t == 'i') return o_set(a[0].p, RC, a[1]), NONE;
-  O *src = a[1].p;
-  if (!src) return raise_arg(1, "EGAVResult const & is null", 0);
-  for (int j = 0; j < src->nf; j++) o_set(a[0].p, src->f[j].k, src->f[j].v);
-  return NONE;
-}
-H(EGAVResult_IsEqual) {
-  if (a[1].t == 'o' && !a[1].p) return raise_arg(1, "EGAVResult const & is null", 0);
-  return I(code(a) == (a[1].t == 'i' ? a[1].i : code(a + 1)));
-}
-H(EGAVResult_IsNotEqual) { return I(!h_EGAVResult_IsEqual(a, n).i); }
 static char buf[256];
-H(EGAVResult_GetResultCodeString) { return snprintf(buf, sizeof buf, "%lld", (long long)(a[0].t == 'i' ? a[0].i : code(a))), S(buf); }
-H(EGAVResult_toString) {
-  return snprintf(buf, sizeof buf, "%lld %s", (long long)code(a), o_get(a[0].p, "EGAVResult_msg").s), S(buf);
-}
 H(EGAVSmartFolderConstants_OpeningBracket_get) { return I('('); }
 H(EGAVSmartFolderConstants_ClosingBracket_get) { return I(')'); }
 H(EGAVSmartFolderConstants_StringLimiter_get) { return I('"'); }
 H(EGAVSmartFolderConstants_WhiteSpace_get) { return I(' '); }
 
 /* The manager: one instance with a property store per object id and the observers of its keys. */
-enum { T_INT, T_DOUBLE, T_STRING, T_JSON, T_SIZE, T_BOOL, T_TRI }; /* EGAVPropertyType, and tri-state */
+enum { T_INT, T_DOUBLE, T_STRING, T_JSON, T_SIZE, T_BOOL }; /* EGAVPropertyType */
 typedef void (*obs1)(const char *, void *);
 typedef void (*obs0)(const char *, void *, void *);
 static O *mgr;
@@ -263,11 +237,7 @@ static O *M(void) {
   return mgr;
 }
 H(RENVIRELManager_GetRENVIRELManager) { return P(M()); }
-H(RENVIRELManager_DestroyRENVIRELManagerInstance) {
-  if (mgr) mgr->kept = 0, o_free(mgr), mgr = NULL;
-  return NONE;
-}
-H(RENVIRELManager_Init) { return o_set(M(), "init", I(1)), P(result(0, "")); }
+H(RENVIRELManager_Init) { return o_set(M(), "init", I(1)), P(result(0)); }
 H(RENVIRELManager_Deinit) { return o_set(M(), "init", I(0)), NONE; }
 H(RENVIRELManager_IsInitialized) { return o_get(M(), "init"); }
 static O *observers(void) { return o_child(M(), "observers"); } /* items: objects {obs, key} */
@@ -305,10 +275,10 @@ static void notify(const char *id, const char *key, V v, int type) {
     const char *k = o_get(l->it[j].p, "key").s;
     if ((*k && strcmp(k, key)) || !registered(obs)) continue; /* one deleted by an earlier callback */
     O *kv = o_new(), *val = o_child(kv, KV "value");
-    o_set(kv, KV "key", S(key)), o_set(kv, KV "type", I(type == T_TRI ? T_INT : type));
+    o_set(kv, KV "key", S(key)), o_set(kv, KV "type", I(type));
     if (type == T_STRING || type == T_JSON) o_set(kv, KV "stringOrJSONValue", v);
     if (type == T_SIZE) o_set(kv, KV "sizeValue", v);
-    const char *name = type == T_BOOL ? "bool" : type == T_DOUBLE ? "double" : type == T_TRI ? "triState" : "int";
+    const char *name = type == T_BOOL ? "bool" : type == T_DOUBLE ? "double" : "int";
     snprintf(buf, sizeof buf, KV "RENVIRELPropertyValue_%sValue", name);
     if (v.t == 'i' || v.t == 'd') o_set(val, buf, v);
     obs1 d1 = (obs1)o_get(obs, "d1").p;
@@ -331,7 +301,7 @@ static V set_prop(V *a, int n, int type) {
   if (type == T_SIZE && (v.t != 'o' || !v.p)) return raise_arg(1, "ALRAFENSizeInteger const & is null", 0);
   if (v.t == 'i') v.d = (double)v.i;
   if (v_eq(*s, v)) return NONE;
-  v_free(*s), *s = v_dup(v);
+  v_free(*s), *s = v_dup(v), o_set(o_child(M(), "types"), buf, I(type));
   return notify(a[1].s, a[2].s, v, type), NONE;
 }
 static V get_prop(V *a, int n) {
@@ -345,14 +315,24 @@ H(RENVIRELManager_SetStringProperty) { return nulls(a + 3, 1) ? NONE : set_prop(
 H(RENVIRELManager_SetJsonProperty) { return nulls(a + 3, 1) ? NONE : set_prop(a, n, T_JSON); }
 H(RENVIRELManager_SetSizeProperty) { return set_prop(a, n, T_SIZE); }
 H(RENVIRELManager_SetBoolProperty) { return set_prop(a, n, T_BOOL); }
-H(RENVIRELManager_SetTriStateProperty) { return set_prop(a, n, T_TRI); }
 H(RENVIRELManager_GetIntProperty) { return get_prop(a, n); }
 H(RENVIRELManager_GetDoubleProperty) { return get_prop(a, n); }
 H(RENVIRELManager_GetStringProperty) { return get_prop(a, n); }
 H(RENVIRELManager_GetJsonProperty) { return get_prop(a, n); }
 H(RENVIRELManager_GetBoolProperty) { return get_prop(a, n); }
-H(RENVIRELManager_GetTriStateProperty) { return get_prop(a, n); }
 H(RENVIRELManager_GetSizeProperty) { return P(o_copy(get_prop(a, n).p)); }
+H(RENVIRELManager_GetObjectProperties) { /* the descriptors of the properties set on the object id */
+  if (nulls(a, n)) return NONE;
+  O *l = o_new(), *types = o_child(M(), "types");
+  size_t k = strlen(a[1].s);
+  for (int j = 0; j < types->nf; j++)
+    if (!strncmp(types->f[j].k, a[1].s, k) && types->f[j].k[k] == '\x1f') {
+      O *d = o_new();
+      o_set(d, "EGAVPropertyDescriptor_mName", S(types->f[j].k + k + 1)), o_set(d, "EGAVPropertyDescriptor_mType", types->f[j].v);
+      l_add(l, P(d)), o_free(d);
+    }
+  return P(l);
+}
 
 /* Sources: none is available; the ones added to a pipeline are active, and only they can be recorded. */
 static O *sources(void) { return o_child(M(), "sources"); }
@@ -362,9 +342,8 @@ H(RENVIRELManager_RemoveSource) {
   return nulls(a, n) ? NONE : l_op("Remove", args, 2), NONE;
 }
 H(RENVIRELManager_GetActiveSources) { return P(o_copy(sources())); }
-static V need_source(void) { return P(sources()->ni ? result(0, "") : result(-1, "no device")); }
+static V need_source(void) { return P(sources()->ni ? result(0) : result(-1)); }
 H(RENVIRELManager_StartPreview) { return need_source(); }
-H(RENVIRELManager_StartWebcamPreview) { return need_source(); }
 H(RENVIRELManager_StartTimeshift) { return need_source(); }
 H(RENVIRELManager_StartRecording) {
   V r = need_source();
@@ -409,11 +388,11 @@ H(RENVIRELRecordingTags_AddTag) {
   V args[2] = {a[0], a[1]};
   if (nulls(a, n)) return NONE;
   if (!l_op("Contains", args, 2).i) l_add(a[0].p, a[1]);
-  return P(result(0, ""));
+  return P(result(0));
 }
 H(EGAVRecordingHelper_UpdateRecording) {
   if (nulls(a, n)) return NONE;
-  return o_set(edits(), real(a[0].s), o_get(a[1].p, MD "mContent")), P(result(0, ""));
+  return o_set(edits(), real(a[0].s), o_get(a[1].p, MD "mContent")), P(result(0));
 }
 H(EGAVRecordingHelper_WriteMetaDataMP4) { return h_EGAVRecordingHelper_UpdateRecording(a, n); }
 static int folder_match(const char *id, O *md, int depth);
@@ -463,7 +442,7 @@ H(EGAVRecordingHelper_GetCurrentRecordings) {
   return P(list);
 }
 static O *folders(void) { return o_child(h_EGAVRecordingHelper_GetEGAVRecordingHelper(NULL, 0).p, "folders"); }
-H(EGAVRecordingHelper_SubmitSmartFolder) { return nulls(a, n) ? NONE : (o_set(folders(), a[1].s, a[2]), P(result(0, ""))); }
+H(EGAVRecordingHelper_SubmitSmartFolder) { return nulls(a, n) ? NONE : (o_set(folders(), a[1].s, a[2]), P(result(0))); }
 /* Filters are written by the program as (target op "value") and (filter And filter), the words being
    the EGAVSmartFolderConstants strings. */
 static const char *word(const char **p) {
@@ -504,7 +483,7 @@ static O *parse(const char **p) {
 static O *sf_result(int64_t code) {
   O *r = o_new();
   o_set(r, "EGAVSmartFolderResult_mBool", I(code >= 0));
-  o_own(r, "EGAVSmartFolderResult_mEgavResult", result(code, ""));
+  o_own(r, "EGAVSmartFolderResult_mEgavResult", result(code));
   return r;
 }
 H(EGAVRecordingHelper_Deserialize) {
@@ -544,12 +523,12 @@ H(EGAVRecordingHelper_DeleteSmartFolders) { /* refused while a folder that stays
     O *refs = referencing(ids->it[j].s);
     for (int k = 0; k < refs->ni; k++) {
       V args[2] = {P(ids), refs->it[k]};
-      if (!l_op("Contains", args, 2).i) return o_free(refs), P(result(h_EGAVResult_ErrInvalidOperation_get(a, 0).i, "referenced"));
+      if (!l_op("Contains", args, 2).i) return o_free(refs), P(result(h_EGAVResult_ErrInvalidOperation_get(a, 0).i));
     }
     o_free(refs);
   }
   for (int j = 0; j < ids->ni; j++) o_del(folders(), ids->it[j].s);
-  return P(result(0, ""));
+  return P(result(0));
 }
 H(EGAVSmartFolderResult_GetSmartFolderFilterBase) { return P(o_copy(o_get(a[0].p, "filter").p)); }
 H(EGAVSmartFolderFilterBase_IsAtomic) { return I(o_slot(a[0].p, "atomic", 0) != NULL); }
@@ -678,13 +657,13 @@ H(Sorting_GetSortCategoryTitle) { return sort_category(a, 0); }
 H(Sorting_GetSortCategoryGame) { return sort_category(a, 1); }
 H(EGAVRecordingHelper_DeleteRecording) {
   if (nulls(a, n)) return NONE;
-  return P(remove(a[0].s) ? result(h_EGAVResult_ErrNotFound_get(a, 0).i, a[0].s) : result(0, ""));
+  return P(remove(a[0].s) ? result(h_EGAVResult_ErrNotFound_get(a, 0).i) : result(0));
 }
 
 /* The engine settings: kept as set; UpdateSettings merges others into a copy and tells whether any value changed. */
 #define ES "RENVIRELManager_EngineSettings" /* gen.py's key of GetEngineSettings */
-H(RENVIRELManager_SetEngineSettings) { return o_set(M(), ES, a[1]), P(result(0, "")); }
-H(RENVIRELManager_ResetEngineSettings) { return o_del(M(), ES), P(result(0, "")); }
+H(RENVIRELManager_SetEngineSettings) { return o_set(M(), ES, a[1]), P(result(0)); }
+H(RENVIRELManager_ResetEngineSettings) { return o_del(M(), ES), P(result(0)); }
 static int merge(O *to, O *from) { /* keeps the members of to in place: the program may hold them */
   int changed = 0;
   for (int j = 0; j < from->nf; j++) {
@@ -718,6 +697,38 @@ H(EGAVDuration_OneMinute) { return P(at(60 * 1000000LL)); }
 H(EGAVDuration_OneHour) { return P(at(3600 * 1000000LL)); }
 H(EGAVTimestamp_ToUsec) { return I(us(a)); }
 H(EGAVTimestamp_ToMsec) { return I(us(a) / 1000); }
-H(EGAVTimestamp_ToSec) { return (V){'d', us(a) / 1000000, us(a) / 1e6}; }
+H(EGAVTimestamp_ToSec) { return D(us(a) / 1e6); }
 H(EGAVTimestamp_IsNotEqual) { return I(us(a) != us(a + 1)); }
 H(EGAVDuration_ToStringSeconds) { return snprintf(buf, sizeof buf, "%.1f", us(a) / 1e6), S(buf); }
+
+/* Encoder configurations: a copy, the bit rate in Mbit/s and bit/s, the height with the width by the aspect ratio,
+   and as a video format its size and frame rate. The bit-rate limits follow the format's pixel rate, between
+   MIN_BPP and MAX_BPP bits per pixel, with the quality (0 to 1) in between. */
+#define VEC "RENVIRELVideoEncoderConfiguration_"
+#define MIN_BPP 0.02
+#define MAX_BPP 0.2
+H(RENVIRELVideoEncoderConfiguration_Clone) { return P(o_copy(a[0].p)); }
+H(RENVIRELVideoEncoderConfiguration_SetBitRate) {
+  double max = o_get(a[0].p, VEC "mMaxBitRateBps").i / 1e6, mbps = a[2].i && max > 0 && a[1].d > max ? max : a[1].d;
+  return o_set(a[0].p, VEC "mBitRateInMpbs", D(mbps)), o_set(a[0].p, VEC "mBitRateBps", I(mbps * 1e6)), NONE;
+}
+H(RENVIRELVideoEncoderConfiguration_SetHeight) {
+  O *size = o_child(a[0].p, VEC "mSize"), *aspect = o_get(a[0].p, VEC "mAspectRatio").p;
+  int64_t w = o_get(aspect, "ALRAFENSizeInteger_width").i, h = o_get(aspect, "ALRAFENSizeInteger_height").i;
+  if (a[2].i && h) o_set(size, "ALRAFENSizeInteger_width", I(a[1].i * w / h));
+  return o_set(size, "ALRAFENSizeInteger_height", a[1]), NONE;
+}
+H(RENVIRELVideoEncoderConfiguration_GetAsVideoFormat) {
+  O *f = o_new();
+  o_set(f, "RENVIRELVideoFormat_Size", o_get(a[0].p, VEC "mSize")); /* gen.py's key of GetSize */
+  return o_set(f, "fps", o_get(a[0].p, VEC "mFrameRateFps")), P(f);
+}
+static double mbps(V format, double bpp) {
+  O *size = o_get(format.p, "RENVIRELVideoFormat_Size").p;
+  double pixels = (double)o_get(size, "ALRAFENSizeInteger_width").i * o_get(size, "ALRAFENSizeInteger_height").i;
+  return pixels * o_get(format.p, "fps").d * bpp / 1e6;
+}
+H(RENVIRELVideoEncoderBitRateLimits_GetMinRecordingBitRateMbps) { return D(mbps(a[1], MIN_BPP)); }
+H(RENVIRELVideoEncoderBitRateLimits_GetMaxRecordingBitRateMbps) { return D(mbps(a[1], MAX_BPP)); }
+H(RENVIRELVideoEncoderBitRateLimits_GetBitrateMpbsForQuality) { return D(mbps(a[1], MIN_BPP + a[2].d * (MAX_BPP - MIN_BPP))); }
+H(RENVIRELVideoEncoderBitRateLimits_GetDefaultRecordingQuality) { return D(0.5); }

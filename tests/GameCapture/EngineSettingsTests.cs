@@ -15,6 +15,7 @@ namespace Tests.GameCapture
             EGAVEngineSettings edited = new EngineSettings().Settings;
             edited.mAudioMute = true;
             edited.mRecordingSettings.mRecordingFolder = "/tmp/recordings";
+            edited.mTimeshiftSettings.mTimeshiftSize = new EGAVDuration(90 * EGAVDuration.kUSecondsPerSecond);
 
             EGAVEngineSettings current = Api.Instance.Engine.GetEngineSettings();
             Assert.True(current.UpdateSettings(edited));
@@ -24,6 +25,7 @@ namespace Tests.GameCapture
             var settings = new EngineSettings();
             Assert.True(settings.AudioMute);
             Assert.Equal("/tmp/recordings", settings.RecordingFolder);
+            Assert.Equal(1.5, settings.FlashbackRecordingDuration.ToSec() / EGAVDuration.OneMinute().ToSec());
         }
     }
 }

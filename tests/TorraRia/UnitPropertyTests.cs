@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Obvoto.RENVIREL;
 using TorraRia;
 using TorraRia.View_Model;
@@ -39,6 +40,18 @@ namespace Tests.TorraRia
 
             Assert.True(engine.GetBoolProperty("unit-types", "flag"));
             Assert.Equal(7, engine.GetIntProperty("unit-types", "count"));
+        }
+
+        [Fact]
+        public void TheUnitsWindowListsThePropertiesSetOnTheUnit()
+        {
+            var engine = Api.Instance.Engine;
+            engine.SetIntProperty("unit-list", "count", 3);
+            engine.SetBoolProperty("unit-list", "flag", true);
+            engine.SetIntProperty("unit-other", "count", 4);
+
+            var listed = new UnitPropertyCollection("unit-list").Select(p => p.Name + " " + p.Type + " " + p.Value);
+            Assert.Equal(new[] { "count Integer 3", "flag Bool True" }, listed);
         }
     }
 }
