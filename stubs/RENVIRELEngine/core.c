@@ -378,8 +378,8 @@ H(EGAVRecordingMetaData_Content_MinRating_get) { return I(0); }
 H(EGAVRecordingMetaData_Content_MaxRating_get) { return I(MAX_RATING); }
 static V md_get(O *md, const char *part, const char *field) { return o_get(o_get(md, part).p, field); }
 static const char *str(V v) { return v.t == 's' && v.s ? v.s : ""; }
-static int starred(O *md) { return md_get(md, MD "mContent", MD "Content_mRating").i == MAX_RATING; }
-H(EGAVRecordingMetaData_Content_IsStarred) { return I(o_get(a[0].p, MD "Content_mRating").i == MAX_RATING); }
+static int starred(O *content) { return o_get(content, MD "Content_mRating").i == MAX_RATING; }
+H(EGAVRecordingMetaData_Content_IsStarred) { return I(starred(a[0].p)); }
 H(EGAVRecordingMetaData_CopyFrom) {
   for (int j = 0; a[1].p && j < ((O *)a[1].p)->nf; j++) o_set(a[0].p, ((O *)a[1].p)->f[j].k, ((O *)a[1].p)->f[j].v);
   return NONE;
@@ -412,8 +412,8 @@ static int in_category(O *md, O *filter) { /* FilterCategory: AllRecordings, Vid
     case 3: return kind(md, (const char *[]){".gif", NULL});
     case 4: return o_get(md_get(md, MD "mFormat", MD "Format_mTimeshiftedPart").p, "us").i > 0;
     case 5: return 0; /* nothing is decoded: no recording has a live commentary */
-    case 6: return starred(md);
-    case 7: return !strcmp(str(S(game)), str(o_get(content, MD "Content_mGame")));
+    case 6: return starred(content);
+    case 7: return !strcmp(game ? game : "", str(o_get(content, MD "Content_mGame")));
     case 8: return args[0].p && tag && l_op("Contains", args, 2).i;
     case 10: return folder_match(o_get(filter, "RecordingFilter_mSmartFolder").s, md, 0);
     default: return 1;
@@ -701,12 +701,17 @@ H(EGAVTimestamp_ToSec) { return D(us(a) / 1e6); }
 H(EGAVTimestamp_IsNotEqual) { return I(us(a) != us(a + 1)); }
 H(EGAVDuration_ToStringSeconds) { return snprintf(buf, sizeof buf, "%.1f", us(a) / 1e6), S(buf); }
 
-/* Encoder configurations: a copy, the bit rate in Mbit/s and bit/s, the height with the width by the aspect ratio,
+/* Sizes keep their width and height. Encoder configurations: a copy, the bit rate in Mbit/s and bit/s, the height with the width by the aspect ratio,
    and as a video format its size and frame rate. The bit-rate limits follow the format's pixel rate, between
    MIN_BPP and MAX_BPP bits per pixel, with the quality (0 to 1) in between. */
 #define VEC "RENVIRELVideoEncoderConfiguration_"
 #define MIN_BPP 0.02
 #define MAX_BPP 0.2
+H(new_ALRAFENSizeInteger) {
+  O *size = o_new();
+  if (n == 2) o_set(size, "ALRAFENSizeInteger_width", a[0]), o_set(size, "ALRAFENSizeInteger_height", a[1]);
+  return P(size);
+}
 H(RENVIRELVideoEncoderConfiguration_Clone) { return P(o_copy(a[0].p)); }
 H(RENVIRELVideoEncoderConfiguration_SetBitRate) {
   double max = o_get(a[0].p, VEC "mMaxBitRateBps").i / 1e6, mbps = a[2].i && max > 0 && a[1].d > max ? max : a[1].d;

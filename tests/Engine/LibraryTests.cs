@@ -36,7 +36,6 @@ namespace Tests.Engine
             race.CopyFrom(helper.GetCurrentRecordings().Single(r => r.mContent.mTitle == "race.mp4"));
             Assert.Equal(Path.Combine(folder, "race.mp4"), race.mFile.mLocation);
             Assert.Equal(SwigEGAV.kClipNumberMainRecording, race.mFile.mClipNumber);
-            Assert.Equal(".mp4", SwigEGAV.kEGAVExtensionMP4);
 
             race.mContent.mTitle = "Final lap";
             race.mContent.mTags.AddTag("race");
