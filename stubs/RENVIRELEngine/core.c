@@ -4,13 +4,17 @@
    file: each export packs its arguments into V values and calls a handler H(Name) below, or a generic
    behaviour (objects, fields, lists, constants). Objects are bags of named values plus a list of items. */
 #define _GNU_SOURCE /* the recursive mutex initializer */
+#include <ctype.h>
 #include <dirent.h>
+#include <limits.h>
 #include <pthread.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <strings.h>
 #include <sys/stat.h>
+#include <time.h>
 
 #define EXPORT __attribute__((visibility("default")))
 typedef struct O O;
@@ -23,6 +27,7 @@ static const V NONE;
 static V I(int64_t i) { V v = {'i', i, (double)i}; return v; }
 static V S(const char *s) { V v = {'s'}; v.s = (char *)s; return v; }
 static V P(void *p) { V v = {'o'}; v.p = p; return v; }
+static V D(double d) { V v = {'d', (int64_t)d, d}; return v; }
 
 /* The SWIG runtime callbacks: managed exceptions and managed strings. */
 typedef void (*exc_cb)(const char *);
@@ -204,53 +209,26 @@ static V l_op(const char *op, V *a, int n) {
   return I(r);
 }
 
-/* Results: a code (>= 0 succeeds), an optional custom type and code, and a message. */
+/* Results: a code (>= 0 succeeds). */
 #define RC "EGAVResult_code"
 H(EGAVResult_ErrNotFound_get) { return I(-1); } /* gen.py numbers the other Err codes from -100 down */
-H(EGAVResult_ErrCustom_get) { return I(-2); }
 H(EGAVResult_ErrInvalidOperation_get) { return I(-3); }
-static O *result(int64_t code, const char *msg) {
+static O *result(int64_t code) {
   O *r = o_new();
-  o_set(r, RC, I(code));
-  o_set(r, "EGAVResult_msg", S(msg ? msg : ""));
-  return r;
+  return o_set(r, RC, I(code)), r;
 }
-H(new_EGAVResult) {
-  O *r = result(n == 1 || (n == 2 && a[1].t == 's') ? a[0].i : 0, n == 2 && a[1].t == 's' ? a[1].s : n == 3 ? a[2].s : "");
-  if (n >= 2 && a[1].t == 'i') o_set(r, RC, h_EGAVResult_ErrCustom_get(a, 0)), o_set(r, "EGAVResult_ctype", a[0]), o_set(r, "EGAVResult_ccode", a[1]);
-  return P(r);
-}
+H(new_EGAVResult) { return P(result(a[0].i)); }
 static int64_t code(V *a) { return o_get(a[0].p, RC).i; }
 H(EGAVResult_Succeeded) { return I(code(a) >= 0); }
 H(EGAVResult_Failed) { return I(code(a) < 0); }
-H(EGAVResult_GetResultCode) { return I(code(a)); }
-H(EGAVResult_GetCustomResultType) { return o_get(a[0].p, "EGAVResult_ctype"); }
-H(EGAVResult_GetCustomResultCode) { return o_get(a[0].p, "EGAVResult_ccode"); }
-H(EGAVResult_GetMessage) { return o_get(a[0].p, "EGAVResult_msg"); }
-H(EGAVResult_AssignFrom) {
-  if (a[1].t == 'i') return o_set(a[0].p, RC, a[1]), NONE;
-  O *src = a[1].p;
-  if (!src) return raise_arg(1, "EGAVResult const & is null", 0);
-  for (int j = 0; j < src->nf; j++) o_set(a[0].p, src->f[j].k, src->f[j].v);
-  return NONE;
-}
-H(EGAVResult_IsEqual) {
-  if (a[1].t == 'o' && !a[1].p) return raise_arg(1, "EGAVResult const & is null", 0);
-  return I(code(a) == (a[1].t == 'i' ? a[1].i : code(a + 1)));
-}
-H(EGAVResult_IsNotEqual) { return I(!h_EGAVResult_IsEqual(a, n).i); }
 static char buf[256];
-H(EGAVResult_GetResultCodeString) { return snprintf(buf, sizeof buf, "%lld", (long long)(a[0].t == 'i' ? a[0].i : code(a))), S(buf); }
-H(EGAVResult_toString) {
-  return snprintf(buf, sizeof buf, "%lld %s", (long long)code(a), o_get(a[0].p, "EGAVResult_msg").s), S(buf);
-}
 H(EGAVSmartFolderConstants_OpeningBracket_get) { return I('('); }
 H(EGAVSmartFolderConstants_ClosingBracket_get) { return I(')'); }
 H(EGAVSmartFolderConstants_StringLimiter_get) { return I('"'); }
 H(EGAVSmartFolderConstants_WhiteSpace_get) { return I(' '); }
 
 /* The manager: one instance with a property store per object id and the observers of its keys. */
-enum { T_INT, T_DOUBLE, T_STRING, T_JSON, T_SIZE, T_BOOL, T_TRI }; /* EGAVPropertyType, and tri-state */
+enum { T_INT, T_DOUBLE, T_STRING, T_JSON, T_SIZE, T_BOOL }; /* EGAVPropertyType */
 typedef void (*obs1)(const char *, void *);
 typedef void (*obs0)(const char *, void *, void *);
 static O *mgr;
@@ -259,11 +237,7 @@ static O *M(void) {
   return mgr;
 }
 H(RENVIRELManager_GetRENVIRELManager) { return P(M()); }
-H(RENVIRELManager_DestroyRENVIRELManagerInstance) {
-  if (mgr) mgr->kept = 0, o_free(mgr), mgr = NULL;
-  return NONE;
-}
-H(RENVIRELManager_Init) { return o_set(M(), "init", I(1)), P(result(0, "")); }
+H(RENVIRELManager_Init) { return o_set(M(), "init", I(1)), P(result(0)); }
 H(RENVIRELManager_Deinit) { return o_set(M(), "init", I(0)), NONE; }
 H(RENVIRELManager_IsInitialized) { return o_get(M(), "init"); }
 static O *observers(void) { return o_child(M(), "observers"); } /* items: objects {obs, key} */
@@ -301,10 +275,10 @@ static void notify(const char *id, const char *key, V v, int type) {
     const char *k = o_get(l->it[j].p, "key").s;
     if ((*k && strcmp(k, key)) || !registered(obs)) continue; /* one deleted by an earlier callback */
     O *kv = o_new(), *val = o_child(kv, KV "value");
-    o_set(kv, KV "key", S(key)), o_set(kv, KV "type", I(type == T_TRI ? T_INT : type));
+    o_set(kv, KV "key", S(key)), o_set(kv, KV "type", I(type));
     if (type == T_STRING || type == T_JSON) o_set(kv, KV "stringOrJSONValue", v);
     if (type == T_SIZE) o_set(kv, KV "sizeValue", v);
-    const char *name = type == T_BOOL ? "bool" : type == T_DOUBLE ? "double" : type == T_TRI ? "triState" : "int";
+    const char *name = type == T_BOOL ? "bool" : type == T_DOUBLE ? "double" : "int";
     snprintf(buf, sizeof buf, KV "RENVIRELPropertyValue_%sValue", name);
     if (v.t == 'i' || v.t == 'd') o_set(val, buf, v);
     obs1 d1 = (obs1)o_get(obs, "d1").p;
@@ -327,7 +301,7 @@ static V set_prop(V *a, int n, int type) {
   if (type == T_SIZE && (v.t != 'o' || !v.p)) return raise_arg(1, "ALRAFENSizeInteger const & is null", 0);
   if (v.t == 'i') v.d = (double)v.i;
   if (v_eq(*s, v)) return NONE;
-  v_free(*s), *s = v_dup(v);
+  v_free(*s), *s = v_dup(v), o_set(o_child(M(), "types"), buf, I(type));
   return notify(a[1].s, a[2].s, v, type), NONE;
 }
 static V get_prop(V *a, int n) {
@@ -341,14 +315,24 @@ H(RENVIRELManager_SetStringProperty) { return nulls(a + 3, 1) ? NONE : set_prop(
 H(RENVIRELManager_SetJsonProperty) { return nulls(a + 3, 1) ? NONE : set_prop(a, n, T_JSON); }
 H(RENVIRELManager_SetSizeProperty) { return set_prop(a, n, T_SIZE); }
 H(RENVIRELManager_SetBoolProperty) { return set_prop(a, n, T_BOOL); }
-H(RENVIRELManager_SetTriStateProperty) { return set_prop(a, n, T_TRI); }
 H(RENVIRELManager_GetIntProperty) { return get_prop(a, n); }
 H(RENVIRELManager_GetDoubleProperty) { return get_prop(a, n); }
 H(RENVIRELManager_GetStringProperty) { return get_prop(a, n); }
 H(RENVIRELManager_GetJsonProperty) { return get_prop(a, n); }
 H(RENVIRELManager_GetBoolProperty) { return get_prop(a, n); }
-H(RENVIRELManager_GetTriStateProperty) { return get_prop(a, n); }
 H(RENVIRELManager_GetSizeProperty) { return P(o_copy(get_prop(a, n).p)); }
+H(RENVIRELManager_GetObjectProperties) { /* the descriptors of the properties set on the object id */
+  if (nulls(a, n)) return NONE;
+  O *l = o_new(), *types = o_child(M(), "types");
+  size_t k = strlen(a[1].s);
+  for (int j = 0; j < types->nf; j++)
+    if (!strncmp(types->f[j].k, a[1].s, k) && types->f[j].k[k] == '\x1f') {
+      O *d = o_new();
+      o_set(d, "EGAVPropertyDescriptor_mName", S(types->f[j].k + k + 1)), o_set(d, "EGAVPropertyDescriptor_mType", types->f[j].v);
+      l_add(l, P(d)), o_free(d);
+    }
+  return P(l);
+}
 
 /* Sources: none is available; the ones added to a pipeline are active, and only they can be recorded. */
 static O *sources(void) { return o_child(M(), "sources"); }
@@ -358,9 +342,8 @@ H(RENVIRELManager_RemoveSource) {
   return nulls(a, n) ? NONE : l_op("Remove", args, 2), NONE;
 }
 H(RENVIRELManager_GetActiveSources) { return P(o_copy(sources())); }
-static V need_source(void) { return P(sources()->ni ? result(0, "") : result(-1, "no device")); }
+static V need_source(void) { return P(sources()->ni ? result(0) : result(-1)); }
 H(RENVIRELManager_StartPreview) { return need_source(); }
-H(RENVIRELManager_StartWebcamPreview) { return need_source(); }
 H(RENVIRELManager_StartTimeshift) { return need_source(); }
 H(RENVIRELManager_StartRecording) {
   V r = need_source();
@@ -369,15 +352,73 @@ H(RENVIRELManager_StartRecording) {
   return r;
 }
 
-/* The recording helper: the recordings are the files in the recording path (nothing is decoded), and
-   the smart folders are the serialized filters submitted under their ids. */
+/* The recording helper: the recordings are the files in the recording path (nothing is decoded; an edit's content
+   is kept by the file's real path), the smart folders are the serialized filters submitted under their ids. */
 #define MD "EGAVRecordingMetaData_"
+#define MAIN_CLIP 0
+#define MAX_RATING 5
 static O *helper;
 H(EGAVRecordingHelper_GetEGAVRecordingHelper) {
   if (!helper) helper = o_new(), helper->kept = 1;
   return P(helper);
 }
+static O *edits(void) { return o_child(h_EGAVRecordingHelper_GetEGAVRecordingHelper(NULL, 0).p, "edits"); }
+static const char *real(const char *path) {
+  static char r[PATH_MAX];
+  return realpath(path, r) ? r : path;
+}
 H(EGAVRecordingHelper_SetRecordingPath) { return nulls(a, n) ? NONE : (o_set(a[0].p, "path", a[1]), NONE); }
+H(kClipNumberMainRecording_get) { return I(MAIN_CLIP); }
+H(kEGAVExtensionMP4_get) { return S(".mp4"); }
+H(kEGAVExtensionJPG_get) { return S(".jpg"); }
+H(kEGAVExtensionJPEG_get) { return S(".jpeg"); }
+H(kEGAVExtensionPNG_get) { return S(".png"); }
+H(kEGAVExtensionGIF_get) { return S(".gif"); }
+H(EGAVRecordingMetaData_Content_MinRating_get) { return I(0); }
+H(EGAVRecordingMetaData_Content_MaxRating_get) { return I(MAX_RATING); }
+static V md_get(O *md, const char *part, const char *field) { return o_get(o_get(md, part).p, field); }
+static const char *str(V v) { return v.t == 's' && v.s ? v.s : ""; }
+static int starred(O *content) { return o_get(content, MD "Content_mRating").i == MAX_RATING; }
+H(EGAVRecordingMetaData_Content_IsStarred) { return I(starred(a[0].p)); }
+H(EGAVRecordingMetaData_CopyFrom) {
+  for (int j = 0; a[1].p && j < ((O *)a[1].p)->nf; j++) o_set(a[0].p, ((O *)a[1].p)->f[j].k, ((O *)a[1].p)->f[j].v);
+  return NONE;
+}
+H(RENVIRELRecordingTags_AddTag) {
+  V args[2] = {a[0], a[1]};
+  if (nulls(a, n)) return NONE;
+  if (!l_op("Contains", args, 2).i) l_add(a[0].p, a[1]);
+  return P(result(0));
+}
+H(EGAVRecordingHelper_UpdateRecording) {
+  if (nulls(a, n)) return NONE;
+  return o_set(edits(), real(a[0].s), o_get(a[1].p, MD "mContent")), P(result(0));
+}
+H(EGAVRecordingHelper_WriteMetaDataMP4) { return h_EGAVRecordingHelper_UpdateRecording(a, n); }
+static int folder_match(const char *id, O *md, int depth);
+static int kind(O *md, const char *const *exts) { /* the location ends in one of the extensions */
+  const char *loc = md_get(md, MD "mFile", MD "File_mLocation").s, *dot = loc ? strrchr(loc, '.') : NULL;
+  for (; dot && *exts; exts++)
+    if (!strcmp(dot, *exts)) return 1;
+  return 0;
+}
+static int in_category(O *md, O *filter) { /* FilterCategory: AllRecordings, Videos, Images, AnimatedImages, Clips, */
+  O *content = o_get(md, MD "mContent").p;  /* LiveCommentaryRecordings, Favorites, Game, Tag, Folder, SmartFolder, Recycle */
+  const char *game = o_get(filter, "RecordingFilter_mGame").s, *tag = o_get(filter, "RecordingFilter_mTag").s;
+  V args[2] = {P(o_get(content, MD "Content_mTags").p), S(tag)};
+  switch (o_get(filter, "RecordingFilter_mCategory").i) {
+    case 1: return kind(md, (const char *[]){".mp4", NULL});
+    case 2: return kind(md, (const char *[]){".jpg", ".jpeg", ".png", NULL});
+    case 3: return kind(md, (const char *[]){".gif", NULL});
+    case 4: return o_get(md_get(md, MD "mFormat", MD "Format_mTimeshiftedPart").p, "us").i > 0;
+    case 5: return 0; /* nothing is decoded: no recording has a live commentary */
+    case 6: return starred(content);
+    case 7: return !strcmp(game ? game : "", str(o_get(content, MD "Content_mGame")));
+    case 8: return args[0].p && tag && l_op("Contains", args, 2).i;
+    case 10: return folder_match(o_get(filter, "RecordingFilter_mSmartFolder").s, md, 0);
+    default: return 1;
+  }
+}
 H(EGAVRecordingHelper_GetCurrentRecordings) {
   if (nulls(a, n)) return NONE;
   const char *dir = n > 1 ? a[1].s : o_get(a[0].p, "path").s;
@@ -390,15 +431,18 @@ H(EGAVRecordingHelper_GetCurrentRecordings) {
     if (e->d_name[0] == '.' || stat(path, &st) || !S_ISREG(st.st_mode)) continue;
     O *md = o_new(), *file = o_child(md, MD "mFile");
     o_set(file, MD "File_mLocation", S(path)), o_set(file, MD "File_mFileSizeBytes", I(st.st_size));
-    o_set(file, MD "File_mCreationTimeUtc", I(st.st_mtime));
-    o_set(o_child(md, MD "mContent"), MD "Content_mTitle", S(e->d_name));
-    l_add(list, P(md)), o_free(md);
+    o_set(file, MD "File_mCreationTimeUtc", I(st.st_mtime)), o_set(file, MD "File_mClipNumber", I(MAIN_CLIP));
+    V *edit = o_slot(edits(), real(path), 0);
+    if (edit) o_set(md, MD "mContent", *edit);
+    else o_set(o_child(md, MD "mContent"), MD "Content_mTitle", S(e->d_name));
+    if (n < 3 || in_category(md, a[2].p)) l_add(list, P(md));
+    o_free(md);
   }
   if (d) closedir(d);
   return P(list);
 }
-static O *folders(void) { return o_child(helper, "folders"); }
-H(EGAVRecordingHelper_SubmitSmartFolder) { return nulls(a, n) ? NONE : (o_set(folders(), a[1].s, a[2]), P(result(0, ""))); }
+static O *folders(void) { return o_child(h_EGAVRecordingHelper_GetEGAVRecordingHelper(NULL, 0).p, "folders"); }
+H(EGAVRecordingHelper_SubmitSmartFolder) { return nulls(a, n) ? NONE : (o_set(folders(), a[1].s, a[2]), P(result(0))); }
 /* Filters are written by the program as (target op "value") and (filter And filter), the words being
    the EGAVSmartFolderConstants strings. */
 static const char *word(const char **p) {
@@ -439,7 +483,7 @@ static O *parse(const char **p) {
 static O *sf_result(int64_t code) {
   O *r = o_new();
   o_set(r, "EGAVSmartFolderResult_mBool", I(code >= 0));
-  o_own(r, "EGAVSmartFolderResult_mEgavResult", result(code, ""));
+  o_own(r, "EGAVSmartFolderResult_mEgavResult", result(code));
   return r;
 }
 H(EGAVRecordingHelper_Deserialize) {
@@ -479,12 +523,12 @@ H(EGAVRecordingHelper_DeleteSmartFolders) { /* refused while a folder that stays
     O *refs = referencing(ids->it[j].s);
     for (int k = 0; k < refs->ni; k++) {
       V args[2] = {P(ids), refs->it[k]};
-      if (!l_op("Contains", args, 2).i) return o_free(refs), P(result(h_EGAVResult_ErrInvalidOperation_get(a, 0).i, "referenced"));
+      if (!l_op("Contains", args, 2).i) return o_free(refs), P(result(h_EGAVResult_ErrInvalidOperation_get(a, 0).i));
     }
     o_free(refs);
   }
   for (int j = 0; j < ids->ni; j++) o_del(folders(), ids->it[j].s);
-  return P(result(0, ""));
+  return P(result(0));
 }
 H(EGAVSmartFolderResult_GetSmartFolderFilterBase) { return P(o_copy(o_get(a[0].p, "filter").p)); }
 H(EGAVSmartFolderFilterBase_IsAtomic) { return I(o_slot(a[0].p, "atomic", 0) != NULL); }
@@ -493,7 +537,203 @@ H(EGAVSmartFolderFilterBase_GetAtomicFilter) { return P(o_copy(o_get(a[0].p, "at
 H(EGAVSmartFolderFilterBase_GetCompositeFilter) { return P(o_copy(o_get(a[0].p, "composite").p)); }
 H(EGAVSmartFolderCompositeFilter_GetFilter1) { return P(o_copy(o_get(a[0].p, "f1").p)); }
 H(EGAVSmartFolderCompositeFilter_GetFilter2) { return P(o_copy(o_get(a[0].p, "f2").p)); }
+/* Evaluating a filter against a recording: the atomic filter's target names a value of the metadata, compared
+   with the filter value as text (strings, case-insensitive; versions in order), as a number, or as the time
+   period it falls in; a tag list matches if one tag does; "Recording" matches the folder named by the value. */
+#define SFC "EGAVSmartFolderConstants_"
+static int ends(const char *s, const char *tail) {
+  size_t n = strlen(s ? s : ""), m = strlen(tail);
+  return n >= m && !strcmp(s + n - m, tail);
+}
+static const char *periods[] = {"Today", "Yesterday", "ThisWeek", "LastWeek", "ThisMonth", "LastMonth", "ThisYear", "LastYear",
+                                "MoreThanTwoYears"}; /* as Sorting's SortCategoryDate */
+static int in_period(int64_t t, int k) {
+  time_t now = time(NULL);
+  struct tm from = *localtime(&now), to;
+  from.tm_hour = from.tm_min = from.tm_sec = 0, from.tm_isdst = -1;
+  int week = (from.tm_wday + 6) % 7; /* days since Monday */
+  if (k == 1) from.tm_mday--;
+  if (k == 2 || k == 3) from.tm_mday -= week + (k == 3) * 7;
+  if (k == 4 || k == 5) from.tm_mday = 1, from.tm_mon -= k == 5;
+  if (k >= 6) from.tm_mday = 1, from.tm_mon = 0, from.tm_year -= k == 7;
+  to = from;
+  to.tm_mday += k == 0 || k == 1 ? 1 : k == 2 || k == 3 ? 7 : 0, to.tm_mon += k == 4 || k == 5, to.tm_year += k == 6 || k == 7;
+  if (k == 8) from.tm_year = 0, to = *localtime(&now), to.tm_year -= 2;
+  return t >= mktime(&from) && t < mktime(&to);
+}
+static const char *targets[][4] = {
+  {"ContentTitle", MD "mContent", MD "Content_mTitle"}, {"ContentGame", MD "mContent", MD "Content_mGame"},
+  {"ContentTags", MD "mContent", MD "Content_mTags"}, {"ContentRating", MD "mContent", MD "Content_mRating"},
+  {"FileSize", MD "mFile", MD "File_mFileSizeBytes"}, {"FileDate", MD "mFile", MD "File_mCreationTimeUtc"},
+  {"FormatVideoWidth", MD "mFormat", MD "Format_mVideoSize", "ALRAFENSizeInteger_width"},
+  {"FormatVideoHeight", MD "mFormat", MD "Format_mVideoSize", "ALRAFENSizeInteger_height"},
+  {"FormatFrameRate", MD "mFormat", MD "Format_mFramerate"}, {"FormatDuration", MD "mFormat", MD "Format_mDuration", "us"},
+  {"FormatTimeShiftedPart", MD "mFormat", MD "Format_mTimeshiftedPart", "us"}, {"MiscEncoder", MD "mMisc", MD "Misc_mEncoder"},
+  {"MiscSoftwareVersion", MD "mMisc", MD "Misc_mSoftwareVersion"}};
+static int compare(V v, const char *op, const char *value) { /* a negated op compares as its positive */
+  if (v.t == 'o') {
+    for (int j = 0; v.p && j < ((O *)v.p)->ni; j++)
+      if (compare(((O *)v.p)->it[j], op, value)) return 1;
+    return 0;
+  }
+  if (strstr(op, "Within")) {
+    for (int k = 0; k < 9; k++)
+      if (ends(value, periods[k])) return in_period(v.i, k);
+    return 0;
+  }
+  const char *s = str(v);
+  size_t n = strlen(s), m = strlen(value);
+  if (strstr(op, "Contain")) return strcasestr(s, value) != NULL;
+  if (strstr(op, "StartsWith")) return !strncasecmp(s, value, m);
+  if (strstr(op, "EndsWith")) return n >= m && !strcasecmp(s + n - m, value);
+  int eq = strstr(op, "Equal") && !strstr(op, "Than");
+  double x = v.t == 'd' ? v.d : (double)v.i, y = strtod(value, NULL);
+  int c = v.t == 's' ? (eq ? strcasecmp : strverscmp)(s, value) : (x > y) - (x < y);
+  return eq ? c == 0 : strstr(op, "LessOrEqual") ? c <= 0 : strstr(op, "GreaterOrEqual") ? c >= 0 : strstr(op, "Less") ? c < 0
+                     : strstr(op, "Greater") && c > 0;
+}
+static int filter_match(O *f, O *md, int depth) {
+  O *c = o_get(f, "composite").p, *at = o_get(f, "atomic").p;
+  if (c) {
+    int x = filter_match(o_get(c, "f1").p, md, depth), y = filter_match(o_get(c, "f2").p, md, depth);
+    return o_get(c, "EGAVSmartFolderCompositeFilter_mOperation").i ? x || y : x && y;
+  }
+  if (!at) return 0;
+  const char *target = str(o_get(at, "RENVIRELSmartFolderAtomicFilter_mTargetProperty"));
+  const char *op = str(o_get(at, "RENVIRELSmartFolderAtomicFilter_mOperation"));
+  const char *value = str(o_get(at, "RENVIRELSmartFolderAtomicFilter_mFilterValue"));
+  int neg = strstr(op, "DoesNot") || strstr(op, "NotWithin");
+  if (ends(target, "Recording")) return neg != folder_match(value, md, depth + 1);
+  for (size_t j = 0; j < sizeof targets / sizeof *targets; j++)
+    if (ends(target, targets[j][0])) {
+      V v = md_get(md, targets[j][1], targets[j][2]);
+      return neg != compare(targets[j][3] ? o_get(v.p, targets[j][3]) : v, op, value);
+    }
+  return 0;
+}
+static int folder_match(const char *id, O *md, int depth) { /* a folder that refers to itself matches nothing */
+  const char *text = id ? o_get(folders(), id).s : NULL;
+  if (!text || depth > 16) return 0;
+  O *f = parse(&text);
+  int m = filter_match(f, md, depth);
+  return o_free(f), m;
+}
+H(EGAVRecordingHelper_EvaluateSmartFolder) {
+  if (nulls(a, n)) return NONE;
+  O *r = sf_result(o_slot(folders(), a[1].s, 0) ? 0 : h_EGAVResult_ErrNotFound_get(a, 0).i);
+  o_set(r, "EGAVSmartFolderResult_mBool", I(folder_match(a[1].s, a[2].p, 0)));
+  return P(r);
+}
+/* Sorting: the date category a creation time falls in; by title (its first letter, "#" if not a letter) or by
+   game, the sorted categories of a list, kept on the sorting object, and a recording's index among them. */
+H(Sorting_GetSortCategoryDate) {
+  int64_t t = a[0].t == 'o' ? md_get(a[0].p, MD "mFile", MD "File_mCreationTimeUtc").i : a[0].i;
+  int k = 0;
+  while (k < 8 && !in_period(t, k)) k++;
+  return I(k);
+}
+static const char *sort_key(O *md, int game) {
+  static char letter[2];
+  const char *s = str(md_get(md, MD "mContent", game ? MD "Content_mGame" : MD "Content_mTitle"));
+  return game ? s : (letter[0] = isalpha((unsigned char)*s) ? toupper((unsigned char)*s) : '#', letter);
+}
+static int by_text(const void *x, const void *y) { return strcmp(((const V *)x)->s, ((const V *)y)->s); }
+static V sort_categories(V *a, int game) {
+  O *l = o_new();
+  for (int j = 0; a[1].p && j < ((O *)a[1].p)->ni; j++) {
+    V args[2] = {P(l), S(sort_key(((O *)a[1].p)->it[j].p, game))};
+    if (!l_op("Contains", args, 2).i) l_add(l, args[1]);
+  }
+  qsort(l->it, l->ni, sizeof(V), by_text);
+  return o_set(a[0].p, "categories", P(l)), P(l);
+}
+static V sort_category(V *a, int game) {
+  V args[2] = {P(o_get(a[0].p, "categories").p), S(sort_key(a[1].p, game))};
+  return args[0].p ? l_op("IndexOf", args, 2) : I(-1);
+}
+H(Sorting_GetSortCategoriesTitle) { return sort_categories(a, 0); }
+H(Sorting_GetSortCategoriesGame) { return sort_categories(a, 1); }
+H(Sorting_GetSortCategoryTitle) { return sort_category(a, 0); }
+H(Sorting_GetSortCategoryGame) { return sort_category(a, 1); }
 H(EGAVRecordingHelper_DeleteRecording) {
   if (nulls(a, n)) return NONE;
-  return P(remove(a[0].s) ? result(h_EGAVResult_ErrNotFound_get(a, 0).i, a[0].s) : result(0, ""));
+  return P(remove(a[0].s) ? result(h_EGAVResult_ErrNotFound_get(a, 0).i) : result(0));
 }
+
+/* The engine settings: kept as set; UpdateSettings merges others into a copy and tells whether any value changed. */
+#define ES "RENVIRELManager_EngineSettings" /* gen.py's key of GetEngineSettings */
+H(RENVIRELManager_SetEngineSettings) { return o_set(M(), ES, a[1]), P(result(0)); }
+H(RENVIRELManager_ResetEngineSettings) { return o_del(M(), ES), P(result(0)); }
+static int merge(O *to, O *from) { /* keeps the members of to in place: the program may hold them */
+  int changed = 0;
+  for (int j = 0; j < from->nf; j++) {
+    V *s = o_slot(to, from->f[j].k, 1), v = from->f[j].v;
+    if (s->t == 'o' && v.t == 'o' && s->p && v.p) changed |= merge(s->p, v.p);
+    else if (!v_eq(*s, v)) v_free(*s), *s = v_dup(v), changed = 1;
+  }
+  int same = to->ni == from->ni;
+  for (int j = 0; same && j < to->ni; j++) same = v_eq(to->it[j], from->it[j]);
+  if (!same) {
+    for (int j = 0; j < to->ni; j++) v_free(to->it[j]);
+    to->ni = 0, changed = 1;
+    for (int j = 0; j < from->ni; j++) l_add(to, from->it[j]);
+  }
+  return changed;
+}
+H(EGAVEngineSettings_UpdateSettings) {
+  return a[1].p ? I(merge(a[0].p, a[1].p)) : raise_arg(1, "EGAVEngineSettings const & is null", 0);
+}
+
+/* Times: timestamps and durations (a timestamp too) in microseconds. */
+static O *at(int64_t us) {
+  O *t = o_new();
+  return o_set(t, "us", I(us)), t;
+}
+static int64_t us(V *a) { return o_get(a[0].p, "us").i; }
+H(new_EGAVTimestamp) { return P(at(a[0].i)); }
+H(new_EGAVDuration) { return P(n == 1 && a[0].t == 'o' ? o_copy(a[0].p) : at(n ? a[0].i : 0)); }
+H(EGAVDuration_kUSecondsPerSecond_get) { return I(1000000); }
+H(EGAVDuration_OneMinute) { return P(at(60 * 1000000LL)); }
+H(EGAVDuration_OneHour) { return P(at(3600 * 1000000LL)); }
+H(EGAVTimestamp_ToUsec) { return I(us(a)); }
+H(EGAVTimestamp_ToMsec) { return I(us(a) / 1000); }
+H(EGAVTimestamp_ToSec) { return D(us(a) / 1e6); }
+H(EGAVTimestamp_IsNotEqual) { return I(us(a) != us(a + 1)); }
+H(EGAVDuration_ToStringSeconds) { return snprintf(buf, sizeof buf, "%.1f", us(a) / 1e6), S(buf); }
+
+/* Sizes keep their width and height. Encoder configurations: a copy, the bit rate in Mbit/s and bit/s, the height with the width by the aspect ratio,
+   and as a video format its size and frame rate. The bit-rate limits follow the format's pixel rate, between
+   MIN_BPP and MAX_BPP bits per pixel, with the quality (0 to 1) in between. */
+#define VEC "RENVIRELVideoEncoderConfiguration_"
+#define MIN_BPP 0.02
+#define MAX_BPP 0.2
+H(new_ALRAFENSizeInteger) {
+  O *size = o_new();
+  if (n == 2) o_set(size, "ALRAFENSizeInteger_width", a[0]), o_set(size, "ALRAFENSizeInteger_height", a[1]);
+  return P(size);
+}
+H(RENVIRELVideoEncoderConfiguration_Clone) { return P(o_copy(a[0].p)); }
+H(RENVIRELVideoEncoderConfiguration_SetBitRate) {
+  double max = o_get(a[0].p, VEC "mMaxBitRateBps").i / 1e6, mbps = a[2].i && max > 0 && a[1].d > max ? max : a[1].d;
+  return o_set(a[0].p, VEC "mBitRateInMpbs", D(mbps)), o_set(a[0].p, VEC "mBitRateBps", I(mbps * 1e6)), NONE;
+}
+H(RENVIRELVideoEncoderConfiguration_SetHeight) {
+  O *size = o_child(a[0].p, VEC "mSize"), *aspect = o_get(a[0].p, VEC "mAspectRatio").p;
+  int64_t w = o_get(aspect, "ALRAFENSizeInteger_width").i, h = o_get(aspect, "ALRAFENSizeInteger_height").i;
+  if (a[2].i && h) o_set(size, "ALRAFENSizeInteger_width", I(a[1].i * w / h));
+  return o_set(size, "ALRAFENSizeInteger_height", a[1]), NONE;
+}
+H(RENVIRELVideoEncoderConfiguration_GetAsVideoFormat) {
+  O *f = o_new();
+  o_set(f, "RENVIRELVideoFormat_Size", o_get(a[0].p, VEC "mSize")); /* gen.py's key of GetSize */
+  return o_set(f, "fps", o_get(a[0].p, VEC "mFrameRateFps")), P(f);
+}
+static double mbps(V format, double bpp) {
+  O *size = o_get(format.p, "RENVIRELVideoFormat_Size").p;
+  double pixels = (double)o_get(size, "ALRAFENSizeInteger_width").i * o_get(size, "ALRAFENSizeInteger_height").i;
+  return pixels * o_get(format.p, "fps").d * bpp / 1e6;
+}
+H(RENVIRELVideoEncoderBitRateLimits_GetMinRecordingBitRateMbps) { return D(mbps(a[1], MIN_BPP)); }
+H(RENVIRELVideoEncoderBitRateLimits_GetMaxRecordingBitRateMbps) { return D(mbps(a[1], MAX_BPP)); }
+H(RENVIRELVideoEncoderBitRateLimits_GetBitrateMpbsForQuality) { return D(mbps(a[1], MIN_BPP + a[2].d * (MAX_BPP - MIN_BPP))); }
+H(RENVIRELVideoEncoderBitRateLimits_GetDefaultRecordingQuality) { return D(0.5); }
