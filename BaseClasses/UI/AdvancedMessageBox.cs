@@ -11,9 +11,8 @@ namespace Obvoto.BaseClasses.UI
 {
     /// <summary>
     /// Message box with a window title, a headline and a message, shown in its own small window with
-    /// the given button texts (OK, and Cancel when a cancel text is given); the overload that hands a
-    /// check box state back adds the check box. Yes/No/Cancel goes through the Windows Forms message
-    /// box, whose buttons keep their own captions.
+    /// the given button texts (OK, or Yes and No, and Cancel when a cancel text is given); the
+    /// overload that hands a check box state back adds the check box.
     /// </summary>
     public static class AdvancedMessageBox
     {
@@ -24,7 +23,7 @@ namespace Obvoto.BaseClasses.UI
 
         public static DialogResult Show(string title, string headline, string message, string okText, string cancelText, MessageBoxIcon icon)
         {
-            return ShowWindow(title, headline, message, okText, cancelText, false, "", false, null, out _);
+            return ShowWindow(title, headline, message, okText, null, cancelText, false, "", false, null, out _);
         }
 
         public static DialogResult Show(string title, string headline, string message, string okText, string cancelText, MessageBoxIcon icon, bool showCheckBox)
@@ -42,7 +41,7 @@ namespace Obvoto.BaseClasses.UI
 
         public static DialogResult Show(string title, string headline, string message, string okText, string cancelText, MessageBoxIcon icon, bool showCheckBox, string checkBoxText, out bool checkBoxChecked, bool checkBoxCheckedAtStart)
         {
-            return ShowWindow(title, headline, message, okText, cancelText, showCheckBox, checkBoxText, checkBoxCheckedAtStart, null, out checkBoxChecked);
+            return ShowWindow(title, headline, message, okText, null, cancelText, showCheckBox, checkBoxText, checkBoxCheckedAtStart, null, out checkBoxChecked);
         }
 
         /// <summary>
@@ -50,26 +49,14 @@ namespace Obvoto.BaseClasses.UI
         /// </summary>
         public static DialogResult ShowYesNoCancel(string title, string headline, string message, string yesText, string noText, string cancelText, MessageBoxIcon icon)
         {
-            return ShowStandard(title, headline, message, string.IsNullOrEmpty(cancelText) ? MessageBoxButtons.YesNo : MessageBoxButtons.YesNoCancel, icon, null);
+            return ShowWindow(title, headline, message, yesText, noText, cancelText, false, "", false, null, out _);
         }
 
         /// <summary>
-        /// A help URL adds the message box's Help button, which opens it.
+        /// The check box text is a localization key. With a no text the first button gives Yes
+        /// instead of OK. Closing the window counts as Cancel.
         /// </summary>
-        internal static DialogResult ShowStandard(string title, string headline, string message, MessageBoxButtons buttons, MessageBoxIcon icon, string helpUrl)
-        {
-            string text = string.Join(Environment.NewLine + Environment.NewLine, new[] { headline, message }.Where(s => !string.IsNullOrEmpty(s)));
-            if (string.IsNullOrEmpty(helpUrl))
-            {
-                return System.Windows.Forms.MessageBox.Show(text, title, buttons, icon);
-            }
-            return System.Windows.Forms.MessageBox.Show(text, title, buttons, icon, MessageBoxDefaultButton.Button1, 0, helpUrl);
-        }
-
-        /// <summary>
-        /// The check box text is a localization key. Closing the window counts as Cancel.
-        /// </summary>
-        internal static DialogResult ShowWindow(string title, string headline, string message, string okText, string cancelText, bool showCheckBox, string checkBoxText, bool checkBoxCheckedAtStart, string helpUrl, out bool checkBoxChecked)
+        internal static DialogResult ShowWindow(string title, string headline, string message, string okText, string noText, string cancelText, bool showCheckBox, string checkBoxText, bool checkBoxCheckedAtStart, string helpUrl, out bool checkBoxChecked)
         {
             DialogResult result = DialogResult.Cancel;
             Window window = new Window
@@ -100,13 +87,13 @@ namespace Obvoto.BaseClasses.UI
                 panel.Children.Add(new TextBlock(link) { Margin = new Thickness(0, 12, 0, 0) });
             }
             StackPanel buttons = new StackPanel { Orientation = System.Windows.Controls.Orientation.Horizontal, HorizontalAlignment = System.Windows.HorizontalAlignment.Right, Margin = new Thickness(0, 16, 0, 0) };
-            foreach (var (text, buttonResult) in new[] { (okText, DialogResult.OK), (cancelText, DialogResult.Cancel) })
+            foreach (var (text, buttonResult) in new[] { (okText, noText == null ? DialogResult.OK : DialogResult.Yes), (noText, DialogResult.No), (cancelText, DialogResult.Cancel) })
             {
                 if (string.IsNullOrEmpty(text))
                 {
                     continue;
                 }
-                System.Windows.Controls.Button button = new System.Windows.Controls.Button { Content = text, MinWidth = 80, Margin = new Thickness(8, 0, 0, 0), IsDefault = buttonResult == DialogResult.OK, IsCancel = buttonResult == DialogResult.Cancel };
+                System.Windows.Controls.Button button = new System.Windows.Controls.Button { Content = text, MinWidth = 80, Margin = new Thickness(8, 0, 0, 0), IsDefault = buttonResult == DialogResult.OK || buttonResult == DialogResult.Yes, IsCancel = buttonResult == DialogResult.Cancel };
                 button.Click += (s, e) => { result = buttonResult; window.Close(); };
                 buttons.Children.Add(button);
             }

@@ -27,13 +27,13 @@ namespace Obvoto.BaseClasses.WPF
 
         public static DialogResult Show(string title, string headline, string message, string okText, string cancelText, MessageBoxIcon icon, bool showCheckBox, bool checkBoxChecked, Visibility helpVisibility, string helpUrl)
         {
-            return AdvancedMessageBox.ShowWindow(title, headline, message, okText, cancelText, false, "", false,
+            return AdvancedMessageBox.ShowWindow(title, headline, message, okText, null, cancelText, false, "", false,
                 helpVisibility == Visibility.Visible ? helpUrl : null, out _);
         }
 
         public static DialogResult Show(string title, string headline, string message, string okText, string cancelText, MessageBoxIcon icon, bool showCheckBox, string checkBoxText, out bool checkBoxChecked, bool checkBoxCheckedAtStart, Visibility helpVisibility, string helpUrl)
         {
-            return AdvancedMessageBox.ShowWindow(title, headline, message, okText, cancelText, showCheckBox, checkBoxText, checkBoxCheckedAtStart,
+            return AdvancedMessageBox.ShowWindow(title, headline, message, okText, null, cancelText, showCheckBox, checkBoxText, checkBoxCheckedAtStart,
                 helpVisibility == Visibility.Visible ? helpUrl : null, out checkBoxChecked);
         }
     }

@@ -1814,6 +1814,7 @@ namespace GameCapture.ViewModels
 		private void OnSelectedFilterChanged()
 		{
 			this.NotifyPropertyChanged(nameof(EmptyLibraryText));
+			this.NotifyPropertyChanged(nameof(CanDeleteSmartFolder));
 
 			FilterMetaData filterMetaData = GetSelectedFilter();
 

@@ -608,7 +608,8 @@ namespace GameCapture.ViewModels
         }
 
         /// <summary>
-        /// Whether the hidden settings are shown; set by the preferences when the source changes.
+        /// Whether the hidden settings are shown; set when the preferences open and by the
+        /// preferences when the source changes.
         /// </summary>
         private bool _cShowHiddenSettings;
         public bool ShowHiddenSettings

@@ -95,6 +95,15 @@ namespace GameCapture.Views.UserControls
 
         private void OnTitleLostFocus(object sender, RoutedEventArgs e) => ((sender as FrameworkElement)?.DataContext as RecordingMetaData)?.LostFocusCommand.Execute();
 
+        private void OnThumbnailLoaded(object sender, RoutedEventArgs e) => ((sender as FrameworkElement)?.DataContext as RecordingMetaData)?.UpdateThumbnailCommand.Execute(((FrameworkElement)sender).ActualWidth);
+
+        private void OnThumbnailMouseEnter(object sender, MouseEventArgs e) => ((sender as FrameworkElement)?.DataContext as RecordingMetaData)?.MouseEntersThumbnailCommand.Execute(((FrameworkElement)sender).ActualWidth);
+
+        private void OnThumbnailMouseLeave(object sender, MouseEventArgs e) => ((sender as FrameworkElement)?.DataContext as RecordingMetaData)?.MouseLeavesThumbnailCommand.Execute(null);
+
+        // On the button's release, after the tree item has selected itself on the press.
+        private void OnFilterMouseLeftButtonUp(object sender, MouseButtonEventArgs e) => ((sender as FrameworkElement)?.DataContext as FilterMetaData)?.MouseLeftClickCommand.Execute();
+
         private void OnGridViewClick(object sender, RoutedEventArgs e) => ((LibraryViewModel)DataContext).IsListView = false;
 
         private void OnListSelectionChanged(object sender, SelectionChangedEventArgs e) => (DataContext as LibraryViewModel)?.ListViewSelectionChangedCommand.Execute(new System.Collections.ObjectModel.ObservableCollection<object>(((System.Windows.Controls.ListBox)sender).SelectedItems.Cast<object>()));

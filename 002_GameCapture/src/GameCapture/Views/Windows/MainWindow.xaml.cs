@@ -187,6 +187,7 @@ namespace GameCapture.Views.Windows
 
             // check if CTRL button is down - if so, show hidden settings
             model.PreferencesViewModel.ShowHiddenSettings = ((System.Windows.Input.Keyboard.Modifiers & System.Windows.Input.ModifierKeys.Control) == System.Windows.Input.ModifierKeys.Control);
+            model.ShowHiddenSettings = model.PreferencesViewModel.ShowHiddenSettings;
 
             model.PreferencesViewModel.ReloadEncoders = true;
 
