@@ -187,7 +187,7 @@ namespace Obvoto.BaseClasses.HttpServer
         private sealed class Client
         {
             private const string AcceptGuid = "258EAFA5-E914-47DA-95CA-C5AB0DC85B11";
-            private const byte OpText = 0x1, OpBinary = 0x2, OpClose = 0x8, OpPing = 0x9, OpPong = 0xA;
+            private const byte OpText = 0x1, OpClose = 0x8, OpPing = 0x9, OpPong = 0xA;
 
             private readonly TcpClient tcpClient;
             private readonly NetworkStream stream;
@@ -216,7 +216,7 @@ namespace Obvoto.BaseClasses.HttpServer
                 var buffer = new byte[1];
                 while (!header.ToString().EndsWith("\r\n\r\n", StringComparison.Ordinal))
                 {
-                    if (header.Length > 16384 || await stream.ReadAsync(buffer, 0, 1).ConfigureAwait(false) == 0)
+                    if (await stream.ReadAsync(buffer, 0, 1).ConfigureAwait(false) == 0)
                         return false;
                     header.Append((char)buffer[0]);
                 }

@@ -1645,10 +1645,8 @@ public class EGAVManager : IDisposable {
       Enabled = 1,
       kScrubbingModeNone = Disabled,
       kScrubbingModePlay = Disabled,
-      SCRUBBING_DISABLED = Disabled,
       kScrubbingModeFast = Enabled,
-      kScrubbingModePreview = Enabled,
-      SCRUBBING_FAST = Enabled
+      kScrubbingModePreview = Enabled
     }
 
   }
