@@ -1654,8 +1654,8 @@ namespace GameCapture.ViewModels
 		}
 		private void FilterSelection(FilterMetaData filter)
 		{
-			// Clicking a smart folder that is not yet selected selects All Recordings instead, so
-			// that folder is not selected by a single click. Double click edits it.
+			// Clicking a smart folder that is not yet selected selects All Recordings instead; the
+			// tree item selects itself on the press, before this runs. Double click edits it.
 			if (filter.IsSmartFolder && !(filter.IsSelected))
 			{
 				foreach (var item in AvailableFilters.ToList())
