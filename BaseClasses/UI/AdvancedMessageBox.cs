@@ -1,5 +1,4 @@
 using Obvoto.BaseClasses.Localization;
-using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows;
