@@ -216,10 +216,11 @@ namespace GameCapture.Models
         }
 
         /// <summary>
-        /// The largest video the encoder is configured for, in lines: its caller compares it with
-        /// format heights.
+        /// The largest video the encoder takes, in lines: its caller compares it with format
+        /// heights. The engine settings hold no such limit, only the chosen recording size, which
+        /// must not cap the list it is chosen from; so there is none.
         /// </summary>
-        public int MaxVideoWidth => settings.mVideoEncoderSettings.mSize.height;
+        public int MaxVideoWidth => int.MaxValue;
 
         public int MaxVideoFrameRate => (int)Math.Round(settings.mVideoEncoderSettings.mFrameRateFps);
 

@@ -293,6 +293,7 @@ namespace GameCapture.ViewModels
                 }
             }
             NotifyPropertyChanged("AvailableMultiViewModes");
+            NotifyPropertyChanged("HasMultiviewOptions");
         }
 
         private void ViewModel_OnMultiViewInputsChanged(object sender, EventArgs e)

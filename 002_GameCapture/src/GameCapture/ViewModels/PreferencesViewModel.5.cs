@@ -404,6 +404,9 @@ namespace GameCapture.ViewModels
 
             RecordingFolder = App.EngineSettings.RecordingFolder;
             ScreenshotFolder = App.EngineSettings.ScreenshotFolder;
+            RecordingQuality = App.EngineSettings.RecordingQuality;
+            EnableFlashbackRecording = App.EngineSettings.EnableFlashbackRecording;
+            FlashbackDurationSeconds = App.EngineSettings.FlashbackRecordingDuration.ToSec();
 
             // The checkbox is on only for the exact pair of 1080 lines at 30 fps; any other stored
             // combination shows it off.
@@ -479,6 +482,8 @@ namespace GameCapture.ViewModels
                     return;
                 }
                 EGAVEngineSettings settings = App.EngineSettings.Settings;
+                // The output format carries no preset: it keeps the one ApplyEngineSettings_Recording stored.
+                SelectedEncoder.OutputFormat.mQualityPreset = settings.mVideoEncoderSettings.mQualityPreset;
                 settings.mVideoEncoderSettings = SelectedEncoder.OutputFormat;
                 App.EngineSettings.Settings = settings;
             });

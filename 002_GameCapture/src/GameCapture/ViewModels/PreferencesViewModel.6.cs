@@ -786,9 +786,10 @@ namespace GameCapture.ViewModels
 		{
 			ActionHelper.ExecuteAsync(delegate ()
 			{
+				// Picture goes first: its setters reach the device only while isBusy is clear.
+				this.RevertSettings_Picture();
 				this.isBusy = true;
 				this.RevertSettings_Device();
-				this.RevertSettings_Picture();
 				// Engine settings are fetched once, changed by each section through ref, and
 				// written back once.
 				EGAVEngineSettings settings = App.EngineSettings.Settings;
@@ -812,10 +813,11 @@ namespace GameCapture.ViewModels
 		{
 			ActionHelper.ExecuteAsync(delegate ()
 			{
-				this.isBusy = true;
-				// Device and picture are reset before the engine settings reset.
-				this.ResetSettings_Device();
+				// Device and picture are reset before the engine settings reset; picture first, as
+				// its setters reach the device only while isBusy is clear.
 				this.ResetSettings_Picture();
+				this.isBusy = true;
+				this.ResetSettings_Device();
 				App.EngineSettings.Reset();
 				this.ResetSettings_General();
 				this.ResetSettings_Recording();

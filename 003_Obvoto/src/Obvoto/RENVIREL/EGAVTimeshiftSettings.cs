@@ -86,9 +86,9 @@ public class EGAVTimeshiftSettings : IDisposable {
   public enum StartMode {
     kEGAVTimeshiftStartOff,
     kEGAVTimeshiftStartManually,
-    kEGAVTimeshiftStartPreload,
     Off = kEGAVTimeshiftStartOff,
-    Preload = kEGAVTimeshiftStartPreload
+    // The program's "on": the preferences write kEGAVTimeshiftStartManually, EngineSettings reads Preload.
+    Preload = kEGAVTimeshiftStartManually
   }
 
   public EGAVTimeshiftSettings() : this(TorraRiaPINVOKE.new_EGAVTimeshiftSettings(), true) {

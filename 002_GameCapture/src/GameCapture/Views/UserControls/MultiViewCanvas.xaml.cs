@@ -18,7 +18,7 @@ namespace GameCapture.Views.UserControls
     {
         /// <summary>
         /// One preview per input; index i shows input slot i and binds its selector to
-        /// SelectedMultiViewInputs[i + 1]. The list is filled by a queued dispatcher callback, so
+        /// SelectedInputView(i + 1). The list is filled by a queued dispatcher callback, so
         /// it is still empty straight after Init returns.
         /// </summary>
         private List<MultiView> inputPreviews = new List<MultiView>();
@@ -108,8 +108,8 @@ namespace GameCapture.Views.UserControls
                     for (int i = 0; i < viewModel.MaxInputs; i++)
                     {
                         inputPreviews.Add(new MultiView());
-                        // Slot i binds to index i + 1 of SelectedMultiViewInputs.
-                        inputPreviews.Last().cbInputs.SetBinding(Selector.SelectedItemProperty, new Binding($"SelectedMultiViewInputs[{i + 1}]"));
+                        // Slot i binds to SelectedInputView(i + 1), an item of AvailableInputs.
+                        inputPreviews.Last().cbInputs.SetBinding(Selector.SelectedItemProperty, new Binding($"SelectedInputView{i + 1}"));
                         MainGrid.Children.Add(inputPreviews.Last());
                         Grid.SetRow(inputPreviews.Last(), 1);
                     }

@@ -189,6 +189,8 @@ namespace GameCapture.Views.Windows
             model.PreferencesViewModel.ShowHiddenSettings = ((System.Windows.Input.Keyboard.Modifiers & System.Windows.Input.ModifierKeys.Control) == System.Windows.Input.ModifierKeys.Control);
 
             model.PreferencesViewModel.ReloadEncoders = true;
+            // The view model is reused: a "Save and close" of an earlier opening must not skip the unsaved-changes prompt.
+            model.PreferencesViewModel.SaveSettings = false;
 
             try {
                 PreferencesWindow _preferencesWindow = new PreferencesWindow() { DataContext = model.PreferencesViewModel, Owner = this };
