@@ -813,8 +813,8 @@ namespace GameCapture.ViewModels
 		{
 			ActionHelper.ExecuteAsync(delegate ()
 			{
-				// Device and picture are reset before the engine settings reset; picture first, as
-				// its setters reach the device only while isBusy is clear.
+				// Device and picture are reset before the engine settings reset.
+				// Picture goes first: its setters reach the device only while isBusy is clear.
 				this.ResetSettings_Picture();
 				this.isBusy = true;
 				this.ResetSettings_Device();
