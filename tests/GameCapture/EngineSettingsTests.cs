@@ -27,5 +27,25 @@ namespace Tests.GameCapture
             Assert.Equal("/tmp/recordings", settings.RecordingFolder);
             Assert.Equal(1.5, settings.FlashbackRecordingDuration.ToSec() / EGAVDuration.OneMinute().ToSec());
         }
+
+        // As the preferences' save writes the recording page (ApplyEngineSettings_Recording) and
+        // its opening reads it back (InitializeUI_Recording, the resolution list's cap).
+        [Fact]
+        public void FlashbackTurnedOnByThePreferencesReadsBackOnAndTheChosenSizeCapsNoList()
+        {
+            EGAVEngineSettings edited = new EngineSettings().Settings;
+            edited.mTimeshiftSettings.mStartMode = EGAVTimeshiftSettings.StartMode.kEGAVTimeshiftStartManually;
+            edited.mRecordingSettings.mRecordingQuality = 0.25;
+            edited.mVideoEncoderSettings.mSize.height = 720;
+
+            EGAVEngineSettings current = Api.Instance.Engine.GetEngineSettings();
+            current.UpdateSettings(edited);
+            Api.Instance.Engine.SetEngineSettings(current, false);
+
+            var settings = new EngineSettings();
+            Assert.True(settings.EnableFlashbackRecording);
+            Assert.Equal(0.25, settings.RecordingQuality);
+            Assert.True(settings.MaxVideoWidth >= 2160);
+        }
     }
 }
