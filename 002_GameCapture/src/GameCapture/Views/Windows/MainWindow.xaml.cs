@@ -190,6 +190,8 @@ namespace GameCapture.Views.Windows
             model.ShowHiddenSettings = model.PreferencesViewModel.ShowHiddenSettings;
 
             model.PreferencesViewModel.ReloadEncoders = true;
+            // The view model is reused: a "Save and close" of an earlier opening must not skip the unsaved-changes prompt.
+            model.PreferencesViewModel.SaveSettings = false;
 
             try {
                 PreferencesWindow _preferencesWindow = new PreferencesWindow() { DataContext = model.PreferencesViewModel, Owner = this };
