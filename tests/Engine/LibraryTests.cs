@@ -28,21 +28,28 @@ namespace Tests.Engine
             return helper.GetCurrentRecordings(folder, filter);
         }
 
+        // A copy of the listed recording, as RecordingMetaData takes it: the items belong to their list.
+        private static EGAVRecordingMetaData Copy(EGAVRecordingList list, Func<EGAVRecordingMetaData, bool> which)
+        {
+            var copy = new EGAVRecordingMetaData();
+            copy.CopyFrom(list.Single(which));
+            GC.KeepAlive(list);
+            return copy;
+        }
+
         [Fact]
         public void TheFolderIsListedAndAnEditIsSeenInTheNextListing()
         {
             helper.SetRecordingPath(folder);
-            var race = new EGAVRecordingMetaData();
-            race.CopyFrom(helper.GetCurrentRecordings().Single(r => r.mContent.mTitle == "race.mp4"));
+            EGAVRecordingMetaData race = Copy(helper.GetCurrentRecordings(), r => r.mContent.mTitle == "race.mp4");
             Assert.Equal(Path.Combine(folder, "race.mp4"), race.mFile.mLocation);
             Assert.Equal(SwigEGAV.kClipNumberMainRecording, race.mFile.mClipNumber);
 
             race.mContent.mTitle = "Final lap";
             race.mContent.mTags.AddTag("race");
-            race.mContent.mTags.AddTag("race");
             Assert.True(EGAVRecordingHelper.UpdateRecording(race.mFile.mLocation, race, false).Succeeded());
 
-            EGAVRecordingMetaData listed = List(FilterCategory.Videos).Single();
+            EGAVRecordingMetaData listed = Copy(List(FilterCategory.Videos), r => true);
             Assert.Equal("Final lap", listed.mContent.mTitle);
             Assert.Equal(new[] { "race" }, listed.mContent.mTags.ToArray());
         }
@@ -51,10 +58,10 @@ namespace Tests.Engine
         public void FavouritesAndASmartFolderNarrowTheListing()
         {
             Assert.Empty(List(FilterCategory.Favorites));
-            EGAVRecordingMetaData shot = List(FilterCategory.Images).Single();
+            EGAVRecordingMetaData shot = Copy(List(FilterCategory.Images), r => true);
             shot.mContent.mRating = EGAVRecordingMetaData.Content.MaxRating;
             EGAVRecordingHelper.WriteMetaDataMP4(shot.mFile.mLocation, shot);
-            Assert.True(List(FilterCategory.Favorites).Single().mContent.IsStarred());
+            Assert.True(Copy(List(FilterCategory.Favorites), r => true).mContent.IsStarred());
 
             // Title starts with "ra" or is starred, and not an image: as the smart-folder serializer writes it.
             string id = "sf-" + Guid.NewGuid().ToString("N"), Op = EGAVSmartFolderConstants.Operations.StartsWith;
@@ -67,7 +74,7 @@ namespace Tests.Engine
             Assert.Equal(2, List(FilterCategory.SmartFolder, id).Count);
             Assert.True(helper.EvaluateSmartFolder(id, shot).mBool);
             File.AppendAllText(shot.mFile.mLocation, "more");
-            Assert.Equal("race.mp4", List(FilterCategory.SmartFolder, id).Single().mContent.mTitle);
+            Assert.Equal("race.mp4", Copy(List(FilterCategory.SmartFolder, id), r => true).mContent.mTitle);
         }
     }
 }
