@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using Obvoto.BaseClasses.AutoUpdate;
@@ -10,23 +8,13 @@ using Xunit;
 namespace Tests.BaseClasses
 {
     /// <summary>
-    /// The AppDomain that the update checks run in: its configuration file sets the appSetting
-    /// AutoUpdateServer to a free port of this machine, as a try of the program does.
+    /// The AppDomain that the update checks run in: the appSetting AutoUpdateServer names a free port
+    /// of this machine, as a try of the program does.
     /// </summary>
-    public sealed class UpdateDomain : IDisposable
+    public sealed class UpdateDomain : ConfiguredDomain
     {
-        public readonly int Port;
-        private readonly string config = Path.GetTempFileName();
-        private readonly AppDomain domain;
-
-        public UpdateDomain()
+        public UpdateDomain() : base("AutoUpdateServer", "127.0.0.1:{0}")
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            Port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            File.WriteAllText(config, "<configuration><appSettings><add key=\"AutoUpdateServer\" value=\"127.0.0.1:" + Port + "\" /></appSettings></configuration>");
-            domain = AppDomain.CreateDomain("update", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
         }
 
         /// <summary>
@@ -36,8 +24,8 @@ namespace Tests.BaseClasses
         /// </summary>
         public string Check(bool silent)
         {
-            domain.SetData("silent", silent);
-            domain.DoCallBack(() =>
+            Domain.SetData("silent", silent);
+            Domain.DoCallBack(() =>
             {
                 string skipped = "2.0.6";
                 bool unreachable = false;
@@ -45,13 +33,7 @@ namespace Tests.BaseClasses
                     ref skipped, (bool)AppDomain.CurrentDomain.GetData("silent"), true, false, false, false, ref unreachable, null);
                 AppDomain.CurrentDomain.SetData("result", result + " " + unreachable + " " + skipped);
             });
-            return (string)domain.GetData("result");
-        }
-
-        public void Dispose()
-        {
-            AppDomain.Unload(domain);
-            File.Delete(config);
+            return (string)Domain.GetData("result");
         }
     }
 

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using CSharpBridgeLibrary.Common;
 using Obvoto.BaseClasses;
@@ -12,23 +10,13 @@ using BridgeLibrary = CSharpBridgeLibrary.CSharpBridgeLibrary;
 namespace Tests.Bridge
 {
     /// <summary>
-    /// The AppDomain that the report calls run in: its configuration file sets the appSetting
-    /// SystemInfoReportServer to a free port of this machine, as a host program's .config does.
+    /// The AppDomain that the report calls run in: the appSetting SystemInfoReportServer names a free
+    /// port of this machine, as a host program's .config does.
     /// </summary>
-    public sealed class ReportDomain : IDisposable
+    public sealed class ReportDomain : ConfiguredDomain
     {
-        public readonly string Url;
-        private readonly string config = Path.GetTempFileName();
-        private readonly AppDomain domain;
-
-        public ReportDomain()
+        public ReportDomain() : base("SystemInfoReportServer", "http://127.0.0.1:{0}/")
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            Url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/";
-            listener.Stop();
-            File.WriteAllText(config, "<configuration><appSettings><add key=\"SystemInfoReportServer\" value=\"" + Url + "\" /></appSettings></configuration>");
-            domain = AppDomain.CreateDomain("report", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
         }
 
         /// <summary>
@@ -36,17 +24,11 @@ namespace Tests.Bridge
         /// </summary>
         public void Run(string client, CrossAppDomainDelegate body)
         {
-            domain.SetData("client", client);
-            domain.DoCallBack(body);
+            Domain.SetData("client", client);
+            Domain.DoCallBack(body);
         }
 
         public static string Client => (string)AppDomain.CurrentDomain.GetData("client");
-
-        public void Dispose()
-        {
-            AppDomain.Unload(domain);
-            File.Delete(config);
-        }
     }
 
     /// <summary>
@@ -97,7 +79,7 @@ namespace Tests.Bridge
         [Fact]
         public void HostReportIsSentOnceWithinTheInterval()
         {
-            using (ReportServer.ReportServer server = new ReportServer.ReportServer(domain.Url))
+            using (ReportServer.ReportServer server = new ReportServer.ReportServer(domain.Address))
             {
                 domain.Run(client, HostReportsTwice);
                 for (int i = 0; i < 100 && ReportsOf(server) == 0; i++)
@@ -113,7 +95,7 @@ namespace Tests.Bridge
         [Fact]
         public void ReportIsSentAgainOnceTheIntervalHasPassed()
         {
-            using (ReportServer.ReportServer server = new ReportServer.ReportServer(domain.Url))
+            using (ReportServer.ReportServer server = new ReportServer.ReportServer(domain.Address))
             {
                 domain.Run(client, ReportEveryTime);
                 domain.Run(client, ReportEveryTime);
@@ -125,7 +107,7 @@ namespace Tests.Bridge
         public void FailedReportIsTriedAgainOnTheNextCall()
         {
             domain.Run(client, ReportOnceADay);
-            using (ReportServer.ReportServer server = new ReportServer.ReportServer(domain.Url))
+            using (ReportServer.ReportServer server = new ReportServer.ReportServer(domain.Address))
             {
                 domain.Run(client, ReportOnceADay);
                 Assert.Equal(1, ReportsOf(server));
