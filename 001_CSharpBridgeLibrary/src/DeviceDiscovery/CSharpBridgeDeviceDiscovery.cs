@@ -73,7 +73,7 @@ namespace CSharpBridgeLibrary.DeviceDiscovery
 
                 // Each pass is one scan: the current list is emptied, refilled by the watcher,
                 // then compared with the previous pass by ID.
-                while (thread.IsAlive)
+                while (thread == Thread.CurrentThread)
                 {
                     // save current devices
                     List<CSharpBridgeDeviceDescription> originalDevices = new List<CSharpBridgeDeviceDescription>(devices);
@@ -138,7 +138,7 @@ namespace CSharpBridgeLibrary.DeviceDiscovery
                     }
                 }
 
-                // Reached only if the loop ends; Stop aborts the thread instead.
+                // Reached once Stop has let go of the thread.
                 completedEvent.Close();
                 completedEvent.Dispose();
                 completedEvent = null;
@@ -149,8 +149,8 @@ namespace CSharpBridgeLibrary.DeviceDiscovery
         }
 
         /// <summary>
-        /// Wakes the scan thread, stops the watcher, then ends the thread and empties the list, so
-        /// the next Start begins with no known devices.
+        /// Wakes the scan thread, lets it end its pass and waits for it, then stops the watcher and
+        /// empties the list, so the next Start begins with no known devices.
         /// </summary>
         public void Stop()
         {
@@ -159,13 +159,14 @@ namespace CSharpBridgeLibrary.DeviceDiscovery
                 completedEvent.Set();
             }
 
-            StopDeviceDiscovery();
-
             if (thread != null)
             {
-                thread.Abort();
+                Thread scanThread = thread;
                 thread = null;
+                scanThread.Join();
             }
+
+            StopDeviceDiscovery();
 
             lock (devices)
             {
