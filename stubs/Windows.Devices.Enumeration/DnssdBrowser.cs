@@ -61,7 +61,7 @@ namespace Windows.Devices.Enumeration
                     // found as well.
                     mdns = new MulticastService(nics => NetworkInterface.GetAllNetworkInterfaces().Where(nic => nic.OperationalStatus == OperationalStatus.Up || nic.NetworkInterfaceType == NetworkInterfaceType.Loopback));
                     serviceDiscovery = new ServiceDiscovery(mdns);
-                    serviceDiscovery.ServiceInstanceDiscovered += (sender, e) => OnInstance(e.ServiceInstanceName.ToString(), e.Message);
+                    serviceDiscovery.ServiceInstanceDiscovered += (sender, e) => OnInstance(e.ServiceInstanceName, e.Message);
                     serviceDiscovery.ServiceInstanceShutdown += (sender, e) => Remove(e.ServiceInstanceName.ToString());
                     mdns.AnswerReceived += (sender, e) => Harvest(e.Message);
                     mdns.NetworkInterfaceDiscovered += (sender, e) => QueryAll();
@@ -85,8 +85,9 @@ namespace Windows.Devices.Enumeration
             }
         }
 
-        private static void OnInstance(string name, Message message)
+        private static void OnInstance(DomainName instanceName, Message message)
         {
+            string name = instanceName.ToString();
             bool ask;
             lock (gate)
             {
@@ -98,7 +99,9 @@ namespace Windows.Devices.Enumeration
                 DnssdInstance instance;
                 if (!instances.TryGetValue(name, out instance))
                 {
-                    instance = new DnssdInstance { FullName = name, Service = service, Label = name.Substring(0, name.Length - service.Length - ".local".Length - 1) };
+                    // Kept under the presentation form ("Cam\032One...") that Harvest meets as the records'
+                    // owner; the id and the name are made of the labels as text ("Cam One").
+                    instance = new DnssdInstance { FullName = string.Join(".", instanceName.Labels), Service = service, Label = instanceName.Labels[0] };
                     instances[name] = instance;
                 }
                 instance.LastSeen = DateTime.UtcNow;

@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
+using System.Threading;
 using CSharpBridgeLibrary.DeviceDiscovery;
 using Makaretu.Dns;
 using Xunit;
@@ -24,22 +25,24 @@ namespace Tests.Bridge
     {
         /// <summary>
         /// A service announced on the loopback interface only (so nothing leaves this machine) is found
-        /// through the library as the host gets it: one DeviceAdded with ip:port and the deviceid TXT value,
-        /// and one DeviceRemoved after its goodbye. Needs some interface besides loopback to be up (Makaretu
+        /// through the library as the host gets it: one DeviceAdded with its name as text, ip:port and the
+        /// deviceid TXT value, one DeviceRemoved after its goodbye, and Stop returns with the scan thread
+        /// (that raised the events) ended. Needs some interface besides loopback to be up (Makaretu
         /// opens its sockets only then), with or without multicast.
         /// </summary>
         [Fact]
         public void AnnouncedServiceIsAddedOnceAndRemovedAfterGoodbye()
         {
-            string instance = "unit-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string instance = "unit " + Guid.NewGuid().ToString("N").Substring(0, 8);
             string id = instance + "._bridgetest._tcp.local";
             BlockingCollection<string> added = new BlockingCollection<string>();
             BlockingCollection<string> removed = new BlockingCollection<string>();
+            Thread scanThread = null;
 
             ICSharpBridgeDeviceDiscovery discovery;
             BridgeLibrary.CreateDeviceDiscovery(out discovery);
             CSharpBridgeDeviceDiscovery events = (CSharpBridgeDeviceDiscovery)discovery;
-            events.DeviceAdded += (deviceId, name, ipAddress, deviceID) => { if (deviceId == id) added.Add(name + " " + ipAddress + " " + deviceID); };
+            events.DeviceAdded += (deviceId, name, ipAddress, deviceID) => { if (deviceId == id) { scanThread = Thread.CurrentThread; added.Add(name + " " + ipAddress + " " + deviceID); } };
             events.DeviceRemoved += deviceId => { if (deviceId == id) removed.Add(deviceId); };
 
             using (MulticastService mdns = new MulticastService(nics => NetworkInterface.GetAllNetworkInterfaces().Where(nic => nic.NetworkInterfaceType == NetworkInterfaceType.Loopback)))
@@ -64,6 +67,7 @@ namespace Tests.Bridge
                 {
                     discovery.Stop();
                 }
+                Assert.False(scanThread.IsAlive, "scan thread still running after Stop");
             }
         }
     }
