@@ -35,7 +35,7 @@ namespace Obvoto.BaseClasses.AutoUpdate
         /// unless the check is manual): the user may open its download page or skip it, and either
         /// choice is written to skippedVersion. Returns true only when the user opened the download
         /// page, as the program then closes so that the update can be installed; when the server does
-        /// not answer, updateServerUnreachable is set instead. The owner is the window that the messages
+        /// not answer, updateServerUnreachable is set instead, unless silent. The owner is the window that the messages
         /// belong to (or null); it is an object so that the check runs where WPF does not load.
         /// </summary>
         public bool CheckForUpdates(string server, string server2, string productName, Bitmap icon, string currentVersion, ref string skippedVersion,
@@ -50,7 +50,7 @@ namespace Obvoto.BaseClasses.AutoUpdate
             }
             catch (WebException)
             {
-                updateServerUnreachable = true;
+                updateServerUnreachable = !silent;
                 return false;
             }
             catch (Exception exception) when (exception is System.Xml.XmlException || exception is FormatException)

@@ -89,6 +89,7 @@ namespace Tests.BaseClasses
         public void UnreachableServerIsReportedWithoutClosingTheProgram()
         {
             Assert.Equal("False True 2.0.6", domain.Check(false));
+            Assert.Equal("False False 2.0.6", domain.Check(true));
         }
     }
 }

@@ -60,6 +60,7 @@ namespace Tests.Engine
             Assert.Empty(List(FilterCategory.Favorites));
             EGAVRecordingMetaData shot = Copy(List(FilterCategory.Images), r => true);
             shot.mContent.mRating = EGAVRecordingMetaData.Content.MaxRating;
+            shot.mContent.mGame = "Foo";
             EGAVRecordingHelper.WriteMetaDataMP4(shot.mFile.mLocation, shot);
             Assert.True(Copy(List(FilterCategory.Favorites), r => true).mContent.IsStarred());
 
@@ -75,6 +76,12 @@ namespace Tests.Engine
             Assert.True(helper.EvaluateSmartFolder(id, shot).mBool);
             File.AppendAllText(shot.mFile.mLocation, "more");
             Assert.Equal("race.mp4", Copy(List(FilterCategory.SmartFolder, id), r => true).mContent.mTitle);
+
+            // A recording without a game is not in "game equals Foo"; the one with game Foo is.
+            string game = "sf-" + Guid.NewGuid().ToString("N");
+            helper.SubmitSmartFolder(game, "(" + EGAVSmartFolderConstants.TargetProperties.ContentGame + " "
+                + EGAVSmartFolderConstants.Operations.Equals + " \"Foo\")");
+            Assert.Equal("shot.png", Copy(List(FilterCategory.SmartFolder, game), r => true).mContent.mTitle);
         }
     }
 }

@@ -210,8 +210,8 @@ namespace GameCapture.Views.UserControls
                     "",
                     MessageBoxIcon.Exclamation);
 
-                // The Yes result belongs to the "restart now" button, the second button text.
-                if (DialogResult.Yes == result)
+                // The No result belongs to the "restart now" button, the second button text.
+                if (DialogResult.No == result)
                 {
                     // The restart helper is launched before shutdown, because once Shutdown runs
                     // nothing further in this handler is reached.
