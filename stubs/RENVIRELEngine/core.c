@@ -561,16 +561,16 @@ static int in_period(int64_t t, int k) {
   if (k == 8) from.tm_year = 0, to = *localtime(&now), to.tm_year -= 2;
   return t >= mktime(&from) && t < mktime(&to);
 }
-static const char *targets[][5] = { /* the fifth column marks text: a missing value compares as empty text, not as 0 */
-  {"ContentTitle", MD "mContent", MD "Content_mTitle", NULL, "text"}, {"ContentGame", MD "mContent", MD "Content_mGame", NULL, "text"},
-  {"ContentTags", MD "mContent", MD "Content_mTags", NULL, "text"}, {"ContentRating", MD "mContent", MD "Content_mRating"},
+static const char *targets[][5] = { /* the fifth column: the text a missing value compares as (numbers: 0) */
+  {"ContentTitle", MD "mContent", MD "Content_mTitle", NULL, ""}, {"ContentGame", MD "mContent", MD "Content_mGame", NULL, ""},
+  {"ContentTags", MD "mContent", MD "Content_mTags", NULL, ""}, {"ContentRating", MD "mContent", MD "Content_mRating"},
   {"FileSize", MD "mFile", MD "File_mFileSizeBytes"}, {"FileDate", MD "mFile", MD "File_mCreationTimeUtc"},
   {"FormatVideoWidth", MD "mFormat", MD "Format_mVideoSize", "ALRAFENSizeInteger_width"},
   {"FormatVideoHeight", MD "mFormat", MD "Format_mVideoSize", "ALRAFENSizeInteger_height"},
   {"FormatFrameRate", MD "mFormat", MD "Format_mFramerate"}, {"FormatDuration", MD "mFormat", MD "Format_mDuration", "us"},
   {"FormatTimeShiftedPart", MD "mFormat", MD "Format_mTimeshiftedPart", "us"},
-  {"FormatNeedsToneMapping", MD "mFormat", MD "Format_mNeedsToneMapping", NULL, "text"}, /* nothing is decoded: never set */
-  {"MiscEncoder", MD "mMisc", MD "Misc_mEncoder", NULL, "text"}, {"MiscSoftwareVersion", MD "mMisc", MD "Misc_mSoftwareVersion", NULL, "text"}};
+  {"FormatNeedsToneMapping", MD "mFormat", MD "Format_mNeedsToneMapping", NULL, SFC "False"}, /* nothing is decoded: never set */
+  {"MiscEncoder", MD "mMisc", MD "Misc_mEncoder", NULL, ""}, {"MiscSoftwareVersion", MD "mMisc", MD "Misc_mSoftwareVersion", NULL, ""}};
 static int compare(V v, const char *op, const char *value) { /* a negated op compares as its positive */
   if (v.t == 'o') {
     for (int j = 0; v.p && j < ((O *)v.p)->ni; j++)
@@ -608,7 +608,7 @@ static int filter_match(O *f, O *md, int depth) {
   for (size_t j = 0; j < sizeof targets / sizeof *targets; j++)
     if (ends(target, targets[j][0])) {
       V v = md_get(md, targets[j][1], targets[j][2]);
-      if (!v.t && targets[j][4]) v.t = 's';
+      if (!v.t && targets[j][4]) v.t = 's', v.s = (char *)targets[j][4];
       return neg != compare(targets[j][3] ? o_get(v.p, targets[j][3]) : v, op, value);
     }
   return 0;

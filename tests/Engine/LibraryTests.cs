@@ -82,6 +82,12 @@ namespace Tests.Engine
             helper.SubmitSmartFolder(game, "(" + EGAVSmartFolderConstants.TargetProperties.ContentGame + " "
                 + EGAVSmartFolderConstants.Operations.Equals + " \"Foo\")");
             Assert.Equal("shot.png", Copy(List(FilterCategory.SmartFolder, game), r => true).mContent.mTitle);
+
+            // "Needs tone mapping" unchecked holds every recording: none here needs it.
+            string tone = "sf-" + Guid.NewGuid().ToString("N");
+            helper.SubmitSmartFolder(tone, "(" + EGAVSmartFolderConstants.TargetProperties.FormatNeedsToneMapping + " "
+                + EGAVSmartFolderConstants.Operations.Equals + " \"" + EGAVSmartFolderConstants.False + "\")");
+            Assert.Equal(2, List(FilterCategory.SmartFolder, tone).Count);
         }
     }
 }
