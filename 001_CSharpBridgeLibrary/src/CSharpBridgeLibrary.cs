@@ -37,6 +37,10 @@ namespace CSharpBridgeLibrary
                     // requesting assembly's folder.
                     string name = (args.Name.Contains(",")) ? args.Name.Substring(0, args.Name.IndexOf(',')) : args.Name;
                     name += ".dll";
+                    if (args.RequestingAssembly == null)
+                    {
+                        return null;
+                    }
                     string path = Path.Combine(Path.GetDirectoryName(args.RequestingAssembly.Location), name);
                     try
                     {
