@@ -57,12 +57,15 @@ internal sealed class FilterBaseInfo
             var thatValue = FilterValues[i];
             var thisValue = baseInfo.FilterValues[i];
             // A null or empty value here only matches a null or empty value on the other side.
-            if (IsEmptyStringOrNull(thatValue) && !IsEmptyStringOrNull(thisValue))
+            if (IsEmptyStringOrNull(thatValue))
             {
-                return false;
+                if (!IsEmptyStringOrNull(thisValue))
+                {
+                    return false;
+                }
+                continue;
             }
-            // Throws if this side's value is null while the other side is a non-empty string or a
-            // non-string.
+            // This side's value is neither null nor empty here.
             if (!thatValue.Equals(thisValue))
             {
                 return false;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using GameCapture.Models.SmartFolders;
 using GameCapture.ViewModels;
 using GameCapture.ViewModels.SmartFolders;
 using Obvoto.BaseClasses.Localization;
@@ -53,6 +54,17 @@ namespace Tests.GameCapture
             Assert.Equal(2, validator.Validate(folder).ErrorMessages.Count());
             range.FilterValueViewModel.DateTimeTo = new DateTime(2020, 5, 2);
             Assert.Equal(new[] { empty.ErrorMessages.Single() }, validator.Validate(folder).ErrorMessages);
+
+            // Closing without OK compares the dialog with its opening snapshot. A row's text that
+            // is unset (null, as SetActiveValue leaves a stored filter without one) or emptied
+            // counts as unchanged.
+            var untouched = NewFolder("New");
+            untouched.SingleFilterViewModelList.Add(new SmartFolderSingleFilterViewModel(Enumerable.Empty<SmartFolderNameId>(), SoftwareVersion));
+            untouched.SingleFilterViewModelList[0].FilterValueViewModel.SetActiveValue(null, SmartFolderValueType.String);
+            var opened = untouched.GetBaseInfo();
+            Assert.True(opened.Equals(untouched.GetBaseInfo()));
+            untouched.SingleFilterViewModelList[0].FilterValueViewModel.StringValue = "";
+            Assert.True(opened.Equals(untouched.GetBaseInfo()));
         }
 
         [Fact]
