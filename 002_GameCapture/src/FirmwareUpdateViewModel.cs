@@ -69,7 +69,7 @@ internal sealed class CaptureFirmwareUpdateViewModel : FirmwareUpdateViewModel
         string lastMessageEnd = "";
 
         // The descriptor is matched by device path; if no active source matches, it stays null and
-        // the later Device setup and HDMI polling dereference it.
+        // the Device setup and HDMI polling fall back to the source's own id and path.
         foreach (var unit in Api.Instance.Engine.GetActiveSources())
         {
             if (unit.mDevicePath == locationURI)
@@ -244,7 +244,7 @@ internal sealed class CaptureFirmwareUpdateViewModel : FirmwareUpdateViewModel
                 // worker ends once an update starts or the device is up to date.
                 while (FirmwareUpdateState == FirmwareUpdateState.Idle || FirmwareUpdateState == FirmwareUpdateState.UpdateAvailable)
                 {
-                    bool signalPresent = Api.Instance.Engine.GetIntProperty(_unlockedSourceDesc.mUnit.mUniqueId,
+                    bool signalPresent = Api.Instance.Engine.GetIntProperty(_unlockedSourceDesc?.mUnit.mUniqueId ?? inSourceID,
                         Obvoto.RENVIREL.SwigEGAV.kPropertyVideoCaptureDeviceSignalState) == 1;
 
                     // In manual mode, HDMI only matters if the selected type is one flagged as
@@ -281,7 +281,7 @@ internal sealed class CaptureFirmwareUpdateViewModel : FirmwareUpdateViewModel
         {
             DisplayName = Api.Instance.Engine.GetStringProperty(
                 inSourceID, kPropertyUnitDeviceName),
-            DeviceID = _unlockedSourceDesc.mDevicePath
+            DeviceID = _unlockedSourceDesc?.mDevicePath ?? locationURI
         };
 
         int offsetPrepareSec = 5;
@@ -501,7 +501,7 @@ internal sealed class CaptureFirmwareUpdateViewModel : FirmwareUpdateViewModel
         var availableSources = SourceSelector.GetAvailableSources();
         foreach (var source in availableSources)
         {
-            if (source.ComparableDevicePath() == _unlockedSourceDesc.ComparableDevicePath())
+            if (source.ComparableDevicePath() == _unlockedSourceDesc?.ComparableDevicePath())
             {
                 // Wait up to 5 seconds until the source reports a signal
                 var start = DateTime.Now;
