@@ -69,9 +69,10 @@ namespace GameCapture.Models
                     // Two-second timeout; any download or parse error is ignored and keeps the
                     // current settings.
                     var jsonString = new WebClientTimeOut() { TimeOut = 2000 }.DownloadString(helpUrl);
-                    // A JSON null would set _Settings to null, and the version getters would then
-                    // throw.
-                    _Settings = JsonConvert.DeserializeObject<RemoteSettingsContainer_Settings>(jsonString);
+                    // An empty body or a JSON null keeps the current settings.
+                    var settings = JsonConvert.DeserializeObject<RemoteSettingsContainer_Settings>(jsonString);
+                    if (settings != null)
+                        _Settings = settings;
                 }
                 catch { }
             }, TimeSpan.FromMilliseconds(10.0), false);
