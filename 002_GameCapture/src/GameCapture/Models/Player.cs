@@ -742,11 +742,12 @@ namespace GameCapture.Models
             {
                 _mediaElement.Stop();
                 // Close releases the media, and clearing Source makes a later Play(string) load
-                // the file again. IsPlayerOpen is not reset here, so FileLoaded will not rewind on
-                // the next open.
+                // the file again. IsPlayerOpen is reset here, so FileLoaded rewinds on the next
+                // open.
                 _mediaElement.Close();
 
                 _mediaElement.Source = null;
+                IsPlayerOpen = false;
             }
         }
         public override bool GetMute()
