@@ -44,6 +44,7 @@ namespace GameCapture.ViewModels
 		private int numberOfClippedRecordings;
 		private int numberOfRecordingsWithLiveCommentaries;
 		private Dictionary<string, RecordingMetaData> recordingDictionary = new Dictionary<string, RecordingMetaData>();
+		private readonly object recordingDictionaryLock = new object();
 		private EGAVRecordingList currentRecordingList = new EGAVRecordingList();
 		private EGAVRecordingList oldRecordingList = new EGAVRecordingList();
 		private KVObserver myObserver;
@@ -296,10 +297,9 @@ namespace GameCapture.ViewModels
 		{
 			get
 			{
-				// While no main-recording video has been counted, every category except
-				// SmartFolder reads back as Recycle. The stored field keeps its value, so
-				// SaveValues and the recording query see Recycle, not the last category set.
-				return (numberOfVideos == 0 && filterCategory != EGAV.FilterCategory.SmartFolder) ? EGAV.FilterCategory.Recycle : filterCategory;
+				// Returns the stored category, so SaveValues and the recording query see the
+				// last category set.
+				return filterCategory;
 			}
 
 			set
@@ -1254,21 +1254,24 @@ namespace GameCapture.ViewModels
 					// Cache keyed by file path. A reused entry keeps its event subscriptions and
 					// only takes the new content, so handlers are never attached twice to the same
 					// cached object.
-					if (recordingDictionary.ContainsKey(filePath))
+					lock (recordingDictionaryLock)
 					{
-						tmpRecording = recordingDictionary[filePath];
-						tmpRecording.mContent = mData.mContent;
-					}
-					else
-					{
-						tmpRecording = new RecordingMetaData(mData);
-						tmpRecording.OnPlay += RecordingMetaData_OnPlay;
-						tmpRecording.OnEdit += RecordingMetaData_OnEdit;
-						tmpRecording.OnDelete += RecordingMetaData_OnDelete;
-						tmpRecording.OnDeleteForce += RecordingMetaData_OnDeleteForce;
-						tmpRecording.OnFavorite += RecordingMetaData_OnFavorite;
+						if (recordingDictionary.ContainsKey(filePath))
+						{
+							tmpRecording = recordingDictionary[filePath];
+							tmpRecording.mContent = mData.mContent;
+						}
+						else
+						{
+							tmpRecording = new RecordingMetaData(mData);
+							tmpRecording.OnPlay += RecordingMetaData_OnPlay;
+							tmpRecording.OnEdit += RecordingMetaData_OnEdit;
+							tmpRecording.OnDelete += RecordingMetaData_OnDelete;
+							tmpRecording.OnDeleteForce += RecordingMetaData_OnDeleteForce;
+							tmpRecording.OnFavorite += RecordingMetaData_OnFavorite;
 
-						recordingDictionary.Add(filePath, tmpRecording);
+							recordingDictionary.Add(filePath, tmpRecording);
+						}
 					}
 					
 					// Reading the length can throw, for example when the file is gone. The catch
@@ -1379,22 +1382,25 @@ namespace GameCapture.ViewModels
 				{
 					string filePath = mData.mFile.mLocation;
 
-					if (recordingDictionary.ContainsKey(filePath))
+					lock (recordingDictionaryLock)
 					{
-						testRecording = recordingDictionary[filePath];
-					}
-					else
-					{
-						testRecording = new RecordingMetaData(mData);
+						if (recordingDictionary.ContainsKey(filePath))
+						{
+							testRecording = recordingDictionary[filePath];
+						}
+						else
+						{
+							testRecording = new RecordingMetaData(mData);
 
-						testRecording.OnPlay += RecordingMetaData_OnPlay;
-						testRecording.OnEdit += RecordingMetaData_OnEdit;
-						testRecording.OnDelete += RecordingMetaData_OnDelete;
-						testRecording.OnDeleteForce += RecordingMetaData_OnDeleteForce;
-						testRecording.OnFavorite += RecordingMetaData_OnFavorite;
-						testRecording.OnLostFocus += RecordingMetaData_OnLostFocus;
+							testRecording.OnPlay += RecordingMetaData_OnPlay;
+							testRecording.OnEdit += RecordingMetaData_OnEdit;
+							testRecording.OnDelete += RecordingMetaData_OnDelete;
+							testRecording.OnDeleteForce += RecordingMetaData_OnDeleteForce;
+							testRecording.OnFavorite += RecordingMetaData_OnFavorite;
+							testRecording.OnLostFocus += RecordingMetaData_OnLostFocus;
 
-						recordingDictionary.Add(filePath, testRecording);
+							recordingDictionary.Add(filePath, testRecording);
+						}
 					}
 
 					// The list view always shows a freshly built object for each entry, each with
