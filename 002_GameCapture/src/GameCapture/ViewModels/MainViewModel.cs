@@ -277,7 +277,10 @@ namespace GameCapture.ViewModels
                     // The worker is started only when the state really changed.
                     // PauseVideoRendering(false) inside it restores the backed-up rendering flag
                     // rather than taking a new backup.
-                    _cBrResumeFromTaskbar.RunWorkerAsync();
+                    if (!_cBrResumeFromTaskbar.IsBusy)
+                    {
+                        _cBrResumeFromTaskbar.RunWorkerAsync();
+                    }
                 }
             }
         }
@@ -633,6 +636,8 @@ namespace GameCapture.ViewModels
             get { return _cSelectedViewIndex; }
             set
             {
+                int previousViewIndex = _cSelectedViewIndex;
+
                 // Check if value changed
                 if (SetProperty(ref _cSelectedViewIndex, value))
                 {
@@ -646,8 +651,11 @@ namespace GameCapture.ViewModels
                         // audible". Every restore negates it again
                         // (SwitchPreviewAudioVideoRendering and Dispose); keep both sides in step
                         // if this ever stores the mute flag directly.
-                        _backupAudioMuteState = !App.EngineSettings.AudioMute;
-                        _backupVideoRenderingState = App.EngineSettings.EnableVideoRendering;
+                        if (previousViewIndex <= 0)
+                        {
+                            _backupAudioMuteState = !App.EngineSettings.AudioMute;
+                            _backupVideoRenderingState = App.EngineSettings.EnableVideoRendering;
+                        }
 
                         LibraryViewModel.UpdateLibraryAsync(true);
                     }
@@ -657,7 +665,10 @@ namespace GameCapture.ViewModels
                     SwitchPreviewAudioVideoRendering();
 
                     // Ask 'worker thread' to invoke preview switching
-                    _cBrMediaActivation.RunWorkerAsync();
+                    if (!_cBrMediaActivation.IsBusy)
+                    {
+                        _cBrMediaActivation.RunWorkerAsync();
+                    }
                 }
 
                 UpdateFreeDiskSpace();
@@ -1740,10 +1751,10 @@ namespace GameCapture.ViewModels
             }
 
             // The new state is applied when it differs from the current one and the record button
-            // is enabled, or whenever recording is currently off.
+            // is enabled, or when recording is off and is requested to stay off.
             if (((request.Params.IsRecording != CanvasViewModel.IsRecording) &&
                 CanvasViewModel.IsRecordButtonEnabled) ||
-                !CanvasViewModel.IsRecording)
+                (!CanvasViewModel.IsRecording && !request.Params.IsRecording))
             {
                 App.TraceLine(TraceLevel.Info, "JSON-RPC request: Set recording state: " + (request.Params.IsRecording == true ? "true" : "false"));
 
@@ -2286,15 +2297,15 @@ namespace GameCapture.ViewModels
             }
             else if (sizeKB < 1024UL * 1024UL)
             {
-                sizeString = String.Format(clLocalizationCallture, "{0:#,,.0} MB" + Loc.LRM, sizeKB / 1024.0);
+                sizeString = String.Format(clLocalizationCallture, "{0:#,#.0} MB" + Loc.LRM, sizeKB / 1024.0);
             }
             else if (sizeKB < 1024UL * 1024UL * 1024UL)
             {
-                sizeString = String.Format(clLocalizationCallture, "{0:#,,,.0} GB" + Loc.LRM, sizeKB / 1024.0 / 1024.0);
+                sizeString = String.Format(clLocalizationCallture, "{0:#,#.0} GB" + Loc.LRM, sizeKB / 1024.0 / 1024.0);
             }
             else
             {
-                sizeString = String.Format(clLocalizationCallture, "{0:#,,,,.0} TB" + Loc.LRM, sizeKB / 1024.0 / 1024.0 / 1024.0);
+                sizeString = String.Format(clLocalizationCallture, "{0:#,#.0} TB" + Loc.LRM, sizeKB / 1024.0 / 1024.0 / 1024.0);
             }
             return sizeString;
         }
