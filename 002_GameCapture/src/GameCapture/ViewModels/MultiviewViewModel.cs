@@ -283,11 +283,15 @@ namespace GameCapture.ViewModels
             {
                 foreach (var mode in category.multiviewModes)
                 {
-                    // SelectedLayout is only set when the category actually changes. Mode
-                    // selection inside it then happens in the setter's deferred refresh, and the
-                    // check there keeps the current mode if it is in the list.
+                    // The matching mode is selected first without writing back to the parent.
+                    // SelectedLayout is then only changed when the category actually changes, and
+                    // the check in the setter's deferred refresh keeps the mode, since it is in
+                    // the list.
                     if (mode.Mode == parentViewModel.SelectedMultiViewLayout)
                     {
+                        isUpdating = true;
+                        SelectedMultiViewMode = mode;
+                        isUpdating = false;
                         SelectedLayout = category;
                     }
                 }
