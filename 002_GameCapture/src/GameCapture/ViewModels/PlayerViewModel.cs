@@ -420,6 +420,9 @@ namespace GameCapture.ViewModels
         {
             // Saves the mute setting so the next player view starts with it.
             App.AppSettings.Player_IsMuted = this.IsMuted;
+            this.StopPositionTimer();
+            if (this.playerModel != null) this.playerModel.Stop();
+            if (this.playerModelForMil != null) this.playerModelForMil.Stop();
         }
 
         #region TIMER
