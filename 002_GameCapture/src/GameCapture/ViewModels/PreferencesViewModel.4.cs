@@ -476,7 +476,7 @@ namespace GameCapture.ViewModels
             {
                 if (x.DisplayName == defaultDeviceName)
                 {
-                    return -1;
+                    return y.DisplayName == defaultDeviceName ? 0 : -1;
                 }
                 else if (y.DisplayName == defaultDeviceName)
                 {
