@@ -92,6 +92,10 @@ namespace GameCapture.ViewModels
 				{
 					return true;
 				}
+				if (width * height > videoFormat2.width * videoFormat2.height)
+				{
+					return false;
+				}
 			}
 			else if (height < videoFormat2.height)
 			{
