@@ -17,15 +17,15 @@ namespace GameCapture.Views.Controls {
                 }
 
                 if(typeof(string) == value.GetType()) {
-                    // Each text is re-encoded from the system default code page bytes into UTF-8
+                    // Each text is shown as given, without re-encoding,
                     // before display.
-                    var content = System.Text.Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(value as string));
+                    var content = value as string;
                     items.Add(new TagItem(content));
                     break;
                 }
                 if(value is System.Collections.IEnumerable) {
                     foreach(var item in value as System.Collections.IEnumerable) {
-                        var content = System.Text.Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(item.ToString()));
+                        var content = item.ToString();
                         if(String.IsNullOrEmpty(content) == false) {
                             items.Add(new TagItem(content));
                         }
