@@ -30,7 +30,7 @@ namespace GameCapture.Views.Controls
         }
 
         public static readonly DependencyProperty IsEditingProperty =
-            DependencyProperty.Register("IsEditing", typeof(bool), typeof(TagItem), new PropertyMetadata(null));
+            DependencyProperty.Register("IsEditing", typeof(bool), typeof(TagItem), new PropertyMetadata(false));
 
         public bool IsEditing
         {
