@@ -276,10 +276,9 @@ namespace GameCapture.Views.UserControls
 		                        tags += ",";
 		                    }
 
-		                    // Re-decodes each tag's system-default-code-page bytes as UTF-8;
-		                    // characters outside ASCII can change or turn into replacement
-		                    // characters.
-		                    byte[] bytes = System.Text.Encoding.Default.GetBytes(item);
+		                    // Round-trips each tag through its UTF-8 bytes, so characters
+		                    // outside ASCII are kept as they are.
+		                    byte[] bytes = System.Text.Encoding.UTF8.GetBytes(item);
 		                    string utf8String = System.Text.Encoding.UTF8.GetString(bytes);
 
 		                    tags += utf8String;
