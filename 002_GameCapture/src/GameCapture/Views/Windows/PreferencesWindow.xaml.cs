@@ -138,6 +138,8 @@ namespace GameCapture.Views.Windows
                     viewModel.OnOpenEDIDFileDialog -= ViewModel_OnOpenEDIDFileDialog;
                     viewModel.OnFirmwareUpdateForHDR -= ViewModel_OnFirmwareUpdateForHDR;
 					viewModel.OnEncoderSelectionChanged -= ViewModel_OnEncoderSelectionChanged;
+					viewModel.OnTabIndexChanged -= ViewModel_OnTabIndexChanged;
+					viewModel.OnStreamLinkNDINotAvailable -= ViewModel_OnStreamLinkNDINotAvailable;
 
 					// This undoes the temporary live commentary flag set on load, unless the
 					// canvas has live commentary really activated.
