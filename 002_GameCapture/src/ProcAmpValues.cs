@@ -16,10 +16,14 @@ internal sealed class ProcAmpValues
     }
 
     /// <summary>
-    /// The operator dereferences both operands without a null check, so comparing with null throws.
+    /// Two null operands are equal; a null operand never equals a non-null one.
     /// </summary>
     public static bool operator ==(ProcAmpValues obj1, ProcAmpValues obj2)
     {
+        if (ReferenceEquals(obj1, obj2))
+            return true;
+        if (ReferenceEquals(obj1, null) || ReferenceEquals(obj2, null))
+            return false;
         // Values are equal only when all four components match exactly.
         if (obj1.Brightness == obj2.Brightness)
             if (obj1.Contrast == obj2.Contrast)
