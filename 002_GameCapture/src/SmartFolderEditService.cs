@@ -104,9 +104,10 @@ internal sealed class SmartFolderEditService
         Initialize(smartFolderEditWindow);
 
         bool? result = smartFolderEditWindow.ShowDialog();
-        // On cancel the removed name is not restored to the name list.
+        // On cancel the removed name is restored to the name list.
         if (result == null || result == false)
         {
+            smartFolderNames.Add(name);
             return new SmartFolderEditResult(null, null, false);
         }
 
