@@ -32,7 +32,7 @@ internal static class XmlSettingsLoader
         return appSettings;
     }
     /// <summary>
-    /// Walks the raw XML and collects every text node after the UserDefinedEDIDFiles element. Old
+    /// Walks the raw XML and collects the path text nodes inside the UserDefinedEDIDFiles element. Old
     /// files keep plain paths there, while new ones keep elements with no direct text, so any text
     /// found means the old format.
     /// </summary>
@@ -42,21 +42,28 @@ internal static class XmlSettingsLoader
 
         filePaths = new List<string>();
         var currentName = string.Empty;
+        var listDepth = -1;
 
         while (xmlNodeReader.Read())
         {
             if (currentName == "UserDefinedEDIDFiles")
             {
-                if (xmlNodeReader.NodeType == XmlNodeType.Text)
+                if (xmlNodeReader.Depth <= listDepth)
+                {
+                    break;
+                }
+
+                if (xmlNodeReader.NodeType == XmlNodeType.Text && xmlNodeReader.Depth <= listDepth + 2)
                 {
                     filePaths.Add(xmlNodeReader.Value);
                 }
             }
             else
             {
-                // currentName is kept once it reaches the list element, so all later text nodes in
-                // the document are collected too.
+                // currentName is kept once it reaches the list element; collection stops when the
+                // reader leaves that element.
                 currentName = xmlNodeReader.Name;
+                listDepth = xmlNodeReader.Depth;
             }
         }
         
