@@ -58,9 +58,9 @@ namespace Obvoto.RENVIREL {
       if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      // Each read returns a new wrapper that owns its native JSON object and deletes it on
-      // Dispose.
-      SWIGTYPE_p_TJSON ret = new SWIGTYPE_p_TJSON(alrafen_capiPINVOKE.COverlayCustomWebpageData_mCustomJsonData_get(swigCPtr), true);
+      // Each read returns a new wrapper over the member's native JSON object; the parent keeps
+      // ownership, so Dispose of the wrapper does not delete it.
+      SWIGTYPE_p_TJSON ret = new SWIGTYPE_p_TJSON(alrafen_capiPINVOKE.COverlayCustomWebpageData_mCustomJsonData_get(swigCPtr), false);
       if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
