@@ -2861,6 +2861,8 @@ internal partial class TorraRiaPINVOKE {
   public static extern bool IsMicrosoftHEVCInstalled();
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_KVCMAP_USE_HASH_MAP_get")]
   public static extern int KVCMAP_USE_HASH_MAP_get();
+  [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_KVObserver_UpdateObserverSwigExplicitKVObserver__SWIG_0")]
+  public static extern void KVObserver_UpdateObserverSwigExplicitKVObserver__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_KVObserver_UpdateObserverSwigExplicitKVObserver__SWIG_1")]
   public static extern void KVObserver_UpdateObserverSwigExplicitKVObserver__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
   [global::System.Runtime.InteropServices.DllImport("./RENVIRELEngine.dll", EntryPoint="CSharp_KVObserver_UpdateObserver__SWIG_0")]

@@ -63,7 +63,10 @@ namespace Obvoto.RENVIREL
         }
         public virtual void UpdateObserver(string inObjectIdSender, RENVIRELPropertyKVPair inPropertyValue, SWIGTYPE_p_KVCProperty inProperty)
         {
-            u.KVObserver_UpdateObserver__SWIG_0(this.swigCPtr, inObjectIdSender, RENVIRELPropertyKVPair.getCPtr(inPropertyValue), SWIGTYPE_p_KVCProperty.getCPtr(inProperty));
+            if (SwigDerivedClassHasMethod("UpdateObserver", swigMethodTypes0))
+                u.KVObserver_UpdateObserverSwigExplicitKVObserver__SWIG_0(this.swigCPtr, inObjectIdSender, RENVIRELPropertyKVPair.getCPtr(inPropertyValue), SWIGTYPE_p_KVCProperty.getCPtr(inProperty));
+            else
+                u.KVObserver_UpdateObserver__SWIG_0(this.swigCPtr, inObjectIdSender, RENVIRELPropertyKVPair.getCPtr(inPropertyValue), SWIGTYPE_p_KVCProperty.getCPtr(inProperty));
             if (u.aa.ta)
                 throw u.aa.Retrieve();
         }
