@@ -57,7 +57,7 @@ public class RENVIRELAudioSampleType : IDisposable {
   }
 
   public RENVIRELAudioSampleType AssignFrom(RENVIRELAudioSampleType inNewValue) {
-    RENVIRELAudioSampleType ret = new RENVIRELAudioSampleType(renvirelPINVOKE.RENVIRELAudioSampleType_AssignFrom(swigCPtr, RENVIRELAudioSampleType.getCPtr(inNewValue)), true);
+    RENVIRELAudioSampleType ret = new RENVIRELAudioSampleType(renvirelPINVOKE.RENVIRELAudioSampleType_AssignFrom(swigCPtr, RENVIRELAudioSampleType.getCPtr(inNewValue)), false);
     if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
