@@ -68,8 +68,9 @@ namespace TorraRia.View
             DataContext = this;
             InitializeComponent();
             // Fires right away and then every 1000 ms on a thread-pool thread, not the UI thread;
-            // the timer is never disposed here, so it keeps running while the field holds it.
+            // the timer is disposed when the window closes.
             updatingTimer = new Timer(MemoryPoolStatisticsTimer, null, 0, 1000);
+            Closed += (s, e) => updatingTimer.Dispose();
 
             InitializeHotkeys();
         }
