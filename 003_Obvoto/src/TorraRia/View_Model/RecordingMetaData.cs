@@ -257,9 +257,10 @@ namespace TorraRia.View_Model {
             }
 
             await Task.Run(() => {
-                while (isUpdating) { }
-                isUpdating = true;
-                LoadThumbnail(param);
+                lock (thumbnailLock) {
+                    isUpdating = true;
+                    LoadThumbnail(param);
+                }
             });
         }
         #endregion
@@ -416,7 +417,7 @@ namespace TorraRia.View_Model {
             if (param == null) {
                 return;
             }
-            await Task.Run(() => LoadThumbnail(param));
+            await Task.Run(() => { lock (thumbnailLock) { LoadThumbnail(param); } });
         }
 
         private void ClearLoading() {
@@ -470,6 +471,7 @@ namespace TorraRia.View_Model {
 
         private bool hasChanged = false;
         private bool isUpdating = false;
+        private readonly object thumbnailLock = new object();
 
         /// <summary>
         /// Set by SetProperty and NotifyPropertyChange on every reported change. Only an outside
