@@ -177,14 +177,14 @@ namespace TorraRia.View_Model
                         {
                             // The list is rebuilt from scratch each tick: input pins first, then
                             // output pins, skipping null entries.
-                            Statistics.Clear();
+                            var statistics = new ObservableCollection<QueueStatistics>();
                             if (stats.mInputPinStatistics != null)
                             {
                                 foreach (var statistic in stats.mInputPinStatistics)
                                 {
                                     if (statistic != null)
                                     {
-                                        Statistics.Add(new QueueStatistics(statistic));
+                                        statistics.Add(new QueueStatistics(statistic));
                                     }
                                 }
                             }
@@ -195,18 +195,20 @@ namespace TorraRia.View_Model
                                 {
                                     if (statistic != null)
                                     {
-                                        Statistics.Add(new QueueStatistics(statistic));
+                                        statistics.Add(new QueueStatistics(statistic));
                                     }
                                 }
                             }
+
+                            Statistics = statistics;
                         }
                     }
                     catch
                     {
                     }
 
-                    // Raised even if filling the list threw, so bindings see whatever partial list
-                    // was built.
+                    // Raised even if filling the list threw, so bindings see the last complete
+                    // list.
                     NotifyPropertyChanged("Statistics");
 
                     if (stats.mInputPinStatistics != null && stats.mInputPinStatistics.Count > 0 &&
@@ -300,8 +302,14 @@ namespace TorraRia.View_Model
                     }
                 }
                 
-                // Outside any try block, so an engine exception here escapes the timer callback.
-                UnitState = Api.Instance.Engine.GetUnitState(_unitDescriptor.mUniqueId);
+                // Engine failures are swallowed so the previous state is kept.
+                try
+                {
+                    UnitState = Api.Instance.Engine.GetUnitState(_unitDescriptor.mUniqueId);
+                }
+                catch
+                {
+                }
             }
             else
             {
