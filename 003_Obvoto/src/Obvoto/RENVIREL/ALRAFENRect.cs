@@ -37,7 +37,7 @@ namespace Obvoto.RENVIREL {
             // Ownership is cleared before the delete and the handle zeroed after it, so a repeated
             // Dispose or the finalizer never frees twice.
             swigCMemOwn = false;
-            UnityPINVOKE.delete_ALRAFENRect(swigCPtr);
+            TorraRiaPINVOKE.delete_ALRAFENRect(swigCPtr);
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
@@ -46,10 +46,10 @@ namespace Obvoto.RENVIREL {
 
     public ALRAFENPoint origin {
       set {
-        UnityPINVOKE.ALRAFENRect_origin_set(swigCPtr, ALRAFENPoint.getCPtr(value));
+        TorraRiaPINVOKE.ALRAFENRect_origin_set(swigCPtr, ALRAFENPoint.getCPtr(value));
       } 
       get {
-        IntPtr cPtr = UnityPINVOKE.ALRAFENRect_origin_get(swigCPtr);
+        IntPtr cPtr = TorraRiaPINVOKE.ALRAFENRect_origin_get(swigCPtr);
         // The returned point is not owned, so disposing it frees nothing, and its handle does not
         // keep this rect alive.
         return (cPtr == IntPtr.Zero) ? null : new ALRAFENPoint(cPtr, false);
@@ -58,38 +58,38 @@ namespace Obvoto.RENVIREL {
 
     public ALRAFENSize size {
       set {
-        UnityPINVOKE.ALRAFENRect_size_set(swigCPtr, ALRAFENSize.getCPtr(value));
+        TorraRiaPINVOKE.ALRAFENRect_size_set(swigCPtr, ALRAFENSize.getCPtr(value));
       } 
       get {
-        IntPtr cPtr = UnityPINVOKE.ALRAFENRect_size_get(swigCPtr);
+        IntPtr cPtr = TorraRiaPINVOKE.ALRAFENRect_size_get(swigCPtr);
         return (cPtr == IntPtr.Zero) ? null : new ALRAFENSize(cPtr, false);
       } 
     }
 
-    public ALRAFENRect() : this(UnityPINVOKE.new_ALRAFENRect__SWIG_0(), true) {
+    public ALRAFENRect() : this(TorraRiaPINVOKE.new_ALRAFENRect__SWIG_0(), true) {
     }
 
-    public ALRAFENRect(double inWidth, double inHeight) : this(UnityPINVOKE.new_ALRAFENRect__SWIG_1(inWidth, inHeight), true) {
+    public ALRAFENRect(double inWidth, double inHeight) : this(TorraRiaPINVOKE.new_ALRAFENRect__SWIG_1(inWidth, inHeight), true) {
     }
 
-    public ALRAFENRect(double inWidth, double inHeight, double inX, double inY) : this(UnityPINVOKE.new_ALRAFENRect__SWIG_2(inWidth, inHeight, inX, inY), true) {
+    public ALRAFENRect(double inWidth, double inHeight, double inX, double inY) : this(TorraRiaPINVOKE.new_ALRAFENRect__SWIG_2(inWidth, inHeight, inX, inY), true) {
     }
 
     public bool IsEqual(ALRAFENRect rhs) {
-      bool ret = UnityPINVOKE.ALRAFENRect_IsEqual(swigCPtr, ALRAFENRect.getCPtr(rhs));
+      bool ret = TorraRiaPINVOKE.ALRAFENRect_IsEqual(swigCPtr, ALRAFENRect.getCPtr(rhs));
       // Rethrows any error the native call recorded, once it has returned.
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public bool IsNotEqual(ALRAFENRect rhs) {
-      bool ret = UnityPINVOKE.ALRAFENRect_IsNotEqual(swigCPtr, ALRAFENRect.getCPtr(rhs));
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = TorraRiaPINVOKE.ALRAFENRect_IsNotEqual(swigCPtr, ALRAFENRect.getCPtr(rhs));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public string toString() {
-      return UnityPINVOKE.ALRAFENRect_toString(swigCPtr);
+      return TorraRiaPINVOKE.ALRAFENRect_toString(swigCPtr);
     }
 
   }

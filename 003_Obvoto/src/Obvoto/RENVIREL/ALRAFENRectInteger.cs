@@ -34,7 +34,7 @@ namespace Obvoto.RENVIREL {
         if (swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            UnityPINVOKE.delete_ALRAFENRectInteger(swigCPtr);
+            TorraRiaPINVOKE.delete_ALRAFENRectInteger(swigCPtr);
           }
           // From here on, any further call passes a zero handle to native code.
           swigCPtr = new HandleRef(null, IntPtr.Zero);
@@ -44,10 +44,10 @@ namespace Obvoto.RENVIREL {
 
     public ALRAFENPointInteger origin {
       set {
-        UnityPINVOKE.ALRAFENRectInteger_origin_set(swigCPtr, ALRAFENPointInteger.getCPtr(value));
+        TorraRiaPINVOKE.ALRAFENRectInteger_origin_set(swigCPtr, ALRAFENPointInteger.getCPtr(value));
       } 
       get {
-        IntPtr cPtr = UnityPINVOKE.ALRAFENRectInteger_origin_get(swigCPtr);
+        IntPtr cPtr = TorraRiaPINVOKE.ALRAFENRectInteger_origin_get(swigCPtr);
         // The returned point is not owned, so disposing it frees nothing, and its handle does not
         // keep this rect alive.
         return (cPtr == IntPtr.Zero) ? null : new ALRAFENPointInteger(cPtr, false);
@@ -56,49 +56,49 @@ namespace Obvoto.RENVIREL {
 
     public ALRAFENSizeInteger size {
       set {
-        UnityPINVOKE.ALRAFENRectInteger_size_set(swigCPtr, ALRAFENSizeInteger.getCPtr(value));
+        TorraRiaPINVOKE.ALRAFENRectInteger_size_set(swigCPtr, ALRAFENSizeInteger.getCPtr(value));
       } 
       get {
-        IntPtr cPtr = UnityPINVOKE.ALRAFENRectInteger_size_get(swigCPtr);
+        IntPtr cPtr = TorraRiaPINVOKE.ALRAFENRectInteger_size_get(swigCPtr);
         return (cPtr == IntPtr.Zero) ? null : new ALRAFENSizeInteger(cPtr, false);
       } 
     }
 
-    public ALRAFENRectInteger(int inWidth, int inHeight, int inX, int inY) : this(UnityPINVOKE.new_ALRAFENRectInteger__SWIG_0(inWidth, inHeight, inX, inY), true) {
+    public ALRAFENRectInteger(int inWidth, int inHeight, int inX, int inY) : this(TorraRiaPINVOKE.new_ALRAFENRectInteger__SWIG_0(inWidth, inHeight, inX, inY), true) {
     }
 
-    public ALRAFENRectInteger(int inWidth, int inHeight, int inX) : this(UnityPINVOKE.new_ALRAFENRectInteger__SWIG_1(inWidth, inHeight, inX), true) {
+    public ALRAFENRectInteger(int inWidth, int inHeight, int inX) : this(TorraRiaPINVOKE.new_ALRAFENRectInteger__SWIG_1(inWidth, inHeight, inX), true) {
     }
 
-    public ALRAFENRectInteger(int inWidth, int inHeight) : this(UnityPINVOKE.new_ALRAFENRectInteger__SWIG_2(inWidth, inHeight), true) {
+    public ALRAFENRectInteger(int inWidth, int inHeight) : this(TorraRiaPINVOKE.new_ALRAFENRectInteger__SWIG_2(inWidth, inHeight), true) {
     }
 
     /// <summary>
     /// Each overload maps to its own native constructor.
     /// </summary>
-    public ALRAFENRectInteger(int inWidth) : this(UnityPINVOKE.new_ALRAFENRectInteger__SWIG_3(inWidth), true) {
+    public ALRAFENRectInteger(int inWidth) : this(TorraRiaPINVOKE.new_ALRAFENRectInteger__SWIG_3(inWidth), true) {
     }
 
-    public ALRAFENRectInteger() : this(UnityPINVOKE.new_ALRAFENRectInteger__SWIG_4(), true) {
+    public ALRAFENRectInteger() : this(TorraRiaPINVOKE.new_ALRAFENRectInteger__SWIG_4(), true) {
     }
 
     public bool IsEqual(ALRAFENRectInteger rhs) {
-      bool ret = UnityPINVOKE.ALRAFENRectInteger_IsEqual(swigCPtr, ALRAFENRectInteger.getCPtr(rhs));
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = TorraRiaPINVOKE.ALRAFENRectInteger_IsEqual(swigCPtr, ALRAFENRectInteger.getCPtr(rhs));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public bool IsNotEqual(ALRAFENRectInteger rhs) {
-      bool ret = UnityPINVOKE.ALRAFENRectInteger_IsNotEqual(swigCPtr, ALRAFENRectInteger.getCPtr(rhs));
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = TorraRiaPINVOKE.ALRAFENRectInteger_IsNotEqual(swigCPtr, ALRAFENRectInteger.getCPtr(rhs));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public bool IsPointInRect(ALRAFENPointInteger inPoint) {
       // A null point is passed as a zero pointer, and any native error is rethrown here after the
       // call.
-      bool ret = UnityPINVOKE.ALRAFENRectInteger_IsPointInRect(swigCPtr, ALRAFENPointInteger.getCPtr(inPoint));
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = TorraRiaPINVOKE.ALRAFENRectInteger_IsPointInRect(swigCPtr, ALRAFENPointInteger.getCPtr(inPoint));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

@@ -34,7 +34,7 @@ namespace Obvoto.RENVIREL {
         if (swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            UnityPINVOKE.delete_ALRAFENSize(swigCPtr);
+            TorraRiaPINVOKE.delete_ALRAFENSize(swigCPtr);
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
@@ -44,45 +44,45 @@ namespace Obvoto.RENVIREL {
     public double width {
       set {
         // Writes straight through to the native object; there is no managed copy to keep in sync.
-        UnityPINVOKE.ALRAFENSize_width_set(swigCPtr, value);
+        TorraRiaPINVOKE.ALRAFENSize_width_set(swigCPtr, value);
       } 
       get {
-        double ret = UnityPINVOKE.ALRAFENSize_width_get(swigCPtr);
+        double ret = TorraRiaPINVOKE.ALRAFENSize_width_get(swigCPtr);
         return ret;
       } 
     }
 
     public double height {
       set {
-        UnityPINVOKE.ALRAFENSize_height_set(swigCPtr, value);
+        TorraRiaPINVOKE.ALRAFENSize_height_set(swigCPtr, value);
       } 
       get {
-        double ret = UnityPINVOKE.ALRAFENSize_height_get(swigCPtr);
+        double ret = TorraRiaPINVOKE.ALRAFENSize_height_get(swigCPtr);
         return ret;
       } 
     }
 
-    public ALRAFENSize() : this(UnityPINVOKE.new_ALRAFENSize__SWIG_0(), true) {
+    public ALRAFENSize() : this(TorraRiaPINVOKE.new_ALRAFENSize__SWIG_0(), true) {
     }
 
-    public ALRAFENSize(double inWidth, double inHeight) : this(UnityPINVOKE.new_ALRAFENSize__SWIG_1(inWidth, inHeight), true) {
+    public ALRAFENSize(double inWidth, double inHeight) : this(TorraRiaPINVOKE.new_ALRAFENSize__SWIG_1(inWidth, inHeight), true) {
     }
 
     public bool IsEqual(ALRAFENSize rhs) {
-      bool ret = UnityPINVOKE.ALRAFENSize_IsEqual(swigCPtr, ALRAFENSize.getCPtr(rhs));
+      bool ret = TorraRiaPINVOKE.ALRAFENSize_IsEqual(swigCPtr, ALRAFENSize.getCPtr(rhs));
       // Rethrows an error the native comparison recorded; a null rhs is passed as a zero pointer.
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public bool IsNotEqual(ALRAFENSize rhs) {
-      bool ret = UnityPINVOKE.ALRAFENSize_IsNotEqual(swigCPtr, ALRAFENSize.getCPtr(rhs));
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = TorraRiaPINVOKE.ALRAFENSize_IsNotEqual(swigCPtr, ALRAFENSize.getCPtr(rhs));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public string toString() {
-      return UnityPINVOKE.ALRAFENSize_toString(swigCPtr);
+      return TorraRiaPINVOKE.ALRAFENSize_toString(swigCPtr);
     }
 
   }

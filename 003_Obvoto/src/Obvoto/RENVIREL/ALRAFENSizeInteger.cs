@@ -35,7 +35,7 @@ namespace Obvoto.RENVIREL {
             // Only owned objects are deleted; wrappers that do not own theirs leave the native
             // memory alone.
             swigCMemOwn = false;
-            UnityPINVOKE.delete_ALRAFENSizeInteger(swigCPtr);
+            TorraRiaPINVOKE.delete_ALRAFENSizeInteger(swigCPtr);
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
@@ -44,81 +44,81 @@ namespace Obvoto.RENVIREL {
 
     public int width {
       set {
-        UnityPINVOKE.ALRAFENSizeInteger_width_set(swigCPtr, value);
+        TorraRiaPINVOKE.ALRAFENSizeInteger_width_set(swigCPtr, value);
       } 
       get {
-        int ret = UnityPINVOKE.ALRAFENSizeInteger_width_get(swigCPtr);
+        int ret = TorraRiaPINVOKE.ALRAFENSizeInteger_width_get(swigCPtr);
         return ret;
       } 
     }
 
     public int height {
       set {
-        UnityPINVOKE.ALRAFENSizeInteger_height_set(swigCPtr, value);
+        TorraRiaPINVOKE.ALRAFENSizeInteger_height_set(swigCPtr, value);
       } 
       get {
-        int ret = UnityPINVOKE.ALRAFENSizeInteger_height_get(swigCPtr);
+        int ret = TorraRiaPINVOKE.ALRAFENSizeInteger_height_get(swigCPtr);
         return ret;
       } 
     }
 
-    public ALRAFENSizeInteger(int inWidth, int inHeight) : this(UnityPINVOKE.new_ALRAFENSizeInteger__SWIG_0(inWidth, inHeight), true) {
+    public ALRAFENSizeInteger(int inWidth, int inHeight) : this(TorraRiaPINVOKE.new_ALRAFENSizeInteger__SWIG_0(inWidth, inHeight), true) {
     }
 
     /// <summary>
     /// Each overload maps to its own native constructor, which sets the omitted height.
     /// </summary>
-    public ALRAFENSizeInteger(int inWidth) : this(UnityPINVOKE.new_ALRAFENSizeInteger__SWIG_1(inWidth), true) {
+    public ALRAFENSizeInteger(int inWidth) : this(TorraRiaPINVOKE.new_ALRAFENSizeInteger__SWIG_1(inWidth), true) {
     }
 
-    public ALRAFENSizeInteger() : this(UnityPINVOKE.new_ALRAFENSizeInteger__SWIG_2(), true) {
+    public ALRAFENSizeInteger() : this(TorraRiaPINVOKE.new_ALRAFENSizeInteger__SWIG_2(), true) {
     }
 
     public bool IsEmptySize() {
-      bool ret = UnityPINVOKE.ALRAFENSizeInteger_IsEmptySize(swigCPtr);
+      bool ret = TorraRiaPINVOKE.ALRAFENSizeInteger_IsEmptySize(swigCPtr);
       return ret;
     }
 
     public bool IsEqual(ALRAFENSizeInteger rhs) {
-      bool ret = UnityPINVOKE.ALRAFENSizeInteger_IsEqual(swigCPtr, ALRAFENSizeInteger.getCPtr(rhs));
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = TorraRiaPINVOKE.ALRAFENSizeInteger_IsEqual(swigCPtr, ALRAFENSizeInteger.getCPtr(rhs));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public bool IsNotEqual(ALRAFENSizeInteger rhs) {
-      bool ret = UnityPINVOKE.ALRAFENSizeInteger_IsNotEqual(swigCPtr, ALRAFENSizeInteger.getCPtr(rhs));
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = TorraRiaPINVOKE.ALRAFENSizeInteger_IsNotEqual(swigCPtr, ALRAFENSizeInteger.getCPtr(rhs));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public bool IsLess(ALRAFENSizeInteger rhs) {
-      bool ret = UnityPINVOKE.ALRAFENSizeInteger_IsLess(swigCPtr, ALRAFENSizeInteger.getCPtr(rhs));
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = TorraRiaPINVOKE.ALRAFENSizeInteger_IsLess(swigCPtr, ALRAFENSizeInteger.getCPtr(rhs));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public string toString() {
-      return UnityPINVOKE.ALRAFENSizeInteger_toString(swigCPtr);
+      return TorraRiaPINVOKE.ALRAFENSizeInteger_toString(swigCPtr);
     }
 
     public bool InitWithString(string inSizeString) {
       // Parsing is done natively on this object; the bool is the native result, and a recorded
       // native error is rethrown.
-      bool ret = UnityPINVOKE.ALRAFENSizeInteger_InitWithString(swigCPtr, inSizeString);
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = TorraRiaPINVOKE.ALRAFENSizeInteger_InitWithString(swigCPtr, inSizeString);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public bool IsWithinRange(ALRAFENSizeInteger range) {
       // A null range is passed as a zero pointer; the test itself is native.
-      bool ret = UnityPINVOKE.ALRAFENSizeInteger_IsWithinRange(swigCPtr, ALRAFENSizeInteger.getCPtr(range));
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = TorraRiaPINVOKE.ALRAFENSizeInteger_IsWithinRange(swigCPtr, ALRAFENSizeInteger.getCPtr(range));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public static ALRAFENSizeInteger EmptySize() {
       // Returns an owned wrapper: dispose it, or the finalizer frees the native object later.
-      ALRAFENSizeInteger ret = new ALRAFENSizeInteger(UnityPINVOKE.ALRAFENSizeInteger_EmptySize(), true);
+      ALRAFENSizeInteger ret = new ALRAFENSizeInteger(TorraRiaPINVOKE.ALRAFENSizeInteger_EmptySize(), true);
       return ret;
     }
 

@@ -35,36 +35,36 @@ namespace Obvoto.RENVIREL {
             // Clearing ownership before the delete means a second Dispose, or the finalizer after
             // it, frees nothing.
             swigCMemOwn = false;
-            UnityPINVOKE.delete_ALRAFENVersion(swigCPtr);
+            TorraRiaPINVOKE.delete_ALRAFENVersion(swigCPtr);
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
       }
     }
 
-    public ALRAFENVersion(int v1, int v2, int v3, int v4) : this(UnityPINVOKE.new_ALRAFENVersion__SWIG_0(v1, v2, v3, v4), true) {
+    public ALRAFENVersion(int v1, int v2, int v3, int v4) : this(TorraRiaPINVOKE.new_ALRAFENVersion__SWIG_0(v1, v2, v3, v4), true) {
     }
 
-    public ALRAFENVersion(int v1, int v2, int v3) : this(UnityPINVOKE.new_ALRAFENVersion__SWIG_1(v1, v2, v3), true) {
+    public ALRAFENVersion(int v1, int v2, int v3) : this(TorraRiaPINVOKE.new_ALRAFENVersion__SWIG_1(v1, v2, v3), true) {
     }
 
-    public ALRAFENVersion(int v1, int v2) : this(UnityPINVOKE.new_ALRAFENVersion__SWIG_2(v1, v2), true) {
+    public ALRAFENVersion(int v1, int v2) : this(TorraRiaPINVOKE.new_ALRAFENVersion__SWIG_2(v1, v2), true) {
     }
 
     /// <summary>
     /// One constructor per part count; each maps to its own native constructor, which sets the
     /// parts not given.
     /// </summary>
-    public ALRAFENVersion(int v1) : this(UnityPINVOKE.new_ALRAFENVersion__SWIG_3(v1), true) {
+    public ALRAFENVersion(int v1) : this(TorraRiaPINVOKE.new_ALRAFENVersion__SWIG_3(v1), true) {
     }
 
-    public ALRAFENVersion() : this(UnityPINVOKE.new_ALRAFENVersion__SWIG_4(), true) {
+    public ALRAFENVersion() : this(TorraRiaPINVOKE.new_ALRAFENVersion__SWIG_4(), true) {
     }
 
-    public ALRAFENVersion(string inVersionString) : this(UnityPINVOKE.new_ALRAFENVersion__SWIG_5(inVersionString), true) {
+    public ALRAFENVersion(string inVersionString) : this(TorraRiaPINVOKE.new_ALRAFENVersion__SWIG_5(inVersionString), true) {
       // The native object already exists and is owned when this check runs; if it throws, the
       // caller never gets the instance and only the finalizer frees it.
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     }
 
     /// <summary>
@@ -72,98 +72,98 @@ namespace Obvoto.RENVIREL {
     /// </summary>
     public int mVersion1 {
       set {
-        UnityPINVOKE.ALRAFENVersion_mVersion1_set(swigCPtr, value);
+        TorraRiaPINVOKE.ALRAFENVersion_mVersion1_set(swigCPtr, value);
       } 
       get {
-        int ret = UnityPINVOKE.ALRAFENVersion_mVersion1_get(swigCPtr);
+        int ret = TorraRiaPINVOKE.ALRAFENVersion_mVersion1_get(swigCPtr);
         return ret;
       } 
     }
 
     public int mVersion2 {
       set {
-        UnityPINVOKE.ALRAFENVersion_mVersion2_set(swigCPtr, value);
+        TorraRiaPINVOKE.ALRAFENVersion_mVersion2_set(swigCPtr, value);
       } 
       get {
-        int ret = UnityPINVOKE.ALRAFENVersion_mVersion2_get(swigCPtr);
+        int ret = TorraRiaPINVOKE.ALRAFENVersion_mVersion2_get(swigCPtr);
         return ret;
       } 
     }
 
     public int mVersion3 {
       set {
-        UnityPINVOKE.ALRAFENVersion_mVersion3_set(swigCPtr, value);
+        TorraRiaPINVOKE.ALRAFENVersion_mVersion3_set(swigCPtr, value);
       } 
       get {
-        int ret = UnityPINVOKE.ALRAFENVersion_mVersion3_get(swigCPtr);
+        int ret = TorraRiaPINVOKE.ALRAFENVersion_mVersion3_get(swigCPtr);
         return ret;
       } 
     }
 
     public int mVersion4 {
       set {
-        UnityPINVOKE.ALRAFENVersion_mVersion4_set(swigCPtr, value);
+        TorraRiaPINVOKE.ALRAFENVersion_mVersion4_set(swigCPtr, value);
       } 
       get {
-        int ret = UnityPINVOKE.ALRAFENVersion_mVersion4_get(swigCPtr);
+        int ret = TorraRiaPINVOKE.ALRAFENVersion_mVersion4_get(swigCPtr);
         return ret;
       } 
     }
 
     public bool IsValid() {
-      bool ret = UnityPINVOKE.ALRAFENVersion_IsValid(swigCPtr);
+      bool ret = TorraRiaPINVOKE.ALRAFENVersion_IsValid(swigCPtr);
       return ret;
     }
 
     public bool IsEqual(ALRAFENVersion inVersion) {
-      bool ret = UnityPINVOKE.ALRAFENVersion_IsEqual(swigCPtr, ALRAFENVersion.getCPtr(inVersion));
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = TorraRiaPINVOKE.ALRAFENVersion_IsEqual(swigCPtr, ALRAFENVersion.getCPtr(inVersion));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public bool IsNotEqual(ALRAFENVersion inVersion) {
-      bool ret = UnityPINVOKE.ALRAFENVersion_IsNotEqual(swigCPtr, ALRAFENVersion.getCPtr(inVersion));
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = TorraRiaPINVOKE.ALRAFENVersion_IsNotEqual(swigCPtr, ALRAFENVersion.getCPtr(inVersion));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public bool IsGreater(ALRAFENVersion inVersion) {
       // Ordering is decided natively; a null inVersion is passed as a zero pointer, and a recorded
       // native error is rethrown.
-      bool ret = UnityPINVOKE.ALRAFENVersion_IsGreater(swigCPtr, ALRAFENVersion.getCPtr(inVersion));
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = TorraRiaPINVOKE.ALRAFENVersion_IsGreater(swigCPtr, ALRAFENVersion.getCPtr(inVersion));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public bool IsLess(ALRAFENVersion inVersion) {
-      bool ret = UnityPINVOKE.ALRAFENVersion_IsLess(swigCPtr, ALRAFENVersion.getCPtr(inVersion));
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = TorraRiaPINVOKE.ALRAFENVersion_IsLess(swigCPtr, ALRAFENVersion.getCPtr(inVersion));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public bool IsGreaterOrEqual(ALRAFENVersion inVersion) {
-      bool ret = UnityPINVOKE.ALRAFENVersion_IsGreaterOrEqual(swigCPtr, ALRAFENVersion.getCPtr(inVersion));
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = TorraRiaPINVOKE.ALRAFENVersion_IsGreaterOrEqual(swigCPtr, ALRAFENVersion.getCPtr(inVersion));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public bool IsLessOrEqual(ALRAFENVersion inVersion) {
-      bool ret = UnityPINVOKE.ALRAFENVersion_IsLessOrEqual(swigCPtr, ALRAFENVersion.getCPtr(inVersion));
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = TorraRiaPINVOKE.ALRAFENVersion_IsLessOrEqual(swigCPtr, ALRAFENVersion.getCPtr(inVersion));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public string toString() {
-      return UnityPINVOKE.ALRAFENVersion_toString(swigCPtr);
+      return TorraRiaPINVOKE.ALRAFENVersion_toString(swigCPtr);
     }
 
     public string NormalizedVersion() {
-      return UnityPINVOKE.ALRAFENVersion_NormalizedVersion(swigCPtr);
+      return TorraRiaPINVOKE.ALRAFENVersion_NormalizedVersion(swigCPtr);
     }
 
     public static bool UnitTest() {
       // Static: needs no instance and runs entirely on the native side.
-      bool ret = UnityPINVOKE.ALRAFENVersion_UnitTest();
+      bool ret = TorraRiaPINVOKE.ALRAFENVersion_UnitTest();
       return ret;
     }
 

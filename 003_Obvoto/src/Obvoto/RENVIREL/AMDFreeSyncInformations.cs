@@ -44,7 +44,7 @@ public class AMDFreeSyncInformations : IDisposable {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          uPINVOKE.delete_AMDFreeSyncInformations(swigCPtr);
+          TorraRiaPINVOKE.delete_AMDFreeSyncInformations(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -52,89 +52,89 @@ public class AMDFreeSyncInformations : IDisposable {
   }
 
   public int minVRR { get {
-    return uPINVOKE.AMDFreeSyncInformations_minVRR_get(swigCPtr);
+    return TorraRiaPINVOKE.AMDFreeSyncInformations_minVRR_get(swigCPtr);
   } 
     set {
-    uPINVOKE.AMDFreeSyncInformations_minVRR_set(swigCPtr, value);
+    TorraRiaPINVOKE.AMDFreeSyncInformations_minVRR_set(swigCPtr, value);
   } 
   }
 
   public int maxVRR { get {
-    return uPINVOKE.AMDFreeSyncInformations_maxVRR_get(swigCPtr);
+    return TorraRiaPINVOKE.AMDFreeSyncInformations_maxVRR_get(swigCPtr);
   } 
     set {
-    uPINVOKE.AMDFreeSyncInformations_maxVRR_set(swigCPtr, value);
+    TorraRiaPINVOKE.AMDFreeSyncInformations_maxVRR_set(swigCPtr, value);
   } 
   }
 
   public bool MCCS { get {
-    return uPINVOKE.AMDFreeSyncInformations_MCCS_get(swigCPtr);
+    return TorraRiaPINVOKE.AMDFreeSyncInformations_MCCS_get(swigCPtr);
   } 
     set {
-    uPINVOKE.AMDFreeSyncInformations_MCCS_set(swigCPtr, value);
+    TorraRiaPINVOKE.AMDFreeSyncInformations_MCCS_set(swigCPtr, value);
   } 
   }
 
   public bool supportsLocalDimming { get {
-    return uPINVOKE.AMDFreeSyncInformations_supportsLocalDimming_get(swigCPtr);
+    return TorraRiaPINVOKE.AMDFreeSyncInformations_supportsLocalDimming_get(swigCPtr);
   } 
     set {
-    uPINVOKE.AMDFreeSyncInformations_supportsLocalDimming_set(swigCPtr, value);
+    TorraRiaPINVOKE.AMDFreeSyncInformations_supportsLocalDimming_set(swigCPtr, value);
   } 
   }
 
   public int maxLuminance { get {
-    return uPINVOKE.AMDFreeSyncInformations_maxLuminance_get(swigCPtr);
+    return TorraRiaPINVOKE.AMDFreeSyncInformations_maxLuminance_get(swigCPtr);
   } 
     set {
-    uPINVOKE.AMDFreeSyncInformations_maxLuminance_set(swigCPtr, value);
+    TorraRiaPINVOKE.AMDFreeSyncInformations_maxLuminance_set(swigCPtr, value);
   } 
   }
 
   public int minLuminance { get {
-    return uPINVOKE.AMDFreeSyncInformations_minLuminance_get(swigCPtr);
+    return TorraRiaPINVOKE.AMDFreeSyncInformations_minLuminance_get(swigCPtr);
   } 
     set {
-    uPINVOKE.AMDFreeSyncInformations_minLuminance_set(swigCPtr, value);
+    TorraRiaPINVOKE.AMDFreeSyncInformations_minLuminance_set(swigCPtr, value);
   } 
   }
 
   public int maxLuminanceWithoutLocalDimming { get {
-    return uPINVOKE.AMDFreeSyncInformations_maxLuminanceWithoutLocalDimming_get(swigCPtr);
+    return TorraRiaPINVOKE.AMDFreeSyncInformations_maxLuminanceWithoutLocalDimming_get(swigCPtr);
   } 
     set {
-    uPINVOKE.AMDFreeSyncInformations_maxLuminanceWithoutLocalDimming_set(swigCPtr, value);
+    TorraRiaPINVOKE.AMDFreeSyncInformations_maxLuminanceWithoutLocalDimming_set(swigCPtr, value);
   } 
   }
 
   public int minLuminanceWithoutLocalDimming { get {
-    return uPINVOKE.AMDFreeSyncInformations_minLuminanceWithoutLocalDimming_get(swigCPtr);
+    return TorraRiaPINVOKE.AMDFreeSyncInformations_minLuminanceWithoutLocalDimming_get(swigCPtr);
   } 
     set {
-    uPINVOKE.AMDFreeSyncInformations_minLuminanceWithoutLocalDimming_set(swigCPtr, value);
+    TorraRiaPINVOKE.AMDFreeSyncInformations_minLuminanceWithoutLocalDimming_set(swigCPtr, value);
   } 
   }
 
   public int mainVersion { get {
-    return uPINVOKE.AMDFreeSyncInformations_mainVersion_get(swigCPtr);
+    return TorraRiaPINVOKE.AMDFreeSyncInformations_mainVersion_get(swigCPtr);
   } 
     set {
-    uPINVOKE.AMDFreeSyncInformations_mainVersion_set(swigCPtr, value);
+    TorraRiaPINVOKE.AMDFreeSyncInformations_mainVersion_set(swigCPtr, value);
   } 
   }
 
   public int subVersion { get {
-    return uPINVOKE.AMDFreeSyncInformations_subVersion_get(swigCPtr);
+    return TorraRiaPINVOKE.AMDFreeSyncInformations_subVersion_get(swigCPtr);
   } 
     set {
-    uPINVOKE.AMDFreeSyncInformations_subVersion_set(swigCPtr, value);
+    TorraRiaPINVOKE.AMDFreeSyncInformations_subVersion_set(swigCPtr, value);
   } 
   }
 
   /// <summary>
   /// Allocates a new native object that this wrapper owns and frees.
   /// </summary>
-  public AMDFreeSyncInformations() : this(uPINVOKE.new_AMDFreeSyncInformations(), true) {
+  public AMDFreeSyncInformations() : this(TorraRiaPINVOKE.new_AMDFreeSyncInformations(), true) {
   }
 
 }

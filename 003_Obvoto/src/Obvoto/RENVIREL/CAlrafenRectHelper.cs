@@ -31,7 +31,7 @@ public class CAlrafenRectHelper : IDisposable {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          uPINVOKE.delete_CAlrafenRectHelper(swigCPtr);
+          TorraRiaPINVOKE.delete_CAlrafenRectHelper(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -43,44 +43,44 @@ public class CAlrafenRectHelper : IDisposable {
   /// argument does not change.
   /// </summary>
   public static ALRAFENPoint AlrafenPoint_FromJson(SWIGTYPE_p_TJSON inJson) {
-    ALRAFENPoint ret = new ALRAFENPoint(uPINVOKE.CAlrafenRectHelper_AlrafenPoint_FromJson(SWIGTYPE_p_TJSON.getCPtr(inJson)), true);
+    ALRAFENPoint ret = new ALRAFENPoint(TorraRiaPINVOKE.CAlrafenRectHelper_AlrafenPoint_FromJson(SWIGTYPE_p_TJSON.getCPtr(inJson)), true);
     // Native errors are stored rather than thrown across the boundary, and are rethrown here as
     // managed exceptions. On a throw, ret is never returned and only its finalizer frees it.
-    if (uPINVOKE.SWIGPendingException.Pending) throw uPINVOKE.SWIGPendingException.Retrieve();
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static SWIGTYPE_p_TJSON AlrafenPoint_ToJson(ALRAFENPoint inPoint) {
-    SWIGTYPE_p_TJSON ret = new SWIGTYPE_p_TJSON(uPINVOKE.CAlrafenRectHelper_AlrafenPoint_ToJson(ALRAFENPoint.getCPtr(inPoint)), true);
-    if (uPINVOKE.SWIGPendingException.Pending) throw uPINVOKE.SWIGPendingException.Retrieve();
+    SWIGTYPE_p_TJSON ret = new SWIGTYPE_p_TJSON(TorraRiaPINVOKE.CAlrafenRectHelper_AlrafenPoint_ToJson(ALRAFENPoint.getCPtr(inPoint)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static ALRAFENSize AlrafenSize_FromJson(SWIGTYPE_p_TJSON inJson) {
-    ALRAFENSize ret = new ALRAFENSize(uPINVOKE.CAlrafenRectHelper_AlrafenSize_FromJson(SWIGTYPE_p_TJSON.getCPtr(inJson)), true);
-    if (uPINVOKE.SWIGPendingException.Pending) throw uPINVOKE.SWIGPendingException.Retrieve();
+    ALRAFENSize ret = new ALRAFENSize(TorraRiaPINVOKE.CAlrafenRectHelper_AlrafenSize_FromJson(SWIGTYPE_p_TJSON.getCPtr(inJson)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static SWIGTYPE_p_TJSON AlrafenSize_ToJson(ALRAFENSize inSize) {
-    SWIGTYPE_p_TJSON ret = new SWIGTYPE_p_TJSON(uPINVOKE.CAlrafenRectHelper_AlrafenSize_ToJson(ALRAFENSize.getCPtr(inSize)), true);
-    if (uPINVOKE.SWIGPendingException.Pending) throw uPINVOKE.SWIGPendingException.Retrieve();
+    SWIGTYPE_p_TJSON ret = new SWIGTYPE_p_TJSON(TorraRiaPINVOKE.CAlrafenRectHelper_AlrafenSize_ToJson(ALRAFENSize.getCPtr(inSize)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static ALRAFENRect AlrafenRect_FromJson(SWIGTYPE_p_TJSON inJson) {
-    ALRAFENRect ret = new ALRAFENRect(uPINVOKE.CAlrafenRectHelper_AlrafenRect_FromJson(SWIGTYPE_p_TJSON.getCPtr(inJson)), true);
-    if (uPINVOKE.SWIGPendingException.Pending) throw uPINVOKE.SWIGPendingException.Retrieve();
+    ALRAFENRect ret = new ALRAFENRect(TorraRiaPINVOKE.CAlrafenRectHelper_AlrafenRect_FromJson(SWIGTYPE_p_TJSON.getCPtr(inJson)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static SWIGTYPE_p_TJSON AlrafenRect_ToJson(ALRAFENRect inRect) {
-    SWIGTYPE_p_TJSON ret = new SWIGTYPE_p_TJSON(uPINVOKE.CAlrafenRectHelper_AlrafenRect_ToJson(ALRAFENRect.getCPtr(inRect)), true);
-    if (uPINVOKE.SWIGPendingException.Pending) throw uPINVOKE.SWIGPendingException.Retrieve();
+    SWIGTYPE_p_TJSON ret = new SWIGTYPE_p_TJSON(TorraRiaPINVOKE.CAlrafenRectHelper_AlrafenRect_ToJson(ALRAFENRect.getCPtr(inRect)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public CAlrafenRectHelper() : this(uPINVOKE.new_CAlrafenRectHelper(), true) {
+  public CAlrafenRectHelper() : this(TorraRiaPINVOKE.new_CAlrafenRectHelper(), true) {
   }
 
 }

@@ -40,7 +40,7 @@ namespace Obvoto.RENVIREL {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          alrafen_capiPINVOKE.delete_COverlay(swigCPtr);
+          TorraRiaPINVOKE.delete_COverlay(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -51,120 +51,120 @@ namespace Obvoto.RENVIREL {
     /// <summary>
     /// The new native overlay is owned by this wrapper and is deleted on Dispose.
     /// </summary>
-    public COverlay() : this(alrafen_capiPINVOKE.new_COverlay__SWIG_0(), true) {
+    public COverlay() : this(TorraRiaPINVOKE.new_COverlay__SWIG_0(), true) {
     }
 
-  public COverlay(SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySourceWindows_t inSource) : this(alrafen_capiPINVOKE.new_COverlay__SWIG_1(SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySourceWindows_t.getCPtr(inSource)), true) {
+  public COverlay(SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySourceWindows_t inSource) : this(TorraRiaPINVOKE.new_COverlay__SWIG_1(SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySourceWindows_t.getCPtr(inSource)), true) {
     // A native error is parked in SWIGPendingException during the call. The check directly after
     // the call rethrows it as a managed exception, so the failure is reported by the call that
     // caused it.
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
-    public COverlay(COverlaySourceWindows inSource) : this(alrafen_capiPINVOKE.new_COverlay__SWIG_2(COverlaySourceWindows.getCPtr(inSource)), true) {
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    public COverlay(COverlaySourceWindows inSource) : this(TorraRiaPINVOKE.new_COverlay__SWIG_2(COverlaySourceWindows.getCPtr(inSource)), true) {
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
-    public COverlay(SWIGTYPE_p_std__shared_ptrT_COverlay_t inOverlay, bool inAssignNewId) : this(alrafen_capiPINVOKE.new_COverlay__SWIG_3(SWIGTYPE_p_std__shared_ptrT_COverlay_t.getCPtr(inOverlay), inAssignNewId), true) {
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    public COverlay(SWIGTYPE_p_std__shared_ptrT_COverlay_t inOverlay, bool inAssignNewId) : this(TorraRiaPINVOKE.new_COverlay__SWIG_3(SWIGTYPE_p_std__shared_ptrT_COverlay_t.getCPtr(inOverlay), inAssignNewId), true) {
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public COverlay(COverlay inOverlay) : this(alrafen_capiPINVOKE.new_COverlay__SWIG_4(COverlay.getCPtr(inOverlay)), true) {
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+  public COverlay(COverlay inOverlay) : this(TorraRiaPINVOKE.new_COverlay__SWIG_4(COverlay.getCPtr(inOverlay)), true) {
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
-    public COverlay(COverlay inOverlay, bool inAssignNewId) : this(alrafen_capiPINVOKE.new_COverlay__SWIG_5(COverlay.getCPtr(inOverlay), inAssignNewId), true) {
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    public COverlay(COverlay inOverlay, bool inAssignNewId) : this(TorraRiaPINVOKE.new_COverlay__SWIG_5(COverlay.getCPtr(inOverlay), inAssignNewId), true) {
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// The result owns the native shared pointer object it wraps and deletes it on Dispose.
   /// </summary>
   public virtual SWIGTYPE_p_std__shared_ptrT_COverlay_t GetRecursiveCopyPtr() {
-    return new SWIGTYPE_p_std__shared_ptrT_COverlay_t(alrafen_capiPINVOKE.COverlay_GetRecursiveCopyPtr(swigCPtr), true);
+    return new SWIGTYPE_p_std__shared_ptrT_COverlay_t(TorraRiaPINVOKE.COverlay_GetRecursiveCopyPtr(swigCPtr), true);
   }
 
   public uint GetId() {
-    uint ret = alrafen_capiPINVOKE.COverlay_GetId(swigCPtr);
+    uint ret = TorraRiaPINVOKE.COverlay_GetId(swigCPtr);
     return ret;
   }
 
   public bool IsCanvas() {
-    bool ret = alrafen_capiPINVOKE.COverlay_IsCanvas(swigCPtr);
+    bool ret = TorraRiaPINVOKE.COverlay_IsCanvas(swigCPtr);
     return ret;
   }
 
   public bool IsGame() {
-    bool ret = alrafen_capiPINVOKE.COverlay_IsGame(swigCPtr);
+    bool ret = TorraRiaPINVOKE.COverlay_IsGame(swigCPtr);
     return ret;
   }
 
   public bool IsWebcam() {
-    bool ret = alrafen_capiPINVOKE.COverlay_IsWebcam(swigCPtr);
+    bool ret = TorraRiaPINVOKE.COverlay_IsWebcam(swigCPtr);
     return ret;
   }
 
   public bool IsBrowser() {
-    bool ret = alrafen_capiPINVOKE.COverlay_IsBrowser(swigCPtr);
+    bool ret = TorraRiaPINVOKE.COverlay_IsBrowser(swigCPtr);
     return ret;
   }
 
   public bool IsSizeLockedBrowser() {
-    bool ret = alrafen_capiPINVOKE.COverlay_IsSizeLockedBrowser(swigCPtr);
+    bool ret = TorraRiaPINVOKE.COverlay_IsSizeLockedBrowser(swigCPtr);
     return ret;
   }
 
   public bool IsUncroppedFullscreen() {
-    bool ret = alrafen_capiPINVOKE.COverlay_IsUncroppedFullscreen(swigCPtr);
+    bool ret = TorraRiaPINVOKE.COverlay_IsUncroppedFullscreen(swigCPtr);
     return ret;
   }
 
   public bool IsCropped() {
-    bool ret = alrafen_capiPINVOKE.COverlay_IsCropped(swigCPtr);
+    bool ret = TorraRiaPINVOKE.COverlay_IsCropped(swigCPtr);
     return ret;
   }
 
   public virtual void UpdateGeometryFromOverlay(COverlay inOverlay) {
-    alrafen_capiPINVOKE.COverlay_UpdateGeometryFromOverlay(swigCPtr, COverlay.getCPtr(inOverlay));
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.COverlay_UpdateGeometryFromOverlay(swigCPtr, COverlay.getCPtr(inOverlay));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void UpdateOverlaySettings(COverlay inOverlay) {
-    alrafen_capiPINVOKE.COverlay_UpdateOverlaySettings(swigCPtr, COverlay.getCPtr(inOverlay));
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.COverlay_UpdateOverlaySettings(swigCPtr, COverlay.getCPtr(inOverlay));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual string toString() {
-    string ret = alrafen_capiPINVOKE.COverlay_toString(swigCPtr);
+    string ret = TorraRiaPINVOKE.COverlay_toString(swigCPtr);
     return ret;
   }
 
   public virtual bool FromJson(SWIGTYPE_p_TJSON inJson) {
-    bool ret = alrafen_capiPINVOKE.COverlay_FromJson(swigCPtr, SWIGTYPE_p_TJSON.getCPtr(inJson));
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.COverlay_FromJson(swigCPtr, SWIGTYPE_p_TJSON.getCPtr(inJson));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual string ToJsonString() {
-    string ret = alrafen_capiPINVOKE.COverlay_ToJsonString(swigCPtr);
+    string ret = TorraRiaPINVOKE.COverlay_ToJsonString(swigCPtr);
     return ret;
   }
 
   public bool IsEqualOverlay(SWIGTYPE_p_std__shared_ptrT_COverlay_t rhs) {
-    bool ret = alrafen_capiPINVOKE.COverlay_IsEqualOverlay(swigCPtr, SWIGTYPE_p_std__shared_ptrT_COverlay_t.getCPtr(rhs));
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.COverlay_IsEqualOverlay(swigCPtr, SWIGTYPE_p_std__shared_ptrT_COverlay_t.getCPtr(rhs));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsLess(COverlay rhs) {
-    bool ret = alrafen_capiPINVOKE.COverlay_IsLess(swigCPtr, COverlay.getCPtr(rhs));
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.COverlay_IsLess(swigCPtr, COverlay.getCPtr(rhs));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual ALRAFENRect RectForAspectRatioInRect(double aspectRatio, ALRAFENRect inCanvasRect, bool inAllowPlacingOutsideOfCanvas) {
-    ALRAFENRect ret = new ALRAFENRect(alrafen_capiPINVOKE.COverlay_RectForAspectRatioInRect__SWIG_0(swigCPtr, aspectRatio, ALRAFENRect.getCPtr(inCanvasRect), inAllowPlacingOutsideOfCanvas), true);
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    ALRAFENRect ret = new ALRAFENRect(TorraRiaPINVOKE.COverlay_RectForAspectRatioInRect__SWIG_0(swigCPtr, aspectRatio, ALRAFENRect.getCPtr(inCanvasRect), inAllowPlacingOutsideOfCanvas), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -172,8 +172,8 @@ namespace Obvoto.RENVIREL {
   /// Same as the overload above, but it calls the native variant that takes no placing flag.
   /// </summary>
   public virtual ALRAFENRect RectForAspectRatioInRect(double aspectRatio, ALRAFENRect inCanvasRect) {
-    ALRAFENRect ret = new ALRAFENRect(alrafen_capiPINVOKE.COverlay_RectForAspectRatioInRect__SWIG_1(swigCPtr, aspectRatio, ALRAFENRect.getCPtr(inCanvasRect)), true);
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    ALRAFENRect ret = new ALRAFENRect(TorraRiaPINVOKE.COverlay_RectForAspectRatioInRect__SWIG_1(swigCPtr, aspectRatio, ALRAFENRect.getCPtr(inCanvasRect)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -182,13 +182,13 @@ namespace Obvoto.RENVIREL {
   /// must wrap a valid native double.
   /// </summary>
   public static void HeightAndPositionForRectInRect(ALRAFENRect inTalkingHeadBox, ALRAFENRect containerBox, SWIGTYPE_p_double outHeight, SWIGTYPE_p_double outHPos, SWIGTYPE_p_double outVPos) {
-    alrafen_capiPINVOKE.COverlay_HeightAndPositionForRectInRect(ALRAFENRect.getCPtr(inTalkingHeadBox), ALRAFENRect.getCPtr(containerBox), SWIGTYPE_p_double.getCPtr(outHeight), SWIGTYPE_p_double.getCPtr(outHPos), SWIGTYPE_p_double.getCPtr(outVPos));
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.COverlay_HeightAndPositionForRectInRect(ALRAFENRect.getCPtr(inTalkingHeadBox), ALRAFENRect.getCPtr(containerBox), SWIGTYPE_p_double.getCPtr(outHeight), SWIGTYPE_p_double.getCPtr(outHPos), SWIGTYPE_p_double.getCPtr(outVPos));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual ALRAFENRect GetRectInCanvas(ALRAFENRect inCanvasRect, bool inAllowPlacingOutsideOfCanvas) {
-    ALRAFENRect ret = new ALRAFENRect(alrafen_capiPINVOKE.COverlay_GetRectInCanvas__SWIG_0(swigCPtr, ALRAFENRect.getCPtr(inCanvasRect), inAllowPlacingOutsideOfCanvas), true);
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    ALRAFENRect ret = new ALRAFENRect(TorraRiaPINVOKE.COverlay_GetRectInCanvas__SWIG_0(swigCPtr, ALRAFENRect.getCPtr(inCanvasRect), inAllowPlacingOutsideOfCanvas), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -196,144 +196,144 @@ namespace Obvoto.RENVIREL {
   /// Same as the overload above, but it calls the native variant that takes no placing flag.
   /// </summary>
   public virtual ALRAFENRect GetRectInCanvas(ALRAFENRect inCanvasRect) {
-    ALRAFENRect ret = new ALRAFENRect(alrafen_capiPINVOKE.COverlay_GetRectInCanvas__SWIG_1(swigCPtr, ALRAFENRect.getCPtr(inCanvasRect)), true);
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    ALRAFENRect ret = new ALRAFENRect(TorraRiaPINVOKE.COverlay_GetRectInCanvas__SWIG_1(swigCPtr, ALRAFENRect.getCPtr(inCanvasRect)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual double GetAspectRatioForCroppedPart() {
-    double ret = alrafen_capiPINVOKE.COverlay_GetAspectRatioForCroppedPart(swigCPtr);
+    double ret = TorraRiaPINVOKE.COverlay_GetAspectRatioForCroppedPart(swigCPtr);
     return ret;
   }
 
   public OverlayType GetOverlaySourceType() {
     // The cast is unchecked, so a native value with no matching OverlayType member passes through
     // as a bare number.
-    OverlayType ret = (OverlayType)alrafen_capiPINVOKE.COverlay_GetOverlaySourceType(swigCPtr);
+    OverlayType ret = (OverlayType)TorraRiaPINVOKE.COverlay_GetOverlaySourceType(swigCPtr);
     return ret;
   }
 
   public VideoOverlayType GetOverlaySourceVideoType() {
     // Unchecked cast, as in GetOverlaySourceType.
-    VideoOverlayType ret = (VideoOverlayType)alrafen_capiPINVOKE.COverlay_GetOverlaySourceVideoType(swigCPtr);
+    VideoOverlayType ret = (VideoOverlayType)TorraRiaPINVOKE.COverlay_GetOverlaySourceVideoType(swigCPtr);
     return ret;
   }
 
   public COverlaySourceWindows GetOverlaySourceForUI() {
     // The result does not own its native object. Disposing it only clears its handle and never
     // deletes the source.
-    COverlaySourceWindows ret = new COverlaySourceWindows(alrafen_capiPINVOKE.COverlay_GetOverlaySourceForUI(swigCPtr), false);
+    COverlaySourceWindows ret = new COverlaySourceWindows(TorraRiaPINVOKE.COverlay_GetOverlaySourceForUI(swigCPtr), false);
     return ret;
   }
 
   public bool UpdateSource(COverlaySourceWindows inSource) {
-    bool ret = alrafen_capiPINVOKE.COverlay_UpdateSource(swigCPtr, COverlaySourceWindows.getCPtr(inSource));
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.COverlay_UpdateSource(swigCPtr, COverlaySourceWindows.getCPtr(inSource));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void SetSourceSize(ALRAFENSize inSize) {
-    alrafen_capiPINVOKE.COverlay_SetSourceSize(swigCPtr, ALRAFENSize.getCPtr(inSize));
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.COverlay_SetSourceSize(swigCPtr, ALRAFENSize.getCPtr(inSize));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SwapResourcePath(string oldResourcePath, string newResourcePath) {
-    alrafen_capiPINVOKE.COverlay_SwapResourcePath(swigCPtr, oldResourcePath, newResourcePath);
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.COverlay_SwapResourcePath(swigCPtr, oldResourcePath, newResourcePath);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void UpdateAspectRatioFromSource() {
-    alrafen_capiPINVOKE.COverlay_UpdateAspectRatioFromSource(swigCPtr);
+    TorraRiaPINVOKE.COverlay_UpdateAspectRatioFromSource(swigCPtr);
   }
 
   public COverlayCustomWebpageData GetCustomSource() {
     // The returned wrapper owns its native object and deletes it on Dispose.
-    COverlayCustomWebpageData ret = new COverlayCustomWebpageData(alrafen_capiPINVOKE.COverlay_GetCustomSource(swigCPtr), true);
+    COverlayCustomWebpageData ret = new COverlayCustomWebpageData(TorraRiaPINVOKE.COverlay_GetCustomSource(swigCPtr), true);
     return ret;
   }
 
   public void SetCustomSource(COverlayCustomWebpageData inCustomSource) {
-    alrafen_capiPINVOKE.COverlay_SetCustomSource(swigCPtr, COverlayCustomWebpageData.getCPtr(inCustomSource));
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.COverlay_SetCustomSource(swigCPtr, COverlayCustomWebpageData.getCPtr(inCustomSource));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public int GetChromaColorAsInt() {
-    int ret = alrafen_capiPINVOKE.COverlay_GetChromaColorAsInt(swigCPtr);
+    int ret = TorraRiaPINVOKE.COverlay_GetChromaColorAsInt(swigCPtr);
     return ret;
   }
 
   public void SetChromaKeyColorChannels(int colorR, int colorG, int colorB) {
-    alrafen_capiPINVOKE.COverlay_SetChromaKeyColorChannels(swigCPtr, colorR, colorG, colorB);
+    TorraRiaPINVOKE.COverlay_SetChromaKeyColorChannels(swigCPtr, colorR, colorG, colorB);
   }
 
   public string mFriendlyName {
     set {
-      alrafen_capiPINVOKE.COverlay_mFriendlyName_set(swigCPtr, value);
-      if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.COverlay_mFriendlyName_set(swigCPtr, value);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = alrafen_capiPINVOKE.COverlay_mFriendlyName_get(swigCPtr);
-      if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+      string ret = TorraRiaPINVOKE.COverlay_mFriendlyName_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public bool mTagNoCropNoWarp {
     set {
-      alrafen_capiPINVOKE.COverlay_mTagNoCropNoWarp_set(swigCPtr, value);
+      TorraRiaPINVOKE.COverlay_mTagNoCropNoWarp_set(swigCPtr, value);
     } 
     get {
-      bool ret = alrafen_capiPINVOKE.COverlay_mTagNoCropNoWarp_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.COverlay_mTagNoCropNoWarp_get(swigCPtr);
       return ret;
     } 
   }
 
   public bool mImageForThumbnails {
     set {
-      alrafen_capiPINVOKE.COverlay_mImageForThumbnails_set(swigCPtr, value);
+      TorraRiaPINVOKE.COverlay_mImageForThumbnails_set(swigCPtr, value);
     } 
     get {
-      bool ret = alrafen_capiPINVOKE.COverlay_mImageForThumbnails_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.COverlay_mImageForThumbnails_get(swigCPtr);
       return ret;
     } 
   }
 
   public bool mRenderImageHQForThumbnail {
     set {
-      alrafen_capiPINVOKE.COverlay_mRenderImageHQForThumbnail_set(swigCPtr, value);
+      TorraRiaPINVOKE.COverlay_mRenderImageHQForThumbnail_set(swigCPtr, value);
     } 
     get {
-      bool ret = alrafen_capiPINVOKE.COverlay_mRenderImageHQForThumbnail_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.COverlay_mRenderImageHQForThumbnail_get(swigCPtr);
       return ret;
     } 
   }
 
   public int mZOrder {
     set {
-      alrafen_capiPINVOKE.COverlay_mZOrder_set(swigCPtr, value);
+      TorraRiaPINVOKE.COverlay_mZOrder_set(swigCPtr, value);
     } 
     get {
-      int ret = alrafen_capiPINVOKE.COverlay_mZOrder_get(swigCPtr);
+      int ret = TorraRiaPINVOKE.COverlay_mZOrder_get(swigCPtr);
       return ret;
     } 
   }
 
   public double mAspectRatio {
     set {
-      alrafen_capiPINVOKE.COverlay_mAspectRatio_set(swigCPtr, value);
+      TorraRiaPINVOKE.COverlay_mAspectRatio_set(swigCPtr, value);
     } 
     get {
-      double ret = alrafen_capiPINVOKE.COverlay_mAspectRatio_get(swigCPtr);
+      double ret = TorraRiaPINVOKE.COverlay_mAspectRatio_get(swigCPtr);
       return ret;
     } 
   }
 
   public double mOriginalAspectRatio {
     set {
-      alrafen_capiPINVOKE.COverlay_mOriginalAspectRatio_set(swigCPtr, value);
+      TorraRiaPINVOKE.COverlay_mOriginalAspectRatio_set(swigCPtr, value);
     } 
     get {
-      double ret = alrafen_capiPINVOKE.COverlay_mOriginalAspectRatio_get(swigCPtr);
+      double ret = TorraRiaPINVOKE.COverlay_mOriginalAspectRatio_get(swigCPtr);
       return ret;
     } 
   }
@@ -343,12 +343,12 @@ namespace Obvoto.RENVIREL {
   /// </summary>
   public ALRAFENPoint mCenter {
     set {
-      alrafen_capiPINVOKE.COverlay_mCenter_set(swigCPtr, ALRAFENPoint.getCPtr(value));
+      TorraRiaPINVOKE.COverlay_mCenter_set(swigCPtr, ALRAFENPoint.getCPtr(value));
     } 
     get {
       // Returns null for a zero pointer. Otherwise it returns a non-owning wrapper, so disposing
       // it never frees the overlay's data.
-      IntPtr cPtr = alrafen_capiPINVOKE.COverlay_mCenter_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.COverlay_mCenter_get(swigCPtr);
       ALRAFENPoint ret = (cPtr == IntPtr.Zero) ? null : new ALRAFENPoint(cPtr, false);
       return ret;
     } 
@@ -359,10 +359,10 @@ namespace Obvoto.RENVIREL {
   /// </summary>
   public ALRAFENSize mSize {
     set {
-      alrafen_capiPINVOKE.COverlay_mSize_set(swigCPtr, ALRAFENSize.getCPtr(value));
+      TorraRiaPINVOKE.COverlay_mSize_set(swigCPtr, ALRAFENSize.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = alrafen_capiPINVOKE.COverlay_mSize_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.COverlay_mSize_get(swigCPtr);
       ALRAFENSize ret = (cPtr == IntPtr.Zero) ? null : new ALRAFENSize(cPtr, false);
       return ret;
     } 
@@ -373,10 +373,10 @@ namespace Obvoto.RENVIREL {
   /// </summary>
   public ALRAFENRect mCropping {
     set {
-      alrafen_capiPINVOKE.COverlay_mCropping_set(swigCPtr, ALRAFENRect.getCPtr(value));
+      TorraRiaPINVOKE.COverlay_mCropping_set(swigCPtr, ALRAFENRect.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = alrafen_capiPINVOKE.COverlay_mCropping_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.COverlay_mCropping_get(swigCPtr);
       ALRAFENRect ret = (cPtr == IntPtr.Zero) ? null : new ALRAFENRect(cPtr, false);
       return ret;
     } 
@@ -384,80 +384,80 @@ namespace Obvoto.RENVIREL {
 
   public bool mRenderOverlay {
     set {
-      alrafen_capiPINVOKE.COverlay_mRenderOverlay_set(swigCPtr, value);
+      TorraRiaPINVOKE.COverlay_mRenderOverlay_set(swigCPtr, value);
     } 
     get {
-      bool ret = alrafen_capiPINVOKE.COverlay_mRenderOverlay_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.COverlay_mRenderOverlay_get(swigCPtr);
       return ret;
     } 
   }
 
   public double mTransparency {
     set {
-      alrafen_capiPINVOKE.COverlay_mTransparency_set(swigCPtr, value);
+      TorraRiaPINVOKE.COverlay_mTransparency_set(swigCPtr, value);
     } 
     get {
-      double ret = alrafen_capiPINVOKE.COverlay_mTransparency_get(swigCPtr);
+      double ret = TorraRiaPINVOKE.COverlay_mTransparency_get(swigCPtr);
       return ret;
     } 
   }
 
   public bool mUseChromaKey {
     set {
-      alrafen_capiPINVOKE.COverlay_mUseChromaKey_set(swigCPtr, value);
+      TorraRiaPINVOKE.COverlay_mUseChromaKey_set(swigCPtr, value);
     } 
     get {
-      bool ret = alrafen_capiPINVOKE.COverlay_mUseChromaKey_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.COverlay_mUseChromaKey_get(swigCPtr);
       return ret;
     } 
   }
 
   public uint mChromaKeyColor {
     set {
-      alrafen_capiPINVOKE.COverlay_mChromaKeyColor_set(swigCPtr, value);
+      TorraRiaPINVOKE.COverlay_mChromaKeyColor_set(swigCPtr, value);
     } 
     get {
-      uint ret = alrafen_capiPINVOKE.COverlay_mChromaKeyColor_get(swigCPtr);
+      uint ret = TorraRiaPINVOKE.COverlay_mChromaKeyColor_get(swigCPtr);
       return ret;
     } 
   }
 
   public double mChromaTolerance {
     set {
-      alrafen_capiPINVOKE.COverlay_mChromaTolerance_set(swigCPtr, value);
+      TorraRiaPINVOKE.COverlay_mChromaTolerance_set(swigCPtr, value);
     } 
     get {
-      double ret = alrafen_capiPINVOKE.COverlay_mChromaTolerance_get(swigCPtr);
+      double ret = TorraRiaPINVOKE.COverlay_mChromaTolerance_get(swigCPtr);
       return ret;
     } 
   }
 
   public double mChromaFeather {
     set {
-      alrafen_capiPINVOKE.COverlay_mChromaFeather_set(swigCPtr, value);
+      TorraRiaPINVOKE.COverlay_mChromaFeather_set(swigCPtr, value);
     } 
     get {
-      double ret = alrafen_capiPINVOKE.COverlay_mChromaFeather_get(swigCPtr);
+      double ret = TorraRiaPINVOKE.COverlay_mChromaFeather_get(swigCPtr);
       return ret;
     } 
   }
 
   public double mChromaCorrect {
     set {
-      alrafen_capiPINVOKE.COverlay_mChromaCorrect_set(swigCPtr, value);
+      TorraRiaPINVOKE.COverlay_mChromaCorrect_set(swigCPtr, value);
     } 
     get {
-      double ret = alrafen_capiPINVOKE.COverlay_mChromaCorrect_get(swigCPtr);
+      double ret = TorraRiaPINVOKE.COverlay_mChromaCorrect_get(swigCPtr);
       return ret;
     } 
   }
 
   public double mDeltaCScale {
     set {
-      alrafen_capiPINVOKE.COverlay_mDeltaCScale_set(swigCPtr, value);
+      TorraRiaPINVOKE.COverlay_mDeltaCScale_set(swigCPtr, value);
     } 
     get {
-      double ret = alrafen_capiPINVOKE.COverlay_mDeltaCScale_get(swigCPtr);
+      double ret = TorraRiaPINVOKE.COverlay_mDeltaCScale_get(swigCPtr);
       return ret;
     } 
   }

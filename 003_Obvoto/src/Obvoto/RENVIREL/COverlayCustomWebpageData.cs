@@ -31,7 +31,7 @@ namespace Obvoto.RENVIREL {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          alrafen_capiPINVOKE.delete_COverlayCustomWebpageData(swigCPtr);
+          TorraRiaPINVOKE.delete_COverlayCustomWebpageData(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -39,95 +39,95 @@ namespace Obvoto.RENVIREL {
     }
   }
 
-    public COverlayCustomWebpageData() : this(alrafen_capiPINVOKE.new_COverlayCustomWebpageData(), true) {
+    public COverlayCustomWebpageData() : this(TorraRiaPINVOKE.new_COverlayCustomWebpageData(), true) {
     }
 
   public bool mLoop {
     set {
-      alrafen_capiPINVOKE.COverlayCustomWebpageData_mLoop_set(swigCPtr, value);
+      TorraRiaPINVOKE.COverlayCustomWebpageData_mLoop_set(swigCPtr, value);
     } 
     get {
-      bool ret = alrafen_capiPINVOKE.COverlayCustomWebpageData_mLoop_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.COverlayCustomWebpageData_mLoop_get(swigCPtr);
       return ret;
     } 
   }
 
   public SWIGTYPE_p_TJSON mCustomJsonData {
     set {
-      alrafen_capiPINVOKE.COverlayCustomWebpageData_mCustomJsonData_set(swigCPtr, SWIGTYPE_p_TJSON.getCPtr(value));
-      if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.COverlayCustomWebpageData_mCustomJsonData_set(swigCPtr, SWIGTYPE_p_TJSON.getCPtr(value));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
       // Each read returns a new wrapper over the member's native JSON object; the parent keeps
       // ownership, so Dispose of the wrapper does not delete it.
-      SWIGTYPE_p_TJSON ret = new SWIGTYPE_p_TJSON(alrafen_capiPINVOKE.COverlayCustomWebpageData_mCustomJsonData_get(swigCPtr), false);
-      if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+      SWIGTYPE_p_TJSON ret = new SWIGTYPE_p_TJSON(TorraRiaPINVOKE.COverlayCustomWebpageData_mCustomJsonData_get(swigCPtr), false);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public bool mAutoScaling {
     set {
-      alrafen_capiPINVOKE.COverlayCustomWebpageData_mAutoScaling_set(swigCPtr, value);
+      TorraRiaPINVOKE.COverlayCustomWebpageData_mAutoScaling_set(swigCPtr, value);
     } 
     get {
-      bool ret = alrafen_capiPINVOKE.COverlayCustomWebpageData_mAutoScaling_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.COverlayCustomWebpageData_mAutoScaling_get(swigCPtr);
       return ret;
     } 
   }
 
   public virtual bool FromJson(SWIGTYPE_p_TJSON inJson) {
-    bool ret = alrafen_capiPINVOKE.COverlayCustomWebpageData_FromJson(swigCPtr, SWIGTYPE_p_TJSON.getCPtr(inJson));
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.COverlayCustomWebpageData_FromJson(swigCPtr, SWIGTYPE_p_TJSON.getCPtr(inJson));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual SWIGTYPE_p_TJSON ToJson() {
     // The result owns its native JSON object and deletes it on Dispose.
-    SWIGTYPE_p_TJSON ret = new SWIGTYPE_p_TJSON(alrafen_capiPINVOKE.COverlayCustomWebpageData_ToJson(swigCPtr), true);
+    SWIGTYPE_p_TJSON ret = new SWIGTYPE_p_TJSON(TorraRiaPINVOKE.COverlayCustomWebpageData_ToJson(swigCPtr), true);
     return ret;
   }
 
   public virtual string ToJsonString() {
-    string ret = alrafen_capiPINVOKE.COverlayCustomWebpageData_ToJsonString(swigCPtr);
+    string ret = TorraRiaPINVOKE.COverlayCustomWebpageData_ToJsonString(swigCPtr);
     return ret;
   }
 
   public bool IsEqual(COverlayCustomWebpageData rhs) {
-    bool ret = alrafen_capiPINVOKE.COverlayCustomWebpageData_IsEqual(swigCPtr, COverlayCustomWebpageData.getCPtr(rhs));
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.COverlayCustomWebpageData_IsEqual(swigCPtr, COverlayCustomWebpageData.getCPtr(rhs));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public string GetCustomDataAsString() {
-    string ret = alrafen_capiPINVOKE.COverlayCustomWebpageData_GetCustomDataAsString(swigCPtr);
+    string ret = TorraRiaPINVOKE.COverlayCustomWebpageData_GetCustomDataAsString(swigCPtr);
     return ret;
   }
 
   public void SetCustomDataFromString(string inString) {
-    alrafen_capiPINVOKE.COverlayCustomWebpageData_SetCustomDataFromString(swigCPtr, inString);
-    if (alrafen_capiPINVOKE.SWIGPendingException.Pending) throw alrafen_capiPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.COverlayCustomWebpageData_SetCustomDataFromString(swigCPtr, inString);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public string GetTextFormat() {
     // The native call returns a pointer to UTF-16 text. PtrToStringUni copies it into a managed
     // string and gives null for a zero pointer.
-    string ret = Marshal.PtrToStringUni((IntPtr)alrafen_capiPINVOKE.COverlayCustomWebpageData_GetTextFormat(swigCPtr));
+    string ret = Marshal.PtrToStringUni((IntPtr)TorraRiaPINVOKE.COverlayCustomWebpageData_GetTextFormat(swigCPtr));
     return ret;
   }
 
   public void SetTextFormat(string inTextFormat) {
-    alrafen_capiPINVOKE.COverlayCustomWebpageData_SetTextFormat(swigCPtr, inTextFormat);
+    TorraRiaPINVOKE.COverlayCustomWebpageData_SetTextFormat(swigCPtr, inTextFormat);
   }
 
   public string GetPath() {
     // Same conversion and null rule as GetTextFormat.
-    string ret = Marshal.PtrToStringUni((IntPtr)alrafen_capiPINVOKE.COverlayCustomWebpageData_GetPath(swigCPtr));
+    string ret = Marshal.PtrToStringUni((IntPtr)TorraRiaPINVOKE.COverlayCustomWebpageData_GetPath(swigCPtr));
     return ret;
   }
 
   public void SetPath(string inPath) {
-    alrafen_capiPINVOKE.COverlayCustomWebpageData_SetPath(swigCPtr, inPath);
+    TorraRiaPINVOKE.COverlayCustomWebpageData_SetPath(swigCPtr, inPath);
   }
 
       private HandleRef swigCPtr;

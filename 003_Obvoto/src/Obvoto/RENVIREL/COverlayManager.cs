@@ -31,7 +31,7 @@ public class COverlayManager : IDisposable {
           // The flag is cleared before the delete, so a later Dispose from the finalizer or
           // another thread cannot delete the native object a second time.
           swigCMemOwn = false;
-          UVC_OMSOverlayManagerPINVOKE.delete_COverlayManager(swigCPtr);
+          TorraRiaPINVOKE.delete_COverlayManager(swigCPtr);
         }
         // Zeroing the handle makes repeated Dispose calls a no-op. Any later instance call passes
         // a null pointer to native code.
@@ -42,29 +42,29 @@ public class COverlayManager : IDisposable {
   }
 
   public static COverlayManager Instance() {
-    IntPtr cPtr = UVC_OMSOverlayManagerPINVOKE.COverlayManager_Instance();
+    IntPtr cPtr = TorraRiaPINVOKE.COverlayManager_Instance();
     // The wrapper does not own the native singleton, so disposing it never deletes the instance.
     // Each call creates a new wrapper, and a zero pointer yields null.
     return (cPtr == IntPtr.Zero) ? null : new COverlayManager(cPtr, false);
   }
 
   public static void ReleaseInstance() {
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_ReleaseInstance();
+    TorraRiaPINVOKE.COverlayManager_ReleaseInstance();
   }
 
   /// <summary>
   /// Passing null hands a zero pointer to the native side.
   /// </summary>
   public static void SetInstance(COverlayManager pOverlayManager) {
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_SetInstance(COverlayManager.getCPtr(pOverlayManager));
+    TorraRiaPINVOKE.COverlayManager_SetInstance(COverlayManager.getCPtr(pOverlayManager));
   }
 
   public static bool Initialize(string inSettingsFolder) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_Initialize(inSettingsFolder);
+    bool ret = TorraRiaPINVOKE.COverlayManager_Initialize(inSettingsFolder);
     // Native code queues argument errors, such as a null string, instead of unwinding through
     // managed frames. They are rethrown here after the call returns. Calls without this check
     // report failure only through their return value.
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -72,46 +72,46 @@ public class COverlayManager : IDisposable {
   /// Reports failure only through the return value, because no pending exception is checked here.
   /// </summary>
   public static bool Terminate() {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_Terminate();
+    bool ret = TorraRiaPINVOKE.COverlayManager_Terminate();
     return ret;
   }
 
   public static bool SupportsAllRequiredFeatures(string inRequirementsString) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_SupportsAllRequiredFeatures(inRequirementsString);
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.COverlayManager_SupportsAllRequiredFeatures(inRequirementsString);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static bool SupportsAllRequiredFeaturesInSet(string inRequirementsString, SWIGTYPE_p_std__setT_std__string_t inProvidedFeatureSet) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_SupportsAllRequiredFeaturesInSet(inRequirementsString, SWIGTYPE_p_std__setT_std__string_t.getCPtr(inProvidedFeatureSet));
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.COverlayManager_SupportsAllRequiredFeaturesInSet(inRequirementsString, SWIGTYPE_p_std__setT_std__string_t.getCPtr(inProvidedFeatureSet));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static SWIGTYPE_p_std__setT_std__string_t CreateSupportedFeaturesSet(bool thisPlatform) {
     // The returned wrapper owns the native set and deletes it when disposed. Callers should
     // dispose it rather than wait for finalization.
-    SWIGTYPE_p_std__setT_std__string_t ret = new SWIGTYPE_p_std__setT_std__string_t(UVC_OMSOverlayManagerPINVOKE.COverlayManager_CreateSupportedFeaturesSet__SWIG_0(thisPlatform), true);
+    SWIGTYPE_p_std__setT_std__string_t ret = new SWIGTYPE_p_std__setT_std__string_t(TorraRiaPINVOKE.COverlayManager_CreateSupportedFeaturesSet__SWIG_0(thisPlatform), true);
     return ret;
   }
 
   public static SWIGTYPE_p_std__setT_std__string_t CreateSupportedFeaturesSet() {
-    SWIGTYPE_p_std__setT_std__string_t ret = new SWIGTYPE_p_std__setT_std__string_t(UVC_OMSOverlayManagerPINVOKE.COverlayManager_CreateSupportedFeaturesSet__SWIG_1(), true);
+    SWIGTYPE_p_std__setT_std__string_t ret = new SWIGTYPE_p_std__setT_std__string_t(TorraRiaPINVOKE.COverlayManager_CreateSupportedFeaturesSet__SWIG_1(), true);
     return ret;
   }
 
   public static string GetSettingsFolder() {
-    string ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_GetSettingsFolder();
+    string ret = TorraRiaPINVOKE.COverlayManager_GetSettingsFolder();
     return ret;
   }
 
   public static string GetImageCacheFolder() {
-    string ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_GetImageCacheFolder();
+    string ret = TorraRiaPINVOKE.COverlayManager_GetImageCacheFolder();
     return ret;
   }
 
   public static string GetSceneJSONFileName(int index) {
-    string ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_GetSceneJSONFileName(index);
+    string ret = TorraRiaPINVOKE.COverlayManager_GetSceneJSONFileName(index);
     return ret;
   }
 
@@ -119,7 +119,7 @@ public class COverlayManager : IDisposable {
   /// Reports failure only through the return value.
   /// </summary>
   public static bool SaveAll() {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_SaveAll();
+    bool ret = TorraRiaPINVOKE.COverlayManager_SaveAll();
     return ret;
   }
 
@@ -128,20 +128,20 @@ public class COverlayManager : IDisposable {
   /// Lock must be paired with an Unlock.
   /// </summary>
   public void Lock() {
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_Lock(swigCPtr);
+    TorraRiaPINVOKE.COverlayManager_Lock(swigCPtr);
   }
 
   public void Unlock() {
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_Unlock(swigCPtr);
+    TorraRiaPINVOKE.COverlayManager_Unlock(swigCPtr);
   }
 
   public static string GetSceneFilename(int idx) {
-    string ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_GetSceneFilename(idx);
+    string ret = TorraRiaPINVOKE.COverlayManager_GetSceneFilename(idx);
     return ret;
   }
 
   public static string GetSceneFilenamePNG(int idx) {
-    string ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_GetSceneFilenamePNG(idx);
+    string ret = TorraRiaPINVOKE.COverlayManager_GetSceneFilenamePNG(idx);
     return ret;
   }
 
@@ -149,8 +149,8 @@ public class COverlayManager : IDisposable {
   /// The outOverlaySet wrapper is filled in place, so it must already hold a native object.
   /// </summary>
   public static bool LoadScene(int idx, ALRAFENSize inCanvasSize, COverlaySet outOverlaySet, bool applyImmediately, bool inAddToManager) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_LoadScene__SWIG_0(idx, ALRAFENSize.getCPtr(inCanvasSize), COverlaySet.getCPtr(outOverlaySet), applyImmediately, inAddToManager);
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.COverlayManager_LoadScene__SWIG_0(idx, ALRAFENSize.getCPtr(inCanvasSize), COverlaySet.getCPtr(outOverlaySet), applyImmediately, inAddToManager);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -159,37 +159,37 @@ public class COverlayManager : IDisposable {
   /// the values the native side supplies.
   /// </summary>
   public static bool LoadScene(int idx, ALRAFENSize inCanvasSize, COverlaySet outOverlaySet, bool applyImmediately) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_LoadScene__SWIG_1(idx, ALRAFENSize.getCPtr(inCanvasSize), COverlaySet.getCPtr(outOverlaySet), applyImmediately);
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.COverlayManager_LoadScene__SWIG_1(idx, ALRAFENSize.getCPtr(inCanvasSize), COverlaySet.getCPtr(outOverlaySet), applyImmediately);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static bool LoadScene(int idx, ALRAFENSize inCanvasSize, COverlaySet outOverlaySet) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_LoadScene__SWIG_2(idx, ALRAFENSize.getCPtr(inCanvasSize), COverlaySet.getCPtr(outOverlaySet));
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.COverlayManager_LoadScene__SWIG_2(idx, ALRAFENSize.getCPtr(inCanvasSize), COverlaySet.getCPtr(outOverlaySet));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static void SaveScene(int idx) {
     // Gives no result and checks no exception, so save failures are not visible here.
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_SaveScene__SWIG_0(idx);
+    TorraRiaPINVOKE.COverlayManager_SaveScene__SWIG_0(idx);
   }
 
   public static void SaveScene(int idx, COverlaySet inOverlaySet) {
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_SaveScene__SWIG_1(idx, COverlaySet.getCPtr(inOverlaySet));
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.COverlayManager_SaveScene__SWIG_1(idx, COverlaySet.getCPtr(inOverlaySet));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static bool ImportScene(int idx, string inPath) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_ImportScene(idx, inPath);
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.COverlayManager_ImportScene(idx, inPath);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySet_t GetCurrentOverlaySet() {
     // The returned wrapper owns the native shared_ptr object and deletes it on Dispose. It is not
     // tied to the manager's lifetime.
-    SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySet_t ret = new SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySet_t(UVC_OMSOverlayManagerPINVOKE.COverlayManager_GetCurrentOverlaySet__SWIG_0(), true);
+    SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySet_t ret = new SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySet_t(TorraRiaPINVOKE.COverlayManager_GetCurrentOverlaySet__SWIG_0(), true);
     return ret;
   }
 
@@ -197,63 +197,63 @@ public class COverlayManager : IDisposable {
   /// Fills the caller's set instead of returning a new owned wrapper.
   /// </summary>
   public static void GetCurrentOverlaySet(COverlaySet outCurSet) {
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_GetCurrentOverlaySet__SWIG_1(COverlaySet.getCPtr(outCurSet));
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.COverlayManager_GetCurrentOverlaySet__SWIG_1(COverlaySet.getCPtr(outCurSet));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySet_t GetOverlaySet(uint inID) {
-    SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySet_t ret = new SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySet_t(UVC_OMSOverlayManagerPINVOKE.COverlayManager_GetOverlaySet__SWIG_0(inID), true);
+    SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySet_t ret = new SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySet_t(TorraRiaPINVOKE.COverlayManager_GetOverlaySet__SWIG_0(inID), true);
     return ret;
   }
 
   public static SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySet_t GetOverlaySet(string inName) {
-    SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySet_t ret = new SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySet_t(UVC_OMSOverlayManagerPINVOKE.COverlayManager_GetOverlaySet__SWIG_1(inName), true);
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySet_t ret = new SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySet_t(TorraRiaPINVOKE.COverlayManager_GetOverlaySet__SWIG_1(inName), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static SWIGTYPE_p_std__shared_ptrT_COverlay_t GetOverlay(uint inID) {
-    SWIGTYPE_p_std__shared_ptrT_COverlay_t ret = new SWIGTYPE_p_std__shared_ptrT_COverlay_t(UVC_OMSOverlayManagerPINVOKE.COverlayManager_GetOverlay(inID), true);
+    SWIGTYPE_p_std__shared_ptrT_COverlay_t ret = new SWIGTYPE_p_std__shared_ptrT_COverlay_t(TorraRiaPINVOKE.COverlayManager_GetOverlay(inID), true);
     return ret;
   }
 
   public static void ResetOverlaySet(uint inOverlaySetId) {
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_ResetOverlaySet(inOverlaySetId);
+    TorraRiaPINVOKE.COverlayManager_ResetOverlaySet(inOverlaySetId);
   }
 
   public static void AddOverlaySet(SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySet_t inOverlaySet) {
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_AddOverlaySet(SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySet_t.getCPtr(inOverlaySet));
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.COverlayManager_AddOverlaySet(SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__COverlaySet_t.getCPtr(inOverlaySet));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static void RemoveOverlaySet(uint inOverlaySetId) {
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_RemoveOverlaySet(inOverlaySetId);
+    TorraRiaPINVOKE.COverlayManager_RemoveOverlaySet(inOverlaySetId);
   }
 
   public static void AddOverlay(SWIGTYPE_p_std__shared_ptrT_COverlay_t inOverlay) {
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_AddOverlay__SWIG_0(SWIGTYPE_p_std__shared_ptrT_COverlay_t.getCPtr(inOverlay));
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.COverlayManager_AddOverlay__SWIG_0(SWIGTYPE_p_std__shared_ptrT_COverlay_t.getCPtr(inOverlay));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static void AddOverlay(COverlay inOverlay) {
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_AddOverlay__SWIG_1(COverlay.getCPtr(inOverlay));
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.COverlayManager_AddOverlay__SWIG_1(COverlay.getCPtr(inOverlay));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// Goes to a separate native entry point from AddOverlay, keeping the two paths distinct.
   /// </summary>
   public static void AddOverlayNoSetMember(COverlay inOverlay) {
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_AddOverlayNoSetMember(COverlay.getCPtr(inOverlay));
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.COverlayManager_AddOverlayNoSetMember(COverlay.getCPtr(inOverlay));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static void RemoveOverlay(uint inOverlayId) {
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_RemoveOverlay(inOverlayId);
+    TorraRiaPINVOKE.COverlayManager_RemoveOverlay(inOverlayId);
   }
 
   public static bool OverlayExists(uint inOverlayId) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_OverlayExists(inOverlayId);
+    bool ret = TorraRiaPINVOKE.COverlayManager_OverlayExists(inOverlayId);
     return ret;
   }
 
@@ -261,12 +261,12 @@ public class COverlayManager : IDisposable {
   /// Returns false when the native side did not apply the change.
   /// </summary>
   public static bool ShowOverlay(uint inOverlayId, bool inShowOverlay) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_ShowOverlay(inOverlayId, inShowOverlay);
+    bool ret = TorraRiaPINVOKE.COverlayManager_ShowOverlay(inOverlayId, inShowOverlay);
     return ret;
   }
 
   public static bool ModifyOverlay(uint inOverlayId, ALRAFENPoint inPtrNewPosition, ALRAFENSize inPtrNewSize, double inAspectRatio, double inTransparency, int inZOrder) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_ModifyOverlay__SWIG_0(inOverlayId, ALRAFENPoint.getCPtr(inPtrNewPosition), ALRAFENSize.getCPtr(inPtrNewSize), inAspectRatio, inTransparency, inZOrder);
+    bool ret = TorraRiaPINVOKE.COverlayManager_ModifyOverlay__SWIG_0(inOverlayId, ALRAFENPoint.getCPtr(inPtrNewPosition), ALRAFENSize.getCPtr(inPtrNewSize), inAspectRatio, inTransparency, inZOrder);
     return ret;
   }
 
@@ -274,22 +274,22 @@ public class COverlayManager : IDisposable {
   /// This and the shorter overloads below pass fewer values, and the native side supplies the rest.
   /// </summary>
   public static bool ModifyOverlay(uint inOverlayId, ALRAFENPoint inPtrNewPosition, ALRAFENSize inPtrNewSize, double inAspectRatio, double inTransparency) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_ModifyOverlay__SWIG_1(inOverlayId, ALRAFENPoint.getCPtr(inPtrNewPosition), ALRAFENSize.getCPtr(inPtrNewSize), inAspectRatio, inTransparency);
+    bool ret = TorraRiaPINVOKE.COverlayManager_ModifyOverlay__SWIG_1(inOverlayId, ALRAFENPoint.getCPtr(inPtrNewPosition), ALRAFENSize.getCPtr(inPtrNewSize), inAspectRatio, inTransparency);
     return ret;
   }
 
   public static bool ModifyOverlay(uint inOverlayId, ALRAFENPoint inPtrNewPosition, ALRAFENSize inPtrNewSize, double inAspectRatio) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_ModifyOverlay__SWIG_2(inOverlayId, ALRAFENPoint.getCPtr(inPtrNewPosition), ALRAFENSize.getCPtr(inPtrNewSize), inAspectRatio);
+    bool ret = TorraRiaPINVOKE.COverlayManager_ModifyOverlay__SWIG_2(inOverlayId, ALRAFENPoint.getCPtr(inPtrNewPosition), ALRAFENSize.getCPtr(inPtrNewSize), inAspectRatio);
     return ret;
   }
 
   public static bool ModifyOverlay(uint inOverlayId, ALRAFENPoint inPtrNewPosition, ALRAFENSize inPtrNewSize) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_ModifyOverlay__SWIG_3(inOverlayId, ALRAFENPoint.getCPtr(inPtrNewPosition), ALRAFENSize.getCPtr(inPtrNewSize));
+    bool ret = TorraRiaPINVOKE.COverlayManager_ModifyOverlay__SWIG_3(inOverlayId, ALRAFENPoint.getCPtr(inPtrNewPosition), ALRAFENSize.getCPtr(inPtrNewSize));
     return ret;
   }
 
   public static bool ModifyOverlay(uint inOverlayId, ALRAFENPoint inPtrNewPosition) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_ModifyOverlay__SWIG_4(inOverlayId, ALRAFENPoint.getCPtr(inPtrNewPosition));
+    bool ret = TorraRiaPINVOKE.COverlayManager_ModifyOverlay__SWIG_4(inOverlayId, ALRAFENPoint.getCPtr(inPtrNewPosition));
     return ret;
   }
 
@@ -298,36 +298,36 @@ public class COverlayManager : IDisposable {
   /// colorB ints.
   /// </summary>
   public static bool ModifyOverlay_ChromaKey(uint inOverlayId, bool useChromaKey, uint color, double tolerance, double feather) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_ModifyOverlay_ChromaKey__SWIG_0(inOverlayId, useChromaKey, color, tolerance, feather);
+    bool ret = TorraRiaPINVOKE.COverlayManager_ModifyOverlay_ChromaKey__SWIG_0(inOverlayId, useChromaKey, color, tolerance, feather);
     return ret;
   }
 
   public static bool ModifyOverlay_ChromaKey(uint inOverlayId, bool useChromaKey, int colorR, int colorG, int colorB, double tolerance, double feather) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_ModifyOverlay_ChromaKey__SWIG_1(inOverlayId, useChromaKey, colorR, colorG, colorB, tolerance, feather);
+    bool ret = TorraRiaPINVOKE.COverlayManager_ModifyOverlay_ChromaKey__SWIG_1(inOverlayId, useChromaKey, colorR, colorG, colorB, tolerance, feather);
     return ret;
   }
 
   public static bool SetOverlayCustomSource(uint inOverlayId, COverlayCustomWebpageData inCustomSource) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_SetOverlayCustomSource(inOverlayId, COverlayCustomWebpageData.getCPtr(inCustomSource));
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.COverlayManager_SetOverlayCustomSource(inOverlayId, COverlayCustomWebpageData.getCPtr(inCustomSource));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static void MoveOverlayOneTowardsFront(uint inOverlayId) {
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_MoveOverlayOneTowardsFront(inOverlayId);
+    TorraRiaPINVOKE.COverlayManager_MoveOverlayOneTowardsFront(inOverlayId);
   }
 
   public static void MoveOverlayOneTowardsBack(uint inOverlayId) {
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_MoveOverlayOneTowardsBack(inOverlayId);
+    TorraRiaPINVOKE.COverlayManager_MoveOverlayOneTowardsBack(inOverlayId);
   }
 
   public static bool ContainsWebcamOverlay() {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_ContainsWebcamOverlay();
+    bool ret = TorraRiaPINVOKE.COverlayManager_ContainsWebcamOverlay();
     return ret;
   }
 
   public static SWIGTYPE_p_std__setT_std__string_t GetAllWebcamIds() {
-    SWIGTYPE_p_std__setT_std__string_t ret = new SWIGTYPE_p_std__setT_std__string_t(UVC_OMSOverlayManagerPINVOKE.COverlayManager_GetAllWebcamIds(), true);
+    SWIGTYPE_p_std__setT_std__string_t ret = new SWIGTYPE_p_std__setT_std__string_t(TorraRiaPINVOKE.COverlayManager_GetAllWebcamIds(), true);
     return ret;
   }
 
@@ -335,12 +335,12 @@ public class COverlayManager : IDisposable {
   /// Throws if native code flags a bad argument, such as a null destination.
   /// </summary>
   public static void CopyTimelineImages(COverlayTimeline timeline, string inDestination) {
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_CopyTimelineImages(COverlayTimeline.getCPtr(timeline), inDestination);
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.COverlayManager_CopyTimelineImages(COverlayTimeline.getCPtr(timeline), inDestination);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static bool UpdateSourceSize(uint inOverlayId, ALRAFENSize inPtrNewSize) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_UpdateSourceSize(inOverlayId, ALRAFENSize.getCPtr(inPtrNewSize));
+    bool ret = TorraRiaPINVOKE.COverlayManager_UpdateSourceSize(inOverlayId, ALRAFENSize.getCPtr(inPtrNewSize));
     return ret;
   }
 
@@ -348,20 +348,20 @@ public class COverlayManager : IDisposable {
   /// The shorter overloads leave inSceneId, and then inLanguage, to native values.
   /// </summary>
   public static string CreateHTMLParameters(uint inOverlayId, bool inIsScene, string inFileName, string inLanguage, uint inSceneId) {
-    string ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_CreateHTMLParameters__SWIG_0(inOverlayId, inIsScene, inFileName, inLanguage, inSceneId);
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    string ret = TorraRiaPINVOKE.COverlayManager_CreateHTMLParameters__SWIG_0(inOverlayId, inIsScene, inFileName, inLanguage, inSceneId);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static string CreateHTMLParameters(uint inOverlayId, bool inIsScene, string inFileName, string inLanguage) {
-    string ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_CreateHTMLParameters__SWIG_1(inOverlayId, inIsScene, inFileName, inLanguage);
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    string ret = TorraRiaPINVOKE.COverlayManager_CreateHTMLParameters__SWIG_1(inOverlayId, inIsScene, inFileName, inLanguage);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static string CreateHTMLParameters(uint inOverlayId, bool inIsScene, string inFileName) {
-    string ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_CreateHTMLParameters__SWIG_2(inOverlayId, inIsScene, inFileName);
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    string ret = TorraRiaPINVOKE.COverlayManager_CreateHTMLParameters__SWIG_2(inOverlayId, inIsScene, inFileName);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -369,8 +369,8 @@ public class COverlayManager : IDisposable {
   /// The returned settings object is owned by its wrapper and deleted on Dispose.
   /// </summary>
   public static SWIGTYPE_p_TJSON GetOverlaySettingsForHTMLParameters(string inURL) {
-    SWIGTYPE_p_TJSON ret = new SWIGTYPE_p_TJSON(UVC_OMSOverlayManagerPINVOKE.COverlayManager_GetOverlaySettingsForHTMLParameters(inURL), true);
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    SWIGTYPE_p_TJSON ret = new SWIGTYPE_p_TJSON(TorraRiaPINVOKE.COverlayManager_GetOverlaySettingsForHTMLParameters(inURL), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -379,8 +379,8 @@ public class COverlayManager : IDisposable {
   /// inURL succeeded.
   /// </summary>
   public static bool GetAllowedPathsForHTMLParameters(string inURL, SWIGTYPE_p_std__vectorT_std__wstring_t outFiles, SWIGTYPE_p_std__vectorT_std__wstring_t outPathes) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_GetAllowedPathsForHTMLParameters(inURL, SWIGTYPE_p_std__vectorT_std__wstring_t.getCPtr(outFiles), SWIGTYPE_p_std__vectorT_std__wstring_t.getCPtr(outPathes));
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.COverlayManager_GetAllowedPathsForHTMLParameters(inURL, SWIGTYPE_p_std__vectorT_std__wstring_t.getCPtr(outFiles), SWIGTYPE_p_std__vectorT_std__wstring_t.getCPtr(outPathes));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -388,8 +388,8 @@ public class COverlayManager : IDisposable {
   /// outOverlay receives the overlay decoded from inURL. The bool reports success.
   /// </summary>
   public static bool GetOverlayFromHTMLParameters(SWIGTYPE_p_std__shared_ptrT_COverlay_t outOverlay, string inURL) {
-    bool ret = UVC_OMSOverlayManagerPINVOKE.COverlayManager_GetOverlayFromHTMLParameters(SWIGTYPE_p_std__shared_ptrT_COverlay_t.getCPtr(outOverlay), inURL);
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.COverlayManager_GetOverlayFromHTMLParameters(SWIGTYPE_p_std__shared_ptrT_COverlay_t.getCPtr(outOverlay), inURL);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -398,13 +398,13 @@ public class COverlayManager : IDisposable {
   /// remove it.
   /// </summary>
   public static void RegisterListener(SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__IOverlayEventListener_t inListener) {
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_RegisterListener(SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__IOverlayEventListener_t.getCPtr(inListener));
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.COverlayManager_RegisterListener(SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__IOverlayEventListener_t.getCPtr(inListener));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static void UnregisterListener(SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__IOverlayEventListener_t inListener) {
-    UVC_OMSOverlayManagerPINVOKE.COverlayManager_UnregisterListener(SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__IOverlayEventListener_t.getCPtr(inListener));
-    if (UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Pending) throw UVC_OMSOverlayManagerPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.COverlayManager_UnregisterListener(SWIGTYPE_p_std__shared_ptrT_ALRAFEN_Overlays__IOverlayEventListener_t.getCPtr(inListener));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
 }

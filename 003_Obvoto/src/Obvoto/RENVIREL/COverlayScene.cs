@@ -9,7 +9,7 @@ public class COverlayScene : COverlaySet {
   /// The base wrapper receives the upcast pointer, while this class keeps the derived pointer for
   /// scene-specific native calls.
   /// </summary>
-  internal COverlayScene(IntPtr cPtr, bool cMemoryOwn) : base(UVC_OMSOverlayManagerPINVOKE.COverlayScene_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal COverlayScene(IntPtr cPtr, bool cMemoryOwn) : base(TorraRiaPINVOKE.COverlayScene_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -26,7 +26,7 @@ public class COverlayScene : COverlaySet {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          UVC_OMSOverlayManagerPINVOKE.delete_COverlayScene(swigCPtr);
+          TorraRiaPINVOKE.delete_COverlayScene(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -38,7 +38,7 @@ public class COverlayScene : COverlaySet {
   /// <summary>
   /// The newly created native scene is owned by this wrapper and deleted on Dispose.
   /// </summary>
-  public COverlayScene() : this(UVC_OMSOverlayManagerPINVOKE.new_COverlayScene(), true) {
+  public COverlayScene() : this(TorraRiaPINVOKE.new_COverlayScene(), true) {
   }
 
 }

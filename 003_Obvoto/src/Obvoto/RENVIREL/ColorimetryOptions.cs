@@ -46,7 +46,7 @@ public class ColorimetryOptions : IDisposable {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          uPINVOKE.delete_ColorimetryOptions(swigCPtr);
+          TorraRiaPINVOKE.delete_ColorimetryOptions(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -54,66 +54,66 @@ public class ColorimetryOptions : IDisposable {
   }
 
   public bool xvYCC601 { get {
-    return uPINVOKE.ColorimetryOptions_xvYCC601_get(swigCPtr);
+    return TorraRiaPINVOKE.ColorimetryOptions_xvYCC601_get(swigCPtr);
   } 
     set {
-    uPINVOKE.ColorimetryOptions_xvYCC601_set(swigCPtr, value);
+    TorraRiaPINVOKE.ColorimetryOptions_xvYCC601_set(swigCPtr, value);
   } 
   }
 
   public bool xvYCC709 { get {
-    return uPINVOKE.ColorimetryOptions_xvYCC709_get(swigCPtr);
+    return TorraRiaPINVOKE.ColorimetryOptions_xvYCC709_get(swigCPtr);
   } 
     set {
-    uPINVOKE.ColorimetryOptions_xvYCC709_set(swigCPtr, value);
+    TorraRiaPINVOKE.ColorimetryOptions_xvYCC709_set(swigCPtr, value);
   } 
   }
 
   public bool sYCC601 { get {
-    return uPINVOKE.ColorimetryOptions_sYCC601_get(swigCPtr);
+    return TorraRiaPINVOKE.ColorimetryOptions_sYCC601_get(swigCPtr);
   } 
     set {
-    uPINVOKE.ColorimetryOptions_sYCC601_set(swigCPtr, value);
+    TorraRiaPINVOKE.ColorimetryOptions_sYCC601_set(swigCPtr, value);
   } 
   }
 
   public bool adobeYCC601 { get {
-    return uPINVOKE.ColorimetryOptions_adobeYCC601_get(swigCPtr);
+    return TorraRiaPINVOKE.ColorimetryOptions_adobeYCC601_get(swigCPtr);
   } 
     set {
-    uPINVOKE.ColorimetryOptions_adobeYCC601_set(swigCPtr, value);
+    TorraRiaPINVOKE.ColorimetryOptions_adobeYCC601_set(swigCPtr, value);
   } 
   }
 
   public bool adobeRGB { get {
-    return uPINVOKE.ColorimetryOptions_adobeRGB_get(swigCPtr);
+    return TorraRiaPINVOKE.ColorimetryOptions_adobeRGB_get(swigCPtr);
   } 
     set {
-    uPINVOKE.ColorimetryOptions_adobeRGB_set(swigCPtr, value);
+    TorraRiaPINVOKE.ColorimetryOptions_adobeRGB_set(swigCPtr, value);
   } 
   }
 
   public bool bt2020cYCC { get {
-    return uPINVOKE.ColorimetryOptions_bt2020cYCC_get(swigCPtr);
+    return TorraRiaPINVOKE.ColorimetryOptions_bt2020cYCC_get(swigCPtr);
   } 
     set {
-    uPINVOKE.ColorimetryOptions_bt2020cYCC_set(swigCPtr, value);
+    TorraRiaPINVOKE.ColorimetryOptions_bt2020cYCC_set(swigCPtr, value);
   } 
   }
 
   public bool bt2020YCC { get {
-    return uPINVOKE.ColorimetryOptions_bt2020YCC_get(swigCPtr);
+    return TorraRiaPINVOKE.ColorimetryOptions_bt2020YCC_get(swigCPtr);
   } 
     set {
-    uPINVOKE.ColorimetryOptions_bt2020YCC_set(swigCPtr, value);
+    TorraRiaPINVOKE.ColorimetryOptions_bt2020YCC_set(swigCPtr, value);
   } 
   }
 
   public bool bt2020RGB { get {
-    return uPINVOKE.ColorimetryOptions_bt2020RGB_get(swigCPtr);
+    return TorraRiaPINVOKE.ColorimetryOptions_bt2020RGB_get(swigCPtr);
   } 
     set {
-    uPINVOKE.ColorimetryOptions_bt2020RGB_set(swigCPtr, value);
+    TorraRiaPINVOKE.ColorimetryOptions_bt2020RGB_set(swigCPtr, value);
   } 
   }
 
@@ -122,49 +122,49 @@ public class ColorimetryOptions : IDisposable {
   /// meaning of its own.
   /// </summary>
   public bool md0 { get {
-    return uPINVOKE.ColorimetryOptions_md0_get(swigCPtr);
+    return TorraRiaPINVOKE.ColorimetryOptions_md0_get(swigCPtr);
   } 
     set {
-    uPINVOKE.ColorimetryOptions_md0_set(swigCPtr, value);
+    TorraRiaPINVOKE.ColorimetryOptions_md0_set(swigCPtr, value);
   } 
   }
 
   public bool md1 { get {
-    return uPINVOKE.ColorimetryOptions_md1_get(swigCPtr);
+    return TorraRiaPINVOKE.ColorimetryOptions_md1_get(swigCPtr);
   } 
     set {
-    uPINVOKE.ColorimetryOptions_md1_set(swigCPtr, value);
+    TorraRiaPINVOKE.ColorimetryOptions_md1_set(swigCPtr, value);
   } 
   }
 
   public bool md2 { get {
-    return uPINVOKE.ColorimetryOptions_md2_get(swigCPtr);
+    return TorraRiaPINVOKE.ColorimetryOptions_md2_get(swigCPtr);
   } 
     set {
-    uPINVOKE.ColorimetryOptions_md2_set(swigCPtr, value);
+    TorraRiaPINVOKE.ColorimetryOptions_md2_set(swigCPtr, value);
   } 
   }
 
   public bool md3 { get {
-    return uPINVOKE.ColorimetryOptions_md3_get(swigCPtr);
+    return TorraRiaPINVOKE.ColorimetryOptions_md3_get(swigCPtr);
   } 
     set {
-    uPINVOKE.ColorimetryOptions_md3_set(swigCPtr, value);
+    TorraRiaPINVOKE.ColorimetryOptions_md3_set(swigCPtr, value);
   } 
   }
 
   public bool dciP3 { get {
-    return uPINVOKE.ColorimetryOptions_dciP3_get(swigCPtr);
+    return TorraRiaPINVOKE.ColorimetryOptions_dciP3_get(swigCPtr);
   } 
     set {
-    uPINVOKE.ColorimetryOptions_dciP3_set(swigCPtr, value);
+    TorraRiaPINVOKE.ColorimetryOptions_dciP3_set(swigCPtr, value);
   } 
   }
 
   /// <summary>
   /// Allocates a fresh native object that this wrapper owns.
   /// </summary>
-  public ColorimetryOptions() : this(uPINVOKE.new_ColorimetryOptions(), true) {
+  public ColorimetryOptions() : this(TorraRiaPINVOKE.new_ColorimetryOptions(), true) {
   }
 
 }

@@ -42,7 +42,7 @@ public class DeepColorSupportOptions : IDisposable {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          uPINVOKE.delete_DeepColorSupportOptions(swigCPtr);
+          TorraRiaPINVOKE.delete_DeepColorSupportOptions(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -50,50 +50,50 @@ public class DeepColorSupportOptions : IDisposable {
   }
 
   public bool dc30Bit { get {
-    return uPINVOKE.DeepColorSupportOptions_dc30Bit_get(swigCPtr);
+    return TorraRiaPINVOKE.DeepColorSupportOptions_dc30Bit_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DeepColorSupportOptions_dc30Bit_set(swigCPtr, value);
+    TorraRiaPINVOKE.DeepColorSupportOptions_dc30Bit_set(swigCPtr, value);
   } 
   }
 
   public bool dc36Bit { get {
-    return uPINVOKE.DeepColorSupportOptions_dc36Bit_get(swigCPtr);
+    return TorraRiaPINVOKE.DeepColorSupportOptions_dc36Bit_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DeepColorSupportOptions_dc36Bit_set(swigCPtr, value);
+    TorraRiaPINVOKE.DeepColorSupportOptions_dc36Bit_set(swigCPtr, value);
   } 
   }
 
   public bool dc48Bit { get {
-    return uPINVOKE.DeepColorSupportOptions_dc48Bit_get(swigCPtr);
+    return TorraRiaPINVOKE.DeepColorSupportOptions_dc48Bit_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DeepColorSupportOptions_dc48Bit_set(swigCPtr, value);
+    TorraRiaPINVOKE.DeepColorSupportOptions_dc48Bit_set(swigCPtr, value);
   } 
   }
 
   public bool dcY444 { get {
-    return uPINVOKE.DeepColorSupportOptions_dcY444_get(swigCPtr);
+    return TorraRiaPINVOKE.DeepColorSupportOptions_dcY444_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DeepColorSupportOptions_dcY444_set(swigCPtr, value);
+    TorraRiaPINVOKE.DeepColorSupportOptions_dcY444_set(swigCPtr, value);
   } 
   }
 
   public bool supportsAI { get {
-    return uPINVOKE.DeepColorSupportOptions_supportsAI_get(swigCPtr);
+    return TorraRiaPINVOKE.DeepColorSupportOptions_supportsAI_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DeepColorSupportOptions_supportsAI_set(swigCPtr, value);
+    TorraRiaPINVOKE.DeepColorSupportOptions_supportsAI_set(swigCPtr, value);
   } 
   }
 
   public bool dviDual { get {
-    return uPINVOKE.DeepColorSupportOptions_dviDual_get(swigCPtr);
+    return TorraRiaPINVOKE.DeepColorSupportOptions_dviDual_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DeepColorSupportOptions_dviDual_set(swigCPtr, value);
+    TorraRiaPINVOKE.DeepColorSupportOptions_dviDual_set(swigCPtr, value);
   } 
   }
 
@@ -102,33 +102,33 @@ public class DeepColorSupportOptions : IDisposable {
   /// set on its own.
   /// </summary>
   public bool dc30Bit420 { get {
-    return uPINVOKE.DeepColorSupportOptions_dc30Bit420_get(swigCPtr);
+    return TorraRiaPINVOKE.DeepColorSupportOptions_dc30Bit420_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DeepColorSupportOptions_dc30Bit420_set(swigCPtr, value);
+    TorraRiaPINVOKE.DeepColorSupportOptions_dc30Bit420_set(swigCPtr, value);
   } 
   }
 
   public bool dc36Bit420 { get {
-    return uPINVOKE.DeepColorSupportOptions_dc36Bit420_get(swigCPtr);
+    return TorraRiaPINVOKE.DeepColorSupportOptions_dc36Bit420_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DeepColorSupportOptions_dc36Bit420_set(swigCPtr, value);
+    TorraRiaPINVOKE.DeepColorSupportOptions_dc36Bit420_set(swigCPtr, value);
   } 
   }
 
   public bool dc48Bit420 { get {
-    return uPINVOKE.DeepColorSupportOptions_dc48Bit420_get(swigCPtr);
+    return TorraRiaPINVOKE.DeepColorSupportOptions_dc48Bit420_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DeepColorSupportOptions_dc48Bit420_set(swigCPtr, value);
+    TorraRiaPINVOKE.DeepColorSupportOptions_dc48Bit420_set(swigCPtr, value);
   } 
   }
 
   /// <summary>
   /// Allocates a new native object that this wrapper owns.
   /// </summary>
-  public DeepColorSupportOptions() : this(uPINVOKE.new_DeepColorSupportOptions(), true) {
+  public DeepColorSupportOptions() : this(TorraRiaPINVOKE.new_DeepColorSupportOptions(), true) {
   }
 
 }

@@ -38,7 +38,7 @@ public class DetailedTiming : IDisposable {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          uPINVOKE.delete_DetailedTiming(swigCPtr);
+          TorraRiaPINVOKE.delete_DetailedTiming(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -46,106 +46,106 @@ public class DetailedTiming : IDisposable {
   }
 
   public int pixel_clock { get {
-    return uPINVOKE.DetailedTiming_pixel_clock_get(swigCPtr);
+    return TorraRiaPINVOKE.DetailedTiming_pixel_clock_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DetailedTiming_pixel_clock_set(swigCPtr, value);
+    TorraRiaPINVOKE.DetailedTiming_pixel_clock_set(swigCPtr, value);
   } 
   }
 
   public int h_address { get {
-    return uPINVOKE.DetailedTiming_h_address_get(swigCPtr);
+    return TorraRiaPINVOKE.DetailedTiming_h_address_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DetailedTiming_h_address_set(swigCPtr, value);
+    TorraRiaPINVOKE.DetailedTiming_h_address_set(swigCPtr, value);
   } 
   }
 
   public int h_blank { get {
-    return uPINVOKE.DetailedTiming_h_blank_get(swigCPtr);
+    return TorraRiaPINVOKE.DetailedTiming_h_blank_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DetailedTiming_h_blank_set(swigCPtr, value);
+    TorraRiaPINVOKE.DetailedTiming_h_blank_set(swigCPtr, value);
   } 
   }
 
   public int h_sync { get {
-    return uPINVOKE.DetailedTiming_h_sync_get(swigCPtr);
+    return TorraRiaPINVOKE.DetailedTiming_h_sync_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DetailedTiming_h_sync_set(swigCPtr, value);
+    TorraRiaPINVOKE.DetailedTiming_h_sync_set(swigCPtr, value);
   } 
   }
 
   public int h_front_porch { get {
-    return uPINVOKE.DetailedTiming_h_front_porch_get(swigCPtr);
+    return TorraRiaPINVOKE.DetailedTiming_h_front_porch_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DetailedTiming_h_front_porch_set(swigCPtr, value);
+    TorraRiaPINVOKE.DetailedTiming_h_front_porch_set(swigCPtr, value);
   } 
   }
 
   public int v_address { get {
-    return uPINVOKE.DetailedTiming_v_address_get(swigCPtr);
+    return TorraRiaPINVOKE.DetailedTiming_v_address_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DetailedTiming_v_address_set(swigCPtr, value);
+    TorraRiaPINVOKE.DetailedTiming_v_address_set(swigCPtr, value);
   } 
   }
 
   public int v_blank { get {
-    return uPINVOKE.DetailedTiming_v_blank_get(swigCPtr);
+    return TorraRiaPINVOKE.DetailedTiming_v_blank_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DetailedTiming_v_blank_set(swigCPtr, value);
+    TorraRiaPINVOKE.DetailedTiming_v_blank_set(swigCPtr, value);
   } 
   }
 
   public int v_sync { get {
-    return uPINVOKE.DetailedTiming_v_sync_get(swigCPtr);
+    return TorraRiaPINVOKE.DetailedTiming_v_sync_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DetailedTiming_v_sync_set(swigCPtr, value);
+    TorraRiaPINVOKE.DetailedTiming_v_sync_set(swigCPtr, value);
   } 
   }
 
   public int v_front_porch { get {
-    return uPINVOKE.DetailedTiming_v_front_porch_get(swigCPtr);
+    return TorraRiaPINVOKE.DetailedTiming_v_front_porch_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DetailedTiming_v_front_porch_set(swigCPtr, value);
+    TorraRiaPINVOKE.DetailedTiming_v_front_porch_set(swigCPtr, value);
   } 
   }
 
   public int width_mm { get {
-    return uPINVOKE.DetailedTiming_width_mm_get(swigCPtr);
+    return TorraRiaPINVOKE.DetailedTiming_width_mm_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DetailedTiming_width_mm_set(swigCPtr, value);
+    TorraRiaPINVOKE.DetailedTiming_width_mm_set(swigCPtr, value);
   } 
   }
 
   public int height_mm { get {
-    return uPINVOKE.DetailedTiming_height_mm_get(swigCPtr);
+    return TorraRiaPINVOKE.DetailedTiming_height_mm_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DetailedTiming_height_mm_set(swigCPtr, value);
+    TorraRiaPINVOKE.DetailedTiming_height_mm_set(swigCPtr, value);
   } 
   }
 
   public int right_border { get {
-    return uPINVOKE.DetailedTiming_right_border_get(swigCPtr);
+    return TorraRiaPINVOKE.DetailedTiming_right_border_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DetailedTiming_right_border_set(swigCPtr, value);
+    TorraRiaPINVOKE.DetailedTiming_right_border_set(swigCPtr, value);
   } 
   }
 
   public int top_border { get {
-    return uPINVOKE.DetailedTiming_top_border_get(swigCPtr);
+    return TorraRiaPINVOKE.DetailedTiming_top_border_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DetailedTiming_top_border_set(swigCPtr, value);
+    TorraRiaPINVOKE.DetailedTiming_top_border_set(swigCPtr, value);
   } 
   }
 
@@ -154,10 +154,10 @@ public class DetailedTiming : IDisposable {
   /// side stores comes through unchanged.
   /// </summary>
   public int interlaced { get {
-    return uPINVOKE.DetailedTiming_interlaced_get(swigCPtr);
+    return TorraRiaPINVOKE.DetailedTiming_interlaced_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DetailedTiming_interlaced_set(swigCPtr, value);
+    TorraRiaPINVOKE.DetailedTiming_interlaced_set(swigCPtr, value);
   } 
   }
 
@@ -166,10 +166,10 @@ public class DetailedTiming : IDisposable {
   /// member still converts in both directions without error.
   /// </summary>
   public StereoType stereo { get {
-    return (StereoType)uPINVOKE.DetailedTiming_stereo_get(swigCPtr);
+    return (StereoType)TorraRiaPINVOKE.DetailedTiming_stereo_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DetailedTiming_stereo_set(swigCPtr, (int)value);
+    TorraRiaPINVOKE.DetailedTiming_stereo_set(swigCPtr, (int)value);
   } 
   }
 
@@ -178,33 +178,33 @@ public class DetailedTiming : IDisposable {
   /// not update it through this wrapper.
   /// </summary>
   public double framerate { get {
-    return uPINVOKE.DetailedTiming_framerate_get(swigCPtr);
+    return TorraRiaPINVOKE.DetailedTiming_framerate_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DetailedTiming_framerate_set(swigCPtr, value);
+    TorraRiaPINVOKE.DetailedTiming_framerate_set(swigCPtr, value);
   } 
   }
 
   public bool fromCTA { get {
-    return uPINVOKE.DetailedTiming_fromCTA_get(swigCPtr);
+    return TorraRiaPINVOKE.DetailedTiming_fromCTA_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DetailedTiming_fromCTA_set(swigCPtr, value);
+    TorraRiaPINVOKE.DetailedTiming_fromCTA_set(swigCPtr, value);
   } 
   }
 
   public int digital_sync { get {
-    return uPINVOKE.DetailedTiming_digital_sync_get(swigCPtr);
+    return TorraRiaPINVOKE.DetailedTiming_digital_sync_get(swigCPtr);
   } 
     set {
-    uPINVOKE.DetailedTiming_digital_sync_set(swigCPtr, value);
+    TorraRiaPINVOKE.DetailedTiming_digital_sync_set(swigCPtr, value);
   } 
   }
 
   /// <summary>
   /// Allocates a new native record that this wrapper owns and frees.
   /// </summary>
-  public DetailedTiming() : this(uPINVOKE.new_DetailedTiming(), true) {
+  public DetailedTiming() : this(TorraRiaPINVOKE.new_DetailedTiming(), true) {
   }
 
 }

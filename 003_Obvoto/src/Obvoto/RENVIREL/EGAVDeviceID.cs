@@ -45,58 +45,58 @@ public class EGAVDeviceID : IDisposable {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          EGAVWrapperPINVOKE.delete_EGAVDeviceID(swigCPtr);
+          TorraRiaPINVOKE.delete_EGAVDeviceID(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
     }
   }
 
-  public EGAVDeviceID() : this(EGAVWrapperPINVOKE.new_EGAVDeviceID__SWIG_0(), true) {
+  public EGAVDeviceID() : this(TorraRiaPINVOKE.new_EGAVDeviceID__SWIG_0(), true) {
   }
 
   /// <summary>
   /// The enum crosses to native code as its int value.
   /// </summary>
-  public EGAVDeviceID(EGAVBusType inBusType, ushort inVendorID, ushort inProductID, uint inLocationID) : this(EGAVWrapperPINVOKE.new_EGAVDeviceID__SWIG_1((int)inBusType, inVendorID, inProductID, inLocationID), true) {
+  public EGAVDeviceID(EGAVBusType inBusType, ushort inVendorID, ushort inProductID, uint inLocationID) : this(TorraRiaPINVOKE.new_EGAVDeviceID__SWIG_1((int)inBusType, inVendorID, inProductID, inLocationID), true) {
   }
 
-  public EGAVDeviceID(EGAVBusType inBusType, ushort inVendorID, ushort inProductID) : this(EGAVWrapperPINVOKE.new_EGAVDeviceID__SWIG_2((int)inBusType, inVendorID, inProductID), true) {
+  public EGAVDeviceID(EGAVBusType inBusType, ushort inVendorID, ushort inProductID) : this(TorraRiaPINVOKE.new_EGAVDeviceID__SWIG_2((int)inBusType, inVendorID, inProductID), true) {
   }
 
   public EGAVBusType busType {
     set {
-      EGAVWrapperPINVOKE.EGAVDeviceID_busType_set(swigCPtr, (int)value);
+      TorraRiaPINVOKE.EGAVDeviceID_busType_set(swigCPtr, (int)value);
     } 
     get {
-      return (EGAVBusType)EGAVWrapperPINVOKE.EGAVDeviceID_busType_get(swigCPtr);
+      return (EGAVBusType)TorraRiaPINVOKE.EGAVDeviceID_busType_get(swigCPtr);
     } 
   }
 
   public ushort vendorID {
     set {
-      EGAVWrapperPINVOKE.EGAVDeviceID_vendorID_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVDeviceID_vendorID_set(swigCPtr, value);
     } 
     get {
-      return EGAVWrapperPINVOKE.EGAVDeviceID_vendorID_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVDeviceID_vendorID_get(swigCPtr);
     } 
   }
 
   public ushort productID {
     set {
-      EGAVWrapperPINVOKE.EGAVDeviceID_productID_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVDeviceID_productID_set(swigCPtr, value);
     } 
     get {
-      return EGAVWrapperPINVOKE.EGAVDeviceID_productID_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVDeviceID_productID_get(swigCPtr);
     } 
   }
 
   public uint locationID {
     set {
-      EGAVWrapperPINVOKE.EGAVDeviceID_locationID_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVDeviceID_locationID_set(swigCPtr, value);
     } 
     get {
-      return EGAVWrapperPINVOKE.EGAVDeviceID_locationID_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVDeviceID_locationID_get(swigCPtr);
     } 
   }
 
@@ -105,27 +105,27 @@ public class EGAVDeviceID : IDisposable {
   /// in locationID then compare equal.
   /// </summary>
   public bool Equals(EGAVDeviceID inDeviceID, bool inIgnoreLocation) {
-    bool ret = EGAVWrapperPINVOKE.EGAVDeviceID_Equals(swigCPtr, EGAVDeviceID.getCPtr(inDeviceID), inIgnoreLocation);
+    bool ret = TorraRiaPINVOKE.EGAVDeviceID_Equals(swigCPtr, EGAVDeviceID.getCPtr(inDeviceID), inIgnoreLocation);
     // An error raised in native code is stored during the call and rethrown here as a managed
     // exception.
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsEqual(EGAVDeviceID inDeviceID) {
-    bool ret = EGAVWrapperPINVOKE.EGAVDeviceID_IsEqual(swigCPtr, EGAVDeviceID.getCPtr(inDeviceID));
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVDeviceID_IsEqual(swigCPtr, EGAVDeviceID.getCPtr(inDeviceID));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsNotEqual(EGAVDeviceID inDeviceID) {
-    bool ret = EGAVWrapperPINVOKE.EGAVDeviceID_IsNotEqual(swigCPtr, EGAVDeviceID.getCPtr(inDeviceID));
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVDeviceID_IsNotEqual(swigCPtr, EGAVDeviceID.getCPtr(inDeviceID));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public string toString() {
-    return EGAVWrapperPINVOKE.EGAVDeviceID_toString(swigCPtr);
+    return TorraRiaPINVOKE.EGAVDeviceID_toString(swigCPtr);
   }
 
 }

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 public class EGAVDuration : EGAVTimestamp {
   private HandleRef swigCPtr;
 
-  internal EGAVDuration(IntPtr cPtr, bool cMemoryOwn) : base(EGAVWrapperPINVOKE.EGAVDuration_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal EGAVDuration(IntPtr cPtr, bool cMemoryOwn) : base(TorraRiaPINVOKE.EGAVDuration_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -27,7 +27,7 @@ public class EGAVDuration : EGAVTimestamp {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          EGAVWrapperPINVOKE.delete_EGAVDuration(swigCPtr);
+          TorraRiaPINVOKE.delete_EGAVDuration(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -40,79 +40,79 @@ public class EGAVDuration : EGAVTimestamp {
   /// will free it.
   /// </summary>
   public static EGAVDuration OneMillisecond() {
-    return new EGAVDuration(EGAVWrapperPINVOKE.EGAVDuration_OneMillisecond(), true);
+    return new EGAVDuration(TorraRiaPINVOKE.EGAVDuration_OneMillisecond(), true);
   }
 
   public static EGAVDuration OneSecond() {
-    return new EGAVDuration(EGAVWrapperPINVOKE.EGAVDuration_OneSecond(), true);
+    return new EGAVDuration(TorraRiaPINVOKE.EGAVDuration_OneSecond(), true);
   }
 
   public static EGAVDuration TenSeconds() {
-    return new EGAVDuration(EGAVWrapperPINVOKE.EGAVDuration_TenSeconds(), true);
+    return new EGAVDuration(TorraRiaPINVOKE.EGAVDuration_TenSeconds(), true);
   }
 
   public static EGAVDuration ThirtySeconds() {
-    return new EGAVDuration(EGAVWrapperPINVOKE.EGAVDuration_ThirtySeconds(), true);
+    return new EGAVDuration(TorraRiaPINVOKE.EGAVDuration_ThirtySeconds(), true);
   }
 
   public static EGAVDuration OneMinute() {
-    return new EGAVDuration(EGAVWrapperPINVOKE.EGAVDuration_OneMinute(), true);
+    return new EGAVDuration(TorraRiaPINVOKE.EGAVDuration_OneMinute(), true);
   }
 
   public static EGAVDuration TenMinutes() {
-    return new EGAVDuration(EGAVWrapperPINVOKE.EGAVDuration_TenMinutes(), true);
+    return new EGAVDuration(TorraRiaPINVOKE.EGAVDuration_TenMinutes(), true);
   }
 
   public static EGAVDuration OneHour() {
-    return new EGAVDuration(EGAVWrapperPINVOKE.EGAVDuration_OneHour(), true);
+    return new EGAVDuration(TorraRiaPINVOKE.EGAVDuration_OneHour(), true);
   }
 
   public static EGAVDuration OneDay() {
-    return new EGAVDuration(EGAVWrapperPINVOKE.EGAVDuration_OneDay(), true);
+    return new EGAVDuration(TorraRiaPINVOKE.EGAVDuration_OneDay(), true);
   }
 
   public static EGAVDuration Forever() {
-    return new EGAVDuration(EGAVWrapperPINVOKE.EGAVDuration_Forever(), true);
+    return new EGAVDuration(TorraRiaPINVOKE.EGAVDuration_Forever(), true);
   }
 
-  public EGAVDuration() : this(EGAVWrapperPINVOKE.new_EGAVDuration__SWIG_0(), true) {
+  public EGAVDuration() : this(TorraRiaPINVOKE.new_EGAVDuration__SWIG_0(), true) {
   }
 
   /// <summary>
   /// A null inTimestamp reaches native code as a null pointer. Any native error is rethrown after
   /// construction.
   /// </summary>
-  public EGAVDuration(EGAVTimestamp inTimestamp) : this(EGAVWrapperPINVOKE.new_EGAVDuration__SWIG_1(EGAVTimestamp.getCPtr(inTimestamp)), true) {
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+  public EGAVDuration(EGAVTimestamp inTimestamp) : this(TorraRiaPINVOKE.new_EGAVDuration__SWIG_1(EGAVTimestamp.getCPtr(inTimestamp)), true) {
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// The value is in microseconds, so two seconds is 2 * kUSecondsPerSecond.
   /// </summary>
-  public EGAVDuration(long inTimestampUsec) : this(EGAVWrapperPINVOKE.new_EGAVDuration__SWIG_2(inTimestampUsec), true) {
+  public EGAVDuration(long inTimestampUsec) : this(TorraRiaPINVOKE.new_EGAVDuration__SWIG_2(inTimestampUsec), true) {
   }
 
   public static EGAVDuration Difference(EGAVTimestamp ts1, EGAVTimestamp ts2) {
-    EGAVDuration ret = new EGAVDuration(EGAVWrapperPINVOKE.EGAVDuration_Difference(EGAVTimestamp.getCPtr(ts1), EGAVTimestamp.getCPtr(ts2)), true);
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    EGAVDuration ret = new EGAVDuration(TorraRiaPINVOKE.EGAVDuration_Difference(EGAVTimestamp.getCPtr(ts1), EGAVTimestamp.getCPtr(ts2)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static EGAVDuration DifferenceAbs(EGAVTimestamp ts1, EGAVTimestamp ts2) {
-    EGAVDuration ret = new EGAVDuration(EGAVWrapperPINVOKE.EGAVDuration_DifferenceAbs(EGAVTimestamp.getCPtr(ts1), EGAVTimestamp.getCPtr(ts2)), true);
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    EGAVDuration ret = new EGAVDuration(TorraRiaPINVOKE.EGAVDuration_DifferenceAbs(EGAVTimestamp.getCPtr(ts1), EGAVTimestamp.getCPtr(ts2)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public string ToStringSeconds() {
-    string ret = EGAVWrapperPINVOKE.EGAVDuration_ToStringSeconds(swigCPtr);
+    string ret = TorraRiaPINVOKE.EGAVDuration_ToStringSeconds(swigCPtr);
     return ret;
   }
 
   /// <summary>
   /// Read from native code once, when the type is initialized, not on each access.
   /// </summary>
-  public static readonly long kUSecondsPerSecond = EGAVWrapperPINVOKE.EGAVDuration_kUSecondsPerSecond_get();
+  public static readonly long kUSecondsPerSecond = TorraRiaPINVOKE.EGAVDuration_kUSecondsPerSecond_get();
 }
 
 }

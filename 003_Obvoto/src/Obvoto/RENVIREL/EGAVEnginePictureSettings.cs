@@ -14,7 +14,7 @@ public class EGAVEnginePictureSettings : EGAVJSONSerializationInterface {
   /// cMemoryOwn is false when this wrapper points at a member of another native object, as returned
   /// by EGAVEngineSourceSettings.mPictureSettings. Disposing such a wrapper frees nothing.
   /// </summary>
-  internal EGAVEnginePictureSettings(IntPtr cPtr, bool cMemoryOwn) : base(EGAVWrapperPINVOKE.EGAVEnginePictureSettings_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal EGAVEnginePictureSettings(IntPtr cPtr, bool cMemoryOwn) : base(TorraRiaPINVOKE.EGAVEnginePictureSettings_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -31,7 +31,7 @@ public class EGAVEnginePictureSettings : EGAVJSONSerializationInterface {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          EGAVWrapperPINVOKE.delete_EGAVEnginePictureSettings(swigCPtr);
+          TorraRiaPINVOKE.delete_EGAVEnginePictureSettings(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -45,54 +45,54 @@ public class EGAVEnginePictureSettings : EGAVJSONSerializationInterface {
   /// </summary>
   public long mPictureBrightness {
     set {
-      EGAVWrapperPINVOKE.EGAVEnginePictureSettings_mPictureBrightness_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVEnginePictureSettings_mPictureBrightness_set(swigCPtr, value);
     } 
     get {
-      return EGAVWrapperPINVOKE.EGAVEnginePictureSettings_mPictureBrightness_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVEnginePictureSettings_mPictureBrightness_get(swigCPtr);
     } 
   }
 
   public long mPictureContrast {
     set {
-      EGAVWrapperPINVOKE.EGAVEnginePictureSettings_mPictureContrast_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVEnginePictureSettings_mPictureContrast_set(swigCPtr, value);
     } 
     get {
-      return EGAVWrapperPINVOKE.EGAVEnginePictureSettings_mPictureContrast_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVEnginePictureSettings_mPictureContrast_get(swigCPtr);
     } 
   }
 
   public long mPictureSaturation {
     set {
-      EGAVWrapperPINVOKE.EGAVEnginePictureSettings_mPictureSaturation_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVEnginePictureSettings_mPictureSaturation_set(swigCPtr, value);
     } 
     get {
-      return EGAVWrapperPINVOKE.EGAVEnginePictureSettings_mPictureSaturation_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVEnginePictureSettings_mPictureSaturation_get(swigCPtr);
     } 
   }
 
   public long mPictureHue {
     set {
-      EGAVWrapperPINVOKE.EGAVEnginePictureSettings_mPictureHue_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVEnginePictureSettings_mPictureHue_set(swigCPtr, value);
     } 
     get {
-      return EGAVWrapperPINVOKE.EGAVEnginePictureSettings_mPictureHue_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVEnginePictureSettings_mPictureHue_get(swigCPtr);
     } 
   }
 
   public bool IsEqual(EGAVEnginePictureSettings inPictureSettings) {
-    bool ret = EGAVWrapperPINVOKE.EGAVEnginePictureSettings_IsEqual(swigCPtr, EGAVEnginePictureSettings.getCPtr(inPictureSettings));
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVEnginePictureSettings_IsEqual(swigCPtr, EGAVEnginePictureSettings.getCPtr(inPictureSettings));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsNotEqual(EGAVEnginePictureSettings inPictureSettings) {
-    bool ret = EGAVWrapperPINVOKE.EGAVEnginePictureSettings_IsNotEqual(swigCPtr, EGAVEnginePictureSettings.getCPtr(inPictureSettings));
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVEnginePictureSettings_IsNotEqual(swigCPtr, EGAVEnginePictureSettings.getCPtr(inPictureSettings));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override string ToJSON() {
-    return EGAVWrapperPINVOKE.EGAVEnginePictureSettings_ToJSON(swigCPtr);
+    return TorraRiaPINVOKE.EGAVEnginePictureSettings_ToJSON(swigCPtr);
   }
 
   /// <summary>
@@ -100,12 +100,12 @@ public class EGAVEnginePictureSettings : EGAVJSONSerializationInterface {
   /// folded into it.
   /// </summary>
   public override EGAVResult FromJSON(string inJSONString) {
-    EGAVResult ret = new EGAVResult(EGAVWrapperPINVOKE.EGAVEnginePictureSettings_FromJSON(swigCPtr, inJSONString), true);
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    EGAVResult ret = new EGAVResult(TorraRiaPINVOKE.EGAVEnginePictureSettings_FromJSON(swigCPtr, inJSONString), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public EGAVEnginePictureSettings() : this(EGAVWrapperPINVOKE.new_EGAVEnginePictureSettings(), true) {
+  public EGAVEnginePictureSettings() : this(TorraRiaPINVOKE.new_EGAVEnginePictureSettings(), true) {
   }
 
 }

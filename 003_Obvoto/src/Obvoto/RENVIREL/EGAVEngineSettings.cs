@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 public class EGAVEngineSettings : EGAV_ENGINE_SETTINGS {
   private HandleRef swigCPtr;
 
-  internal EGAVEngineSettings(IntPtr cPtr, bool cMemoryOwn) : base(EGAVWrapperPINVOKE.EGAVEngineSettings_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal EGAVEngineSettings(IntPtr cPtr, bool cMemoryOwn) : base(TorraRiaPINVOKE.EGAVEngineSettings_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -27,7 +27,7 @@ public class EGAVEngineSettings : EGAV_ENGINE_SETTINGS {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          EGAVWrapperPINVOKE.delete_EGAVEngineSettings(swigCPtr);
+          TorraRiaPINVOKE.delete_EGAVEngineSettings(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -35,36 +35,36 @@ public class EGAVEngineSettings : EGAV_ENGINE_SETTINGS {
     }
   }
 
-  public EGAVEngineSettings() : this(EGAVWrapperPINVOKE.new_EGAVEngineSettings(), true) {
+  public EGAVEngineSettings() : this(TorraRiaPINVOKE.new_EGAVEngineSettings(), true) {
   }
 
   /// <summary>
   /// Static, so it needs no settings instance.
   /// </summary>
   public static string GetCompanyName(bool inShort) {
-    string ret = EGAVWrapperPINVOKE.EGAVEngineSettings_GetCompanyName(inShort);
+    string ret = TorraRiaPINVOKE.EGAVEngineSettings_GetCompanyName(inShort);
     return ret;
   }
 
   public static string GetProductName(bool inShort) {
-    string ret = EGAVWrapperPINVOKE.EGAVEngineSettings_GetProductName(inShort);
+    string ret = TorraRiaPINVOKE.EGAVEngineSettings_GetProductName(inShort);
     return ret;
   }
 
   public bool IsEqual(EGAVEngineSettings inEngineSettings) {
-    bool ret = EGAVWrapperPINVOKE.EGAVEngineSettings_IsEqual(swigCPtr, EGAVEngineSettings.getCPtr(inEngineSettings));
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVEngineSettings_IsEqual(swigCPtr, EGAVEngineSettings.getCPtr(inEngineSettings));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsNotEqual(EGAVEngineSettings inEngineSettings) {
-    bool ret = EGAVWrapperPINVOKE.EGAVEngineSettings_IsNotEqual(swigCPtr, EGAVEngineSettings.getCPtr(inEngineSettings));
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVEngineSettings_IsNotEqual(swigCPtr, EGAVEngineSettings.getCPtr(inEngineSettings));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public EGAVResult InitFolders(bool inCreateFolders) {
-    EGAVResult ret = new EGAVResult(EGAVWrapperPINVOKE.EGAVEngineSettings_InitFolders(swigCPtr, inCreateFolders), true);
+    EGAVResult ret = new EGAVResult(TorraRiaPINVOKE.EGAVEngineSettings_InitFolders(swigCPtr, inCreateFolders), true);
     return ret;
   }
 
@@ -73,8 +73,8 @@ public class EGAVEngineSettings : EGAV_ENGINE_SETTINGS {
   /// EGAVResult.
   /// </summary>
   public EGAVResult LoadSettings(string inPathToSettings) {
-    EGAVResult ret = new EGAVResult(EGAVWrapperPINVOKE.EGAVEngineSettings_LoadSettings(swigCPtr, inPathToSettings), true);
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    EGAVResult ret = new EGAVResult(TorraRiaPINVOKE.EGAVEngineSettings_LoadSettings(swigCPtr, inPathToSettings), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -82,20 +82,20 @@ public class EGAVEngineSettings : EGAV_ENGINE_SETTINGS {
   /// settingsJson is an opaque native pointer wrapper; only its pointer is passed through.
   /// </summary>
   public EGAVResult LoadSettingsFromV2(SWIGTYPE_p_TJSON settingsJson) {
-    EGAVResult ret = new EGAVResult(EGAVWrapperPINVOKE.EGAVEngineSettings_LoadSettingsFromV2(swigCPtr, SWIGTYPE_p_TJSON.getCPtr(settingsJson)), true);
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    EGAVResult ret = new EGAVResult(TorraRiaPINVOKE.EGAVEngineSettings_LoadSettingsFromV2(swigCPtr, SWIGTYPE_p_TJSON.getCPtr(settingsJson)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public EGAVResult SaveSettings(string inPathToSettings) {
-    EGAVResult ret = new EGAVResult(EGAVWrapperPINVOKE.EGAVEngineSettings_SaveSettings(swigCPtr, inPathToSettings), true);
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    EGAVResult ret = new EGAVResult(TorraRiaPINVOKE.EGAVEngineSettings_SaveSettings(swigCPtr, inPathToSettings), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool UpdateSettings(EGAVEngineSettings inSettings, bool notifyAsync) {
-    bool ret = EGAVWrapperPINVOKE.EGAVEngineSettings_UpdateSettings__SWIG_0(swigCPtr, EGAVEngineSettings.getCPtr(inSettings), notifyAsync);
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVEngineSettings_UpdateSettings__SWIG_0(swigCPtr, EGAVEngineSettings.getCPtr(inSettings), notifyAsync);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -103,17 +103,17 @@ public class EGAVEngineSettings : EGAV_ENGINE_SETTINGS {
   /// Leaves notifyAsync to the native default.
   /// </summary>
   public bool UpdateSettings(EGAVEngineSettings inSettings) {
-    bool ret = EGAVWrapperPINVOKE.EGAVEngineSettings_UpdateSettings__SWIG_1(swigCPtr, EGAVEngineSettings.getCPtr(inSettings));
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVEngineSettings_UpdateSettings__SWIG_1(swigCPtr, EGAVEngineSettings.getCPtr(inSettings));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void NotifySettingsChanged() {
-    EGAVWrapperPINVOKE.EGAVEngineSettings_NotifySettingsChanged(swigCPtr);
+    TorraRiaPINVOKE.EGAVEngineSettings_NotifySettingsChanged(swigCPtr);
   }
 
   public bool AreSettingsValid() {
-    bool ret = EGAVWrapperPINVOKE.EGAVEngineSettings_AreSettingsValid(swigCPtr);
+    bool ret = TorraRiaPINVOKE.EGAVEngineSettings_AreSettingsValid(swigCPtr);
     return ret;
   }
 
@@ -122,19 +122,19 @@ public class EGAVEngineSettings : EGAV_ENGINE_SETTINGS {
   /// the call.
   /// </summary>
   public bool HaveRecordingSettingsChanged(EGAVEngineSettings inSettings) {
-    bool ret = EGAVWrapperPINVOKE.EGAVEngineSettings_HaveRecordingSettingsChanged(swigCPtr, EGAVEngineSettings.getCPtr(inSettings));
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVEngineSettings_HaveRecordingSettingsChanged(swigCPtr, EGAVEngineSettings.getCPtr(inSettings));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool OnlyRecordingSettingsChanged(EGAVEngineSettings inSettings) {
-    bool ret = EGAVWrapperPINVOKE.EGAVEngineSettings_OnlyRecordingSettingsChanged(swigCPtr, EGAVEngineSettings.getCPtr(inSettings));
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVEngineSettings_OnlyRecordingSettingsChanged(swigCPtr, EGAVEngineSettings.getCPtr(inSettings));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public string GetSettingsFolder(bool inOverrides) {
-    string ret = EGAVWrapperPINVOKE.EGAVEngineSettings_GetSettingsFolder__SWIG_0(swigCPtr, inOverrides);
+    string ret = TorraRiaPINVOKE.EGAVEngineSettings_GetSettingsFolder__SWIG_0(swigCPtr, inOverrides);
     return ret;
   }
 
@@ -142,27 +142,27 @@ public class EGAVEngineSettings : EGAV_ENGINE_SETTINGS {
   /// Leaves inOverrides to the native default.
   /// </summary>
   public string GetSettingsFolder() {
-    string ret = EGAVWrapperPINVOKE.EGAVEngineSettings_GetSettingsFolder__SWIG_1(swigCPtr);
+    string ret = TorraRiaPINVOKE.EGAVEngineSettings_GetSettingsFolder__SWIG_1(swigCPtr);
     return ret;
   }
 
   public string GetLogFolder() {
-    string ret = EGAVWrapperPINVOKE.EGAVEngineSettings_GetLogFolder(swigCPtr);
+    string ret = TorraRiaPINVOKE.EGAVEngineSettings_GetLogFolder(swigCPtr);
     return ret;
   }
 
   public string GetRecordingsLogFolder() {
-    string ret = EGAVWrapperPINVOKE.EGAVEngineSettings_GetRecordingsLogFolder(swigCPtr);
+    string ret = TorraRiaPINVOKE.EGAVEngineSettings_GetRecordingsLogFolder(swigCPtr);
     return ret;
   }
 
   public string GetEDIDDumpFolder() {
-    string ret = EGAVWrapperPINVOKE.EGAVEngineSettings_GetEDIDDumpFolder(swigCPtr);
+    string ret = TorraRiaPINVOKE.EGAVEngineSettings_GetEDIDDumpFolder(swigCPtr);
     return ret;
   }
 
   public string GetTmpFolder() {
-    string ret = EGAVWrapperPINVOKE.EGAVEngineSettings_GetTmpFolder(swigCPtr);
+    string ret = TorraRiaPINVOKE.EGAVEngineSettings_GetTmpFolder(swigCPtr);
     return ret;
   }
 
@@ -171,14 +171,14 @@ public class EGAVEngineSettings : EGAV_ENGINE_SETTINGS {
   /// disposed, whatever happens to this settings object.
   /// </summary>
   public EGAVEngineSourceSettings GetSourceSettings(string inDeviceID) {
-    EGAVEngineSourceSettings ret = new EGAVEngineSourceSettings(EGAVWrapperPINVOKE.EGAVEngineSettings_GetSourceSettings(swigCPtr, inDeviceID), true);
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    EGAVEngineSourceSettings ret = new EGAVEngineSourceSettings(TorraRiaPINVOKE.EGAVEngineSettings_GetSourceSettings(swigCPtr, inDeviceID), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public EGAVResult SetSourceSettings(string inDeviceID, EGAVEngineSourceSettings inSourceSettings) {
-    EGAVResult ret = new EGAVResult(EGAVWrapperPINVOKE.EGAVEngineSettings_SetSourceSettings(swigCPtr, inDeviceID, EGAVEngineSourceSettings.getCPtr(inSourceSettings)), true);
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    EGAVResult ret = new EGAVResult(TorraRiaPINVOKE.EGAVEngineSettings_SetSourceSettings(swigCPtr, inDeviceID, EGAVEngineSourceSettings.getCPtr(inSourceSettings)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -187,8 +187,8 @@ public class EGAVEngineSettings : EGAV_ENGINE_SETTINGS {
   /// elements.
   /// </summary>
   public SWIGTYPE_p_std__vectorT_EGAVEngineSourceSettings_t GetAllSourceSettingsForDevice(string inDeviceID) {
-    SWIGTYPE_p_std__vectorT_EGAVEngineSourceSettings_t ret = new SWIGTYPE_p_std__vectorT_EGAVEngineSourceSettings_t(EGAVWrapperPINVOKE.EGAVEngineSettings_GetAllSourceSettingsForDevice(swigCPtr, inDeviceID), true);
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    SWIGTYPE_p_std__vectorT_EGAVEngineSourceSettings_t ret = new SWIGTYPE_p_std__vectorT_EGAVEngineSourceSettings_t(TorraRiaPINVOKE.EGAVEngineSettings_GetAllSourceSettingsForDevice(swigCPtr, inDeviceID), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 public class EGAVEngineSourceSettings : EGAVJSONSerializationInterface {
   private HandleRef swigCPtr;
 
-  internal EGAVEngineSourceSettings(IntPtr cPtr, bool cMemoryOwn) : base(EGAVWrapperPINVOKE.EGAVEngineSourceSettings_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal EGAVEngineSourceSettings(IntPtr cPtr, bool cMemoryOwn) : base(TorraRiaPINVOKE.EGAVEngineSourceSettings_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -27,7 +27,7 @@ public class EGAVEngineSourceSettings : EGAVJSONSerializationInterface {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          EGAVWrapperPINVOKE.delete_EGAVEngineSourceSettings(swigCPtr);
+          TorraRiaPINVOKE.delete_EGAVEngineSourceSettings(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -40,31 +40,31 @@ public class EGAVEngineSourceSettings : EGAVJSONSerializationInterface {
   /// </summary>
   public static string CUSTOM_EDID_FILE_MASK {
     get {
-      return EGAVWrapperPINVOKE.EGAVEngineSourceSettings_CUSTOM_EDID_FILE_MASK_get();
+      return TorraRiaPINVOKE.EGAVEngineSourceSettings_CUSTOM_EDID_FILE_MASK_get();
     } 
   }
 
   public static string CUSTOM_EDID_FILE_MASK_REPLACE {
     get {
-      return EGAVWrapperPINVOKE.EGAVEngineSourceSettings_CUSTOM_EDID_FILE_MASK_REPLACE_get();
+      return TorraRiaPINVOKE.EGAVEngineSourceSettings_CUSTOM_EDID_FILE_MASK_REPLACE_get();
     } 
   }
 
   public static string kHDRSuffixForEDID {
     get {
-      return EGAVWrapperPINVOKE.EGAVEngineSourceSettings_kHDRSuffixForEDID_get();
+      return TorraRiaPINVOKE.EGAVEngineSourceSettings_kHDRSuffixForEDID_get();
     } 
   }
 
   public static string kInterlacedSuffixForEDID {
     get {
-      return EGAVWrapperPINVOKE.EGAVEngineSourceSettings_kInterlacedSuffixForEDID_get();
+      return TorraRiaPINVOKE.EGAVEngineSourceSettings_kInterlacedSuffixForEDID_get();
     } 
   }
 
   public static string kVRRSuffixForEDID {
     get {
-      return EGAVWrapperPINVOKE.EGAVEngineSourceSettings_kVRRSuffixForEDID_get();
+      return TorraRiaPINVOKE.EGAVEngineSourceSettings_kVRRSuffixForEDID_get();
     } 
   }
 
@@ -73,20 +73,20 @@ public class EGAVEngineSourceSettings : EGAVJSONSerializationInterface {
   /// trailing flags and take native defaults for them.
   /// </summary>
   public static string GetEDIDFileName(string inOrgEDIDFileName, bool inEnableHDR, bool inAllowHDRRecording, bool inEnableInterlaced, bool inVRR) {
-    string ret = EGAVWrapperPINVOKE.EGAVEngineSourceSettings_GetEDIDFileName__SWIG_0(inOrgEDIDFileName, inEnableHDR, inAllowHDRRecording, inEnableInterlaced, inVRR);
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    string ret = TorraRiaPINVOKE.EGAVEngineSourceSettings_GetEDIDFileName__SWIG_0(inOrgEDIDFileName, inEnableHDR, inAllowHDRRecording, inEnableInterlaced, inVRR);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static string GetEDIDFileName(string inOrgEDIDFileName, bool inEnableHDR, bool inAllowHDRRecording, bool inEnableInterlaced) {
-    string ret = EGAVWrapperPINVOKE.EGAVEngineSourceSettings_GetEDIDFileName__SWIG_1(inOrgEDIDFileName, inEnableHDR, inAllowHDRRecording, inEnableInterlaced);
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    string ret = TorraRiaPINVOKE.EGAVEngineSourceSettings_GetEDIDFileName__SWIG_1(inOrgEDIDFileName, inEnableHDR, inAllowHDRRecording, inEnableInterlaced);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static string GetEDIDFileName(string inOrgEDIDFileName, bool inEnableHDR, bool inAllowHDRRecording) {
-    string ret = EGAVWrapperPINVOKE.EGAVEngineSourceSettings_GetEDIDFileName__SWIG_2(inOrgEDIDFileName, inEnableHDR, inAllowHDRRecording);
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    string ret = TorraRiaPINVOKE.EGAVEngineSourceSettings_GetEDIDFileName__SWIG_2(inOrgEDIDFileName, inEnableHDR, inAllowHDRRecording);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -96,120 +96,120 @@ public class EGAVEngineSourceSettings : EGAVJSONSerializationInterface {
   /// </summary>
   public string mID {
     set {
-      EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mID_set(swigCPtr, value);
-      if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.EGAVEngineSourceSettings_mID_set(swigCPtr, value);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mID_get(swigCPtr);
-      if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+      string ret = TorraRiaPINVOKE.EGAVEngineSourceSettings_mID_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public bool mUseCustomEDID {
     set {
-      EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mUseCustomEDID_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVEngineSourceSettings_mUseCustomEDID_set(swigCPtr, value);
     } 
     get {
-      return EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mUseCustomEDID_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVEngineSourceSettings_mUseCustomEDID_get(swigCPtr);
     } 
   }
 
   public string mCustomEDIDFilePath {
     set {
-      EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mCustomEDIDFilePath_set(swigCPtr, value);
-      if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.EGAVEngineSourceSettings_mCustomEDIDFilePath_set(swigCPtr, value);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mCustomEDIDFilePath_get(swigCPtr);
-      if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+      string ret = TorraRiaPINVOKE.EGAVEngineSourceSettings_mCustomEDIDFilePath_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public long mEDIDMode {
     set {
-      EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mEDIDMode_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVEngineSourceSettings_mEDIDMode_set(swigCPtr, value);
     } 
     get {
-      return EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mEDIDMode_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVEngineSourceSettings_mEDIDMode_get(swigCPtr);
     } 
   }
 
   public bool mEnableHDR {
     set {
-      EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mEnableHDR_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVEngineSourceSettings_mEnableHDR_set(swigCPtr, value);
     } 
     get {
-      return EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mEnableHDR_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVEngineSourceSettings_mEnableHDR_get(swigCPtr);
     } 
   }
 
   public long mVideoColorRange {
     set {
-      EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mVideoColorRange_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVEngineSourceSettings_mVideoColorRange_set(swigCPtr, value);
     } 
     get {
-      return EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mVideoColorRange_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVEngineSourceSettings_mVideoColorRange_get(swigCPtr);
     } 
   }
 
   public EGAVEnginePictureSettings mPictureSettings {
     set {
       // A null value is passed as a null pointer.
-      EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mPictureSettings_set(swigCPtr, EGAVEnginePictureSettings.getCPtr(value));
+      TorraRiaPINVOKE.EGAVEngineSourceSettings_mPictureSettings_set(swigCPtr, EGAVEnginePictureSettings.getCPtr(value));
     } 
     get {
       // The wrapper is created without ownership because it points into this object's native
       // memory. Don't use it after this object is disposed; disposing it frees nothing. Each get
       // returns a new wrapper, so compare with IsEqual, not by reference.
-      IntPtr cPtr = EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mPictureSettings_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.EGAVEngineSourceSettings_mPictureSettings_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new EGAVEnginePictureSettings(cPtr, false);
     } 
   }
 
   public bool mActivate3rdPartyDeviceToneMapping {
     set {
-      EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mActivate3rdPartyDeviceToneMapping_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVEngineSourceSettings_mActivate3rdPartyDeviceToneMapping_set(swigCPtr, value);
     } 
     get {
-      return EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mActivate3rdPartyDeviceToneMapping_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVEngineSourceSettings_mActivate3rdPartyDeviceToneMapping_get(swigCPtr);
     } 
   }
 
   public long mAudioInput {
     set {
-      EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mAudioInput_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVEngineSourceSettings_mAudioInput_set(swigCPtr, value);
     } 
     get {
-      return EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mAudioInput_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVEngineSourceSettings_mAudioInput_get(swigCPtr);
     } 
   }
 
   public long mAudioInputVolumeLineIn {
     set {
-      EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mAudioInputVolumeLineIn_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVEngineSourceSettings_mAudioInputVolumeLineIn_set(swigCPtr, value);
     } 
     get {
-      return EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mAudioInputVolumeLineIn_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVEngineSourceSettings_mAudioInputVolumeLineIn_get(swigCPtr);
     } 
   }
 
   public long mAudioInputVolumeHDMI {
     set {
-      EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mAudioInputVolumeHDMI_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVEngineSourceSettings_mAudioInputVolumeHDMI_set(swigCPtr, value);
     } 
     get {
-      return EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mAudioInputVolumeHDMI_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVEngineSourceSettings_mAudioInputVolumeHDMI_get(swigCPtr);
     } 
   }
 
   public bool mAutomaticUSBPipeMode {
     set {
-      EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mAutomaticUSBPipeMode_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVEngineSourceSettings_mAutomaticUSBPipeMode_set(swigCPtr, value);
     } 
     get {
-      return EGAVWrapperPINVOKE.EGAVEngineSourceSettings_mAutomaticUSBPipeMode_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVEngineSourceSettings_mAutomaticUSBPipeMode_get(swigCPtr);
     } 
   }
 
@@ -217,31 +217,31 @@ public class EGAVEngineSourceSettings : EGAVJSONSerializationInterface {
   /// Compares native contents. A null argument becomes a null pointer.
   /// </summary>
   public bool IsEqual(EGAVEngineSourceSettings inSettings) {
-    bool ret = EGAVWrapperPINVOKE.EGAVEngineSourceSettings_IsEqual(swigCPtr, EGAVEngineSourceSettings.getCPtr(inSettings));
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVEngineSourceSettings_IsEqual(swigCPtr, EGAVEngineSourceSettings.getCPtr(inSettings));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsNotEqual(EGAVEngineSourceSettings inSettings) {
-    bool ret = EGAVWrapperPINVOKE.EGAVEngineSourceSettings_IsNotEqual(swigCPtr, EGAVEngineSourceSettings.getCPtr(inSettings));
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVEngineSourceSettings_IsNotEqual(swigCPtr, EGAVEngineSourceSettings.getCPtr(inSettings));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override string ToJSON() {
-    return EGAVWrapperPINVOKE.EGAVEngineSourceSettings_ToJSON(swigCPtr);
+    return TorraRiaPINVOKE.EGAVEngineSourceSettings_ToJSON(swigCPtr);
   }
 
   public override EGAVResult FromJSON(string inJSONString) {
-    EGAVResult ret = new EGAVResult(EGAVWrapperPINVOKE.EGAVEngineSourceSettings_FromJSON(swigCPtr, inJSONString), true);
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    EGAVResult ret = new EGAVResult(TorraRiaPINVOKE.EGAVEngineSourceSettings_FromJSON(swigCPtr, inJSONString), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   /// <summary>
   /// The new wrapper owns its native object.
   /// </summary>
-  public EGAVEngineSourceSettings() : this(EGAVWrapperPINVOKE.new_EGAVEngineSourceSettings(), true) {
+  public EGAVEngineSourceSettings() : this(TorraRiaPINVOKE.new_EGAVEngineSourceSettings(), true) {
   }
 
 }

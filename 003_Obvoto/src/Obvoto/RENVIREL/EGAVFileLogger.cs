@@ -33,32 +33,32 @@ public class EGAVFileLogger : IDisposable {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          EGAVWrapperPINVOKE.delete_EGAVFileLogger(swigCPtr);
+          TorraRiaPINVOKE.delete_EGAVFileLogger(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
     }
   }
 
-  public EGAVFileLogger() : this(EGAVWrapperPINVOKE.new_EGAVFileLogger(), true) {
+  public EGAVFileLogger() : this(TorraRiaPINVOKE.new_EGAVFileLogger(), true) {
   }
 
   /// <summary>
   /// Reports success as a bool. Native exceptions are still rethrown.
   /// </summary>
   public bool Open(string inLogFolder, string inFileName) {
-    bool ret = EGAVWrapperPINVOKE.EGAVFileLogger_Open(swigCPtr, inLogFolder, inFileName);
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVFileLogger_Open(swigCPtr, inLogFolder, inFileName);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool Close() {
-    bool ret = EGAVWrapperPINVOKE.EGAVFileLogger_Close(swigCPtr);
+    bool ret = TorraRiaPINVOKE.EGAVFileLogger_Close(swigCPtr);
     return ret;
   }
 
   public bool IsReady() {
-    bool ret = EGAVWrapperPINVOKE.EGAVFileLogger_IsReady(swigCPtr);
+    bool ret = TorraRiaPINVOKE.EGAVFileLogger_IsReady(swigCPtr);
     return ret;
   }
 
@@ -66,8 +66,8 @@ public class EGAVFileLogger : IDisposable {
   /// lvl is an opaque native pointer wrapper, not an enum value.
   /// </summary>
   public void Trace(SWIGTYPE_p_eDbgPrintLevel lvl, string pszFormatString) {
-    EGAVWrapperPINVOKE.EGAVFileLogger_Trace(swigCPtr, SWIGTYPE_p_eDbgPrintLevel.getCPtr(lvl), pszFormatString);
-    if (EGAVWrapperPINVOKE.SWIGPendingException.Pending) throw EGAVWrapperPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.EGAVFileLogger_Trace(swigCPtr, SWIGTYPE_p_eDbgPrintLevel.getCPtr(lvl), pszFormatString);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
 }

@@ -36,7 +36,7 @@ public class EGAVHDRToSDRConfig : IDisposable {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          eavApiPINVOKE.delete_EGAVHDRToSDRConfig(swigCPtr);
+          TorraRiaPINVOKE.delete_EGAVHDRToSDRConfig(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -48,30 +48,30 @@ public class EGAVHDRToSDRConfig : IDisposable {
   /// </summary>
   public Int64 mSourceOETF {
     set {
-      eavApiPINVOKE.EGAVHDRToSDRConfig_mSourceOETF_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVHDRToSDRConfig_mSourceOETF_set(swigCPtr, value);
     } 
     get {
-      Int64 ret = eavApiPINVOKE.EGAVHDRToSDRConfig_mSourceOETF_get(swigCPtr);
+      Int64 ret = TorraRiaPINVOKE.EGAVHDRToSDRConfig_mSourceOETF_get(swigCPtr);
       return ret;
     } 
   }
 
   public Int64 mAlgorithm {
     set {
-      eavApiPINVOKE.EGAVHDRToSDRConfig_mAlgorithm_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVHDRToSDRConfig_mAlgorithm_set(swigCPtr, value);
     } 
     get {
-      Int64 ret = eavApiPINVOKE.EGAVHDRToSDRConfig_mAlgorithm_get(swigCPtr);
+      Int64 ret = TorraRiaPINVOKE.EGAVHDRToSDRConfig_mAlgorithm_get(swigCPtr);
       return ret;
     } 
   }
 
   public Int64 mDisplayEOTF {
     set {
-      eavApiPINVOKE.EGAVHDRToSDRConfig_mDisplayEOTF_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVHDRToSDRConfig_mDisplayEOTF_set(swigCPtr, value);
     } 
     get {
-      Int64 ret = eavApiPINVOKE.EGAVHDRToSDRConfig_mDisplayEOTF_get(swigCPtr);
+      Int64 ret = TorraRiaPINVOKE.EGAVHDRToSDRConfig_mDisplayEOTF_get(swigCPtr);
       return ret;
     } 
   }
@@ -81,25 +81,25 @@ public class EGAVHDRToSDRConfig : IDisposable {
   /// </summary>
   public double mLuminanceRatio {
     set {
-      eavApiPINVOKE.EGAVHDRToSDRConfig_mLuminanceRatio_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVHDRToSDRConfig_mLuminanceRatio_set(swigCPtr, value);
     } 
     get {
-      double ret = eavApiPINVOKE.EGAVHDRToSDRConfig_mLuminanceRatio_get(swigCPtr);
+      double ret = TorraRiaPINVOKE.EGAVHDRToSDRConfig_mLuminanceRatio_get(swigCPtr);
       return ret;
     } 
   }
 
   public double mExposure {
     set {
-      eavApiPINVOKE.EGAVHDRToSDRConfig_mExposure_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVHDRToSDRConfig_mExposure_set(swigCPtr, value);
     } 
     get {
-      double ret = eavApiPINVOKE.EGAVHDRToSDRConfig_mExposure_get(swigCPtr);
+      double ret = TorraRiaPINVOKE.EGAVHDRToSDRConfig_mExposure_get(swigCPtr);
       return ret;
     } 
   }
 
-  public EGAVHDRToSDRConfig() : this(eavApiPINVOKE.new_EGAVHDRToSDRConfig(), true) {
+  public EGAVHDRToSDRConfig() : this(TorraRiaPINVOKE.new_EGAVHDRToSDRConfig(), true) {
   }
 
 }

@@ -29,7 +29,7 @@ public class EGAVJSONSerializationInterface : IDisposable {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          eavApiPINVOKE.delete_EGAVJSONSerializationInterface(swigCPtr);
+          TorraRiaPINVOKE.delete_EGAVJSONSerializationInterface(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -37,7 +37,7 @@ public class EGAVJSONSerializationInterface : IDisposable {
   }
 
   public virtual string ToJSON() {
-    return eavApiPINVOKE.EGAVJSONSerializationInterface_ToJSON(swigCPtr);
+    return TorraRiaPINVOKE.EGAVJSONSerializationInterface_ToJSON(swigCPtr);
   }
 
   /// <summary>
@@ -45,8 +45,8 @@ public class EGAVJSONSerializationInterface : IDisposable {
   /// string is thrown instead.
   /// </summary>
   public virtual RENVIRELResult FromJSON(string inJSONConfig) {
-    RENVIRELResult ret = new RENVIRELResult(eavApiPINVOKE.EGAVJSONSerializationInterface_FromJSON(swigCPtr, inJSONConfig), true);
-    if (eavApiPINVOKE.SWIGPendingException.Pending) throw eavApiPINVOKE.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.EGAVJSONSerializationInterface_FromJSON(swigCPtr, inJSONConfig), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -54,7 +54,7 @@ public class EGAVJSONSerializationInterface : IDisposable {
   /// This is read from native code once, during type initialization, so the native library must be
   /// loadable when the type is first touched.
   /// </summary>
-  public static readonly int kDefaultIndent = eavApiPINVOKE.EGAVJSONSerializationInterface_kDefaultIndent_get();
+  public static readonly int kDefaultIndent = TorraRiaPINVOKE.EGAVJSONSerializationInterface_kDefaultIndent_get();
 }
 
 }

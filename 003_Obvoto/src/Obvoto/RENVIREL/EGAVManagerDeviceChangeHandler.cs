@@ -29,7 +29,7 @@ namespace Obvoto.RENVIREL {
         if (swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            NativeMethods.delete_EGAVManagerDeviceChangeHandler(swigCPtr);
+            TorraRiaPINVOKE.delete_EGAVManagerDeviceChangeHandler(swigCPtr);
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
@@ -38,54 +38,54 @@ namespace Obvoto.RENVIREL {
     
     public EGAVResult Init() {
       // The new wrapper takes ownership of the returned native result and frees it when disposed.
-      return new EGAVResult(NativeMethods.EGAVManagerDeviceChangeHandler_Init(swigCPtr), true);
+      return new EGAVResult(TorraRiaPINVOKE.EGAVManagerDeviceChangeHandler_Init(swigCPtr), true);
     }
     
     public void DeInit() {
-      NativeMethods.EGAVManagerDeviceChangeHandler_DeInit(swigCPtr);
+      TorraRiaPINVOKE.EGAVManagerDeviceChangeHandler_DeInit(swigCPtr);
     }
     
     public bool IsInitialized() {
-      return NativeMethods.EGAVManagerDeviceChangeHandler_IsInitialized(swigCPtr);
+      return TorraRiaPINVOKE.EGAVManagerDeviceChangeHandler_IsInitialized(swigCPtr);
     }
     
     public void AttachObserver(KVObserver inObserver, bool inInternal) {
-      NativeMethods.EGAVManagerDeviceChangeHandler_AttachObserver__SWIG_0(swigCPtr, KVObserver.getCPtr(inObserver), inInternal);
+      TorraRiaPINVOKE.EGAVManagerDeviceChangeHandler_AttachObserver__SWIG_0(swigCPtr, KVObserver.getCPtr(inObserver), inInternal);
     }
     
     public void AttachObserver(KVObserver inObserver) {
-      NativeMethods.EGAVManagerDeviceChangeHandler_AttachObserver__SWIG_1(swigCPtr, KVObserver.getCPtr(inObserver));
+      TorraRiaPINVOKE.EGAVManagerDeviceChangeHandler_AttachObserver__SWIG_1(swigCPtr, KVObserver.getCPtr(inObserver));
     }
     
     public void DetachObserver(KVObserver inObserver, bool inInternal) {
-      NativeMethods.EGAVManagerDeviceChangeHandler_DetachObserver__SWIG_0(swigCPtr, KVObserver.getCPtr(inObserver), inInternal);
+      TorraRiaPINVOKE.EGAVManagerDeviceChangeHandler_DetachObserver__SWIG_0(swigCPtr, KVObserver.getCPtr(inObserver), inInternal);
     }
     
     public void DetachObserver(KVObserver inObserver) {
-      NativeMethods.EGAVManagerDeviceChangeHandler_DetachObserver__SWIG_1(swigCPtr, KVObserver.getCPtr(inObserver));
+      TorraRiaPINVOKE.EGAVManagerDeviceChangeHandler_DetachObserver__SWIG_1(swigCPtr, KVObserver.getCPtr(inObserver));
     }
     
     public void NotifyChanges(bool inInternal) {
-      NativeMethods.EGAVManagerDeviceChangeHandler_NotifyChanges(swigCPtr, inInternal);
+      TorraRiaPINVOKE.EGAVManagerDeviceChangeHandler_NotifyChanges(swigCPtr, inInternal);
     }
     
     public EGAVSourceDescriptorList EnumDevices() {
-      return new EGAVSourceDescriptorList(NativeMethods.EGAVManagerDeviceChangeHandler_EnumDevices(swigCPtr), true);
+      return new EGAVSourceDescriptorList(TorraRiaPINVOKE.EGAVManagerDeviceChangeHandler_EnumDevices(swigCPtr), true);
     }
     
     public bool IsBonjourInstalled() {
-      return NativeMethods.EGAVManagerDeviceChangeHandler_IsBonjourInstalled(swigCPtr);
+      return TorraRiaPINVOKE.EGAVManagerDeviceChangeHandler_IsBonjourInstalled(swigCPtr);
     }
     
     public void WaitForReappearanceAsync(EGAVSourceDescriptor inSource, EGAVDuration inTimeout) {
-      NativeMethods.EGAVManagerDeviceChangeHandler_WaitForReappearanceAsync(swigCPtr, EGAVSourceDescriptor.getCPtr(inSource), EGAVDuration.getCPtr(inTimeout));
+      TorraRiaPINVOKE.EGAVManagerDeviceChangeHandler_WaitForReappearanceAsync(swigCPtr, EGAVSourceDescriptor.getCPtr(inSource), EGAVDuration.getCPtr(inTimeout));
       // Native errors are stored as pending rather than thrown, so this check must directly follow
       // the call to raise them here.
-      if (NativeMethods.PendingException.Pending)
-        throw NativeMethods.PendingException.Retrieve();
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending)
+        throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     }
     
-    public EGAVManagerDeviceChangeHandler() : this(NativeMethods.new_EGAVManagerDeviceChangeHandler(), true) {
+    public EGAVManagerDeviceChangeHandler() : this(TorraRiaPINVOKE.new_EGAVManagerDeviceChangeHandler(), true) {
     }
     
   }

@@ -28,20 +28,20 @@ namespace Obvoto.RENVIREL {
         if (swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            NativeMethods.delete_EGAVMediaFormat(swigCPtr);
+            TorraRiaPINVOKE.delete_EGAVMediaFormat(swigCPtr);
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
       }
     }
     
-    public EGAVMediaFormat() : this(NativeMethods.new_EGAVMediaFormat(), true) {
+    public EGAVMediaFormat() : this(TorraRiaPINVOKE.new_EGAVMediaFormat(), true) {
     }
     
     public virtual bool IsMediaFormat(SWIGTYPE_p_std__shared_ptrT_EGAVMediaFormat_t inMediaFormat) {
-      bool ret = NativeMethods.EGAVMediaFormat_IsMediaFormat(swigCPtr, SWIGTYPE_p_std__shared_ptrT_EGAVMediaFormat_t.getCPtr(inMediaFormat));
-      if (NativeMethods.PendingException.Pending)
-        throw NativeMethods.PendingException.Retrieve();
+      bool ret = TorraRiaPINVOKE.EGAVMediaFormat_IsMediaFormat(swigCPtr, SWIGTYPE_p_std__shared_ptrT_EGAVMediaFormat_t.getCPtr(inMediaFormat));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending)
+        throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
     
@@ -51,10 +51,10 @@ namespace Obvoto.RENVIREL {
     /// </summary>
     public uint mFormatIndex {
       set {
-        NativeMethods.EGAVMediaFormat_mFormatIndex_set(swigCPtr, value);
+        TorraRiaPINVOKE.EGAVMediaFormat_mFormatIndex_set(swigCPtr, value);
       } 
       get {
-        return NativeMethods.EGAVMediaFormat_mFormatIndex_get(swigCPtr);
+        return TorraRiaPINVOKE.EGAVMediaFormat_mFormatIndex_get(swigCPtr);
       } 
     }
     

@@ -14,7 +14,7 @@ public class EGAVRecordingSettings : EGAVJSONSerializationInterface {
   /// The base class gets the upcast pointer and the ownership flag. swigCPtr keeps the pointer as
   /// this type, for the calls below.
   /// </summary>
-  internal EGAVRecordingSettings(IntPtr cPtr, bool cMemoryOwn) : base(EGAVPINVOKE.EGAVRecordingSettings_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal EGAVRecordingSettings(IntPtr cPtr, bool cMemoryOwn) : base(TorraRiaPINVOKE.EGAVRecordingSettings_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -32,7 +32,7 @@ public class EGAVRecordingSettings : EGAVJSONSerializationInterface {
         if (swigCMemOwn) {
           // The flag is cleared before the delete, so a later Dispose call does not delete again.
           swigCMemOwn = false;
-          EGAVPINVOKE.delete_EGAVRecordingSettings(swigCPtr);
+          TorraRiaPINVOKE.delete_EGAVRecordingSettings(swigCPtr);
         }
         // The handle is zeroed even when the memory is not owned, so later calls pass a null
         // pointer instead of a stale one.
@@ -44,68 +44,68 @@ public class EGAVRecordingSettings : EGAVJSONSerializationInterface {
 
   public string mRecordingFolder {
     set {
-      EGAVPINVOKE.EGAVRecordingSettings_mRecordingFolder_set(swigCPtr, value);
-      if (EGAVPINVOKE.SWIGPendingException.Pending) throw EGAVPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.EGAVRecordingSettings_mRecordingFolder_set(swigCPtr, value);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = EGAVPINVOKE.EGAVRecordingSettings_mRecordingFolder_get(swigCPtr);
-      if (EGAVPINVOKE.SWIGPendingException.Pending) throw EGAVPINVOKE.SWIGPendingException.Retrieve();
+      string ret = TorraRiaPINVOKE.EGAVRecordingSettings_mRecordingFolder_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public long mMaxRecordingThumbnailWidth {
     set {
-      EGAVPINVOKE.EGAVRecordingSettings_mMaxRecordingThumbnailWidth_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVRecordingSettings_mMaxRecordingThumbnailWidth_set(swigCPtr, value);
     } 
     get {
-      return EGAVPINVOKE.EGAVRecordingSettings_mMaxRecordingThumbnailWidth_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVRecordingSettings_mMaxRecordingThumbnailWidth_get(swigCPtr);
     } 
   }
 
   public bool mRecordingEnableGOPCache {
     set {
-      EGAVPINVOKE.EGAVRecordingSettings_mRecordingEnableGOPCache_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVRecordingSettings_mRecordingEnableGOPCache_set(swigCPtr, value);
     } 
     get {
-      return EGAVPINVOKE.EGAVRecordingSettings_mRecordingEnableGOPCache_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVRecordingSettings_mRecordingEnableGOPCache_get(swigCPtr);
     } 
   }
 
   public double mRecordingQuality {
     set {
-      EGAVPINVOKE.EGAVRecordingSettings_mRecordingQuality_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVRecordingSettings_mRecordingQuality_set(swigCPtr, value);
     } 
     get {
-      return EGAVPINVOKE.EGAVRecordingSettings_mRecordingQuality_get(swigCPtr);
+      return TorraRiaPINVOKE.EGAVRecordingSettings_mRecordingQuality_get(swigCPtr);
     } 
   }
 
   public bool IsNotEqual(EGAVRecordingSettings inSettings) {
-    bool ret = EGAVPINVOKE.EGAVRecordingSettings_IsNotEqual(swigCPtr, EGAVRecordingSettings.getCPtr(inSettings));
-    if (EGAVPINVOKE.SWIGPendingException.Pending) throw EGAVPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVRecordingSettings_IsNotEqual(swigCPtr, EGAVRecordingSettings.getCPtr(inSettings));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsEqual(EGAVRecordingSettings inEncoder) {
-    bool ret = EGAVPINVOKE.EGAVRecordingSettings_IsEqual(swigCPtr, EGAVRecordingSettings.getCPtr(inEncoder));
-    if (EGAVPINVOKE.SWIGPendingException.Pending) throw EGAVPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVRecordingSettings_IsEqual(swigCPtr, EGAVRecordingSettings.getCPtr(inEncoder));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override string ToJSON() {
-    string ret = EGAVPINVOKE.EGAVRecordingSettings_ToJSON(swigCPtr);
+    string ret = TorraRiaPINVOKE.EGAVRecordingSettings_ToJSON(swigCPtr);
     return ret;
   }
 
   public override EGAVResult FromJSON(string inJSONString) {
     // The result wrapper owns its native object and frees it when disposed or finalised.
-    EGAVResult ret = new EGAVResult(EGAVPINVOKE.EGAVRecordingSettings_FromJSON(swigCPtr, inJSONString), true);
-    if (EGAVPINVOKE.SWIGPendingException.Pending) throw EGAVPINVOKE.SWIGPendingException.Retrieve();
+    EGAVResult ret = new EGAVResult(TorraRiaPINVOKE.EGAVRecordingSettings_FromJSON(swigCPtr, inJSONString), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public EGAVRecordingSettings() : this(EGAVPINVOKE.new_EGAVRecordingSettings(), true) {
+  public EGAVRecordingSettings() : this(TorraRiaPINVOKE.new_EGAVRecordingSettings(), true) {
   }
 
 }

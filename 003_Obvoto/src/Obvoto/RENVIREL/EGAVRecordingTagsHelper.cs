@@ -30,7 +30,7 @@ public class EGAVRecordingTagsHelper : IDisposable {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          EGAVPINVOKE.delete_EGAVRecordingTagsHelper(swigCPtr);
+          TorraRiaPINVOKE.delete_EGAVRecordingTagsHelper(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -40,24 +40,24 @@ public class EGAVRecordingTagsHelper : IDisposable {
   public static EGAVRecordingTags TagsFromJson(SWIGTYPE_p_TJSON inTags) {
     // The wrapper takes ownership of the returned native object. The object is freed when that
     // wrapper is disposed or finalised.
-    EGAVRecordingTags ret = new EGAVRecordingTags(EGAVPINVOKE.EGAVRecordingTagsHelper_TagsFromJson(SWIGTYPE_p_TJSON.getCPtr(inTags)), true);
-    if (EGAVPINVOKE.SWIGPendingException.Pending) throw EGAVPINVOKE.SWIGPendingException.Retrieve();
+    EGAVRecordingTags ret = new EGAVRecordingTags(TorraRiaPINVOKE.EGAVRecordingTagsHelper_TagsFromJson(SWIGTYPE_p_TJSON.getCPtr(inTags)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static SWIGTYPE_p_TJSON TagsToJson(EGAVRecordingTags inTags) {
     // As above, the caller's JSON wrapper owns the returned native value.
-    SWIGTYPE_p_TJSON ret = new SWIGTYPE_p_TJSON(EGAVPINVOKE.EGAVRecordingTagsHelper_TagsToJson(EGAVRecordingTags.getCPtr(inTags)), true);
-    if (EGAVPINVOKE.SWIGPendingException.Pending) throw EGAVPINVOKE.SWIGPendingException.Retrieve();
+    SWIGTYPE_p_TJSON ret = new SWIGTYPE_p_TJSON(TorraRiaPINVOKE.EGAVRecordingTagsHelper_TagsToJson(EGAVRecordingTags.getCPtr(inTags)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static bool UnitTest() {
-    bool ret = EGAVPINVOKE.EGAVRecordingTagsHelper_UnitTest();
+    bool ret = TorraRiaPINVOKE.EGAVRecordingTagsHelper_UnitTest();
     return ret;
   }
 
-  public EGAVRecordingTagsHelper() : this(EGAVPINVOKE.new_EGAVRecordingTagsHelper(), true) {
+  public EGAVRecordingTagsHelper() : this(TorraRiaPINVOKE.new_EGAVRecordingTagsHelper(), true) {
   }
 
 }

@@ -54,7 +54,7 @@ public class EGAVUTF8StringList : IDisposable, System.Collections.IEnumerable, I
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
         swigCMemOwn = false;
-        RENVIRELNativeStaticPINVOKE.delete_EGAVUTF8StringList(swigCPtr);
+        TorraRiaPINVOKE.delete_EGAVUTF8StringList(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
@@ -324,150 +324,150 @@ public class EGAVUTF8StringList : IDisposable, System.Collections.IEnumerable, I
   /// <summary>
   /// Creates an empty native list owned by this wrapper.
   /// </summary>
-  public EGAVUTF8StringList() : this(RENVIRELNativeStaticPINVOKE.new_EGAVUTF8StringList__SWIG_0(), true) {
+  public EGAVUTF8StringList() : this(TorraRiaPINVOKE.new_EGAVUTF8StringList__SWIG_0(), true) {
   }
 
   /// <summary>
   /// Copy constructor; the native side makes the copy, and the new list is owned here.
   /// </summary>
-  public EGAVUTF8StringList(EGAVUTF8StringList other) : this(RENVIRELNativeStaticPINVOKE.new_EGAVUTF8StringList__SWIG_1(EGAVUTF8StringList.getCPtr(other)), true) {
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+  public EGAVUTF8StringList(EGAVUTF8StringList other) : this(TorraRiaPINVOKE.new_EGAVUTF8StringList__SWIG_1(EGAVUTF8StringList.getCPtr(other)), true) {
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void Clear() {
-    RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_Clear(swigCPtr);
+    TorraRiaPINVOKE.EGAVUTF8StringList_Clear(swigCPtr);
   }
 
   public void Add(string x) {
-    RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_Add(swigCPtr, x);
+    TorraRiaPINVOKE.EGAVUTF8StringList_Add(swigCPtr, x);
     // Native errors are recorded during the call and rethrown here as managed exceptions once the
     // call returns.
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// The native count is unsigned; Count and Capacity convert it to int.
   /// </summary>
   private uint size() {
-    uint ret = RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_size(swigCPtr);
+    uint ret = TorraRiaPINVOKE.EGAVUTF8StringList_size(swigCPtr);
     return ret;
   }
 
   private bool empty() {
-    bool ret = RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_empty(swigCPtr);
+    bool ret = TorraRiaPINVOKE.EGAVUTF8StringList_empty(swigCPtr);
     return ret;
   }
 
   private uint capacity() {
-    uint ret = RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_capacity(swigCPtr);
+    uint ret = TorraRiaPINVOKE.EGAVUTF8StringList_capacity(swigCPtr);
     return ret;
   }
 
   private void reserve(uint n) {
-    RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_reserve(swigCPtr, n);
+    TorraRiaPINVOKE.EGAVUTF8StringList_reserve(swigCPtr, n);
   }
 
-  public EGAVUTF8StringList(int capacity) : this(RENVIRELNativeStaticPINVOKE.new_EGAVUTF8StringList__SWIG_2(capacity), true) {
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+  public EGAVUTF8StringList(int capacity) : this(TorraRiaPINVOKE.new_EGAVUTF8StringList__SWIG_2(capacity), true) {
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   private string getitemcopy(int index) {
-    string ret = RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_getitemcopy(swigCPtr, index);
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    string ret = TorraRiaPINVOKE.EGAVUTF8StringList_getitemcopy(swigCPtr, index);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   private string getitem(int index) {
-    string ret = RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_getitem(swigCPtr, index);
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    string ret = TorraRiaPINVOKE.EGAVUTF8StringList_getitem(swigCPtr, index);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   private void setitem(int index, string val) {
-    RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_setitem(swigCPtr, index, val);
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.EGAVUTF8StringList_setitem(swigCPtr, index, val);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void AddRange(EGAVUTF8StringList values) {
-    RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_AddRange(swigCPtr, EGAVUTF8StringList.getCPtr(values));
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.EGAVUTF8StringList_AddRange(swigCPtr, EGAVUTF8StringList.getCPtr(values));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public EGAVUTF8StringList GetRange(int index, int count) {
-    IntPtr cPtr = RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_GetRange(swigCPtr, index, count);
+    IntPtr cPtr = TorraRiaPINVOKE.EGAVUTF8StringList_GetRange(swigCPtr, index, count);
     // A zero pointer yields null rather than a wrapper. A returned list is a new native object
     // owned by this side.
     EGAVUTF8StringList ret = (cPtr == IntPtr.Zero) ? null : new EGAVUTF8StringList(cPtr, true);
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void Insert(int index, string x) {
-    RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_Insert(swigCPtr, index, x);
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.EGAVUTF8StringList_Insert(swigCPtr, index, x);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void InsertRange(int index, EGAVUTF8StringList values) {
-    RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_InsertRange(swigCPtr, index, EGAVUTF8StringList.getCPtr(values));
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.EGAVUTF8StringList_InsertRange(swigCPtr, index, EGAVUTF8StringList.getCPtr(values));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void RemoveAt(int index) {
-    RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_RemoveAt(swigCPtr, index);
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.EGAVUTF8StringList_RemoveAt(swigCPtr, index);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void RemoveRange(int index, int count) {
-    RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_RemoveRange(swigCPtr, index, count);
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.EGAVUTF8StringList_RemoveRange(swigCPtr, index, count);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static EGAVUTF8StringList Repeat(string value, int count) {
-    IntPtr cPtr = RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_Repeat(value, count);
+    IntPtr cPtr = TorraRiaPINVOKE.EGAVUTF8StringList_Repeat(value, count);
     // A zero pointer yields null; otherwise the new list is owned by the caller.
     EGAVUTF8StringList ret = (cPtr == IntPtr.Zero) ? null : new EGAVUTF8StringList(cPtr, true);
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void Reverse() {
-    RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_Reverse__SWIG_0(swigCPtr);
+    TorraRiaPINVOKE.EGAVUTF8StringList_Reverse__SWIG_0(swigCPtr);
   }
 
   public void Reverse(int index, int count) {
-    RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_Reverse__SWIG_1(swigCPtr, index, count);
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.EGAVUTF8StringList_Reverse__SWIG_1(swigCPtr, index, count);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetRange(int index, EGAVUTF8StringList values) {
-    RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_SetRange(swigCPtr, index, EGAVUTF8StringList.getCPtr(values));
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.EGAVUTF8StringList_SetRange(swigCPtr, index, EGAVUTF8StringList.getCPtr(values));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// The comparison is done on the native side.
   /// </summary>
   public bool Contains(string value) {
-    bool ret = RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_Contains(swigCPtr, value);
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVUTF8StringList_Contains(swigCPtr, value);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public int IndexOf(string value) {
-    int ret = RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_IndexOf(swigCPtr, value);
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    int ret = TorraRiaPINVOKE.EGAVUTF8StringList_IndexOf(swigCPtr, value);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public int LastIndexOf(string value) {
-    int ret = RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_LastIndexOf(swigCPtr, value);
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    int ret = TorraRiaPINVOKE.EGAVUTF8StringList_LastIndexOf(swigCPtr, value);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool Remove(string value) {
-    bool ret = RENVIRELNativeStaticPINVOKE.EGAVUTF8StringList_Remove(swigCPtr, value);
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVUTF8StringList_Remove(swigCPtr, value);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

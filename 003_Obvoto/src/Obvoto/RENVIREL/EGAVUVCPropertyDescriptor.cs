@@ -14,7 +14,7 @@ public class EGAVUVCPropertyDescriptor : EGAVJSONSerializationInterface {
   /// The base gets the upcast pointer, while this class keeps the derived pointer for its own
   /// calls. The ownership flag is stored by the base.
   /// </summary>
-  internal EGAVUVCPropertyDescriptor(IntPtr cPtr, bool cMemoryOwn) : base(RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal EGAVUVCPropertyDescriptor(IntPtr cPtr, bool cMemoryOwn) : base(TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -26,51 +26,51 @@ public class EGAVUVCPropertyDescriptor : EGAVJSONSerializationInterface {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
         swigCMemOwn = false;
-        RENVIRELNativeStaticPINVOKE.delete_EGAVUVCPropertyDescriptor(swigCPtr);
+        TorraRiaPINVOKE.delete_EGAVUVCPropertyDescriptor(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
     base.Dispose(disposing);
   }
 
-  public EGAVUVCPropertyDescriptor() : this(RENVIRELNativeStaticPINVOKE.new_EGAVUVCPropertyDescriptor__SWIG_0(), true) {
+  public EGAVUVCPropertyDescriptor() : this(TorraRiaPINVOKE.new_EGAVUVCPropertyDescriptor__SWIG_0(), true) {
   }
 
   /// <summary>
   /// Builds the descriptor from a JSON string. Native errors are rethrown after construction.
   /// </summary>
-  public EGAVUVCPropertyDescriptor(string inJson) : this(RENVIRELNativeStaticPINVOKE.new_EGAVUVCPropertyDescriptor__SWIG_1(inJson), true) {
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+  public EGAVUVCPropertyDescriptor(string inJson) : this(TorraRiaPINVOKE.new_EGAVUVCPropertyDescriptor__SWIG_1(inJson), true) {
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public int PropertyID {
     set {
-      RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_PropertyID_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_PropertyID_set(swigCPtr, value);
     } 
     get {
-      int ret = RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_PropertyID_get(swigCPtr);
+      int ret = TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_PropertyID_get(swigCPtr);
       return ret;
     } 
   }
 
   public string FriendlyName {
     set {
-      RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_FriendlyName_set(swigCPtr, value);
-      if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_FriendlyName_set(swigCPtr, value);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_FriendlyName_get(swigCPtr);
-      if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+      string ret = TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_FriendlyName_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public bool IsSupported {
     set {
-      RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_IsSupported_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_IsSupported_set(swigCPtr, value);
     } 
     get {
-      bool ret = RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_IsSupported_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_IsSupported_get(swigCPtr);
       return ret;
     } 
   }
@@ -81,70 +81,70 @@ public class EGAVUVCPropertyDescriptor : EGAVJSONSerializationInterface {
   /// </summary>
   public int RangeMin {
     set {
-      RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_RangeMin_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_RangeMin_set(swigCPtr, value);
     } 
     get {
-      int ret = RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_RangeMin_get(swigCPtr);
+      int ret = TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_RangeMin_get(swigCPtr);
       return ret;
     } 
   }
 
   public int RangeMax {
     set {
-      RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_RangeMax_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_RangeMax_set(swigCPtr, value);
     } 
     get {
-      int ret = RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_RangeMax_get(swigCPtr);
+      int ret = TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_RangeMax_get(swigCPtr);
       return ret;
     } 
   }
 
   public int StepSize {
     set {
-      RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_StepSize_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_StepSize_set(swigCPtr, value);
     } 
     get {
-      int ret = RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_StepSize_get(swigCPtr);
+      int ret = TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_StepSize_get(swigCPtr);
       return ret;
     } 
   }
 
   public int Default {
     set {
-      RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_Default_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_Default_set(swigCPtr, value);
     } 
     get {
-      int ret = RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_Default_get(swigCPtr);
+      int ret = TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_Default_get(swigCPtr);
       return ret;
     } 
   }
 
   public int Flags {
     set {
-      RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_Flags_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_Flags_set(swigCPtr, value);
     } 
     get {
-      int ret = RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_Flags_get(swigCPtr);
+      int ret = TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_Flags_get(swigCPtr);
       return ret;
     } 
   }
 
   public int Value {
     set {
-      RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_Value_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_Value_set(swigCPtr, value);
     } 
     get {
-      int ret = RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_Value_get(swigCPtr);
+      int ret = TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_Value_get(swigCPtr);
       return ret;
     } 
   }
 
   public bool IsAuto {
     set {
-      RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_IsAuto_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_IsAuto_set(swigCPtr, value);
     } 
     get {
-      bool ret = RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_IsAuto_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_IsAuto_get(swigCPtr);
       return ret;
     } 
   }
@@ -153,24 +153,24 @@ public class EGAVUVCPropertyDescriptor : EGAVJSONSerializationInterface {
   /// Lower-case name: this does not override object.ToString.
   /// </summary>
   public string toString() {
-    string ret = RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_toString(swigCPtr);
+    string ret = TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_toString(swigCPtr);
     return ret;
   }
 
   public string mOriginalJsonCache {
     set {
-      RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_mOriginalJsonCache_set(swigCPtr, value);
-      if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_mOriginalJsonCache_set(swigCPtr, value);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_mOriginalJsonCache_get(swigCPtr);
-      if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+      string ret = TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_mOriginalJsonCache_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public override string ToJSON() {
-    string ret = RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_ToJSON(swigCPtr);
+    string ret = TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_ToJSON(swigCPtr);
     return ret;
   }
 
@@ -179,8 +179,8 @@ public class EGAVUVCPropertyDescriptor : EGAVJSONSerializationInterface {
   /// is made.
   /// </summary>
   public override RENVIRELResult FromJSON(string inJSONConfig) {
-    RENVIRELResult ret = new RENVIRELResult(RENVIRELNativeStaticPINVOKE.EGAVUVCPropertyDescriptor_FromJSON(swigCPtr, inJSONConfig), true);
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.EGAVUVCPropertyDescriptor_FromJSON(swigCPtr, inJSONConfig), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

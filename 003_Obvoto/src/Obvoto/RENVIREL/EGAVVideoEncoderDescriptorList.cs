@@ -49,7 +49,7 @@ public class EGAVVideoEncoderDescriptorList : IDisposable, IEnumerable, System.C
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          EGAVorbisCppPINVOKE.delete_EGAVVideoEncoderDescriptorList(swigCPtr);
+          TorraRiaPINVOKE.delete_EGAVVideoEncoderDescriptorList(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -257,123 +257,123 @@ public class EGAVVideoEncoderDescriptorList : IDisposable, IEnumerable, System.C
       }
     }
 
-            public EGAVVideoEncoderDescriptorList() : this(EGAVorbisCppPINVOKE.new_EGAVVideoEncoderDescriptorList__SWIG_0(), true) {
+            public EGAVVideoEncoderDescriptorList() : this(TorraRiaPINVOKE.new_EGAVVideoEncoderDescriptorList__SWIG_0(), true) {
     }
 
     /// <summary>
     /// A null source passes a zero handle to the native constructor.
     /// </summary>
-    public EGAVVideoEncoderDescriptorList(EGAVVideoEncoderDescriptorList other) : this(EGAVorbisCppPINVOKE.new_EGAVVideoEncoderDescriptorList__SWIG_1(EGAVVideoEncoderDescriptorList.getCPtr(other)), true) {
+    public EGAVVideoEncoderDescriptorList(EGAVVideoEncoderDescriptorList other) : this(TorraRiaPINVOKE.new_EGAVVideoEncoderDescriptorList__SWIG_1(EGAVVideoEncoderDescriptorList.getCPtr(other)), true) {
       // Native code records exceptions instead of throwing across the boundary. Each call that can
       // fail checks for one afterwards and rethrows it here.
-      if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void Clear() {
-      EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_Clear(swigCPtr);
+      TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_Clear(swigCPtr);
     }
 
     public void Add(EGAVVideoEncoderDescriptor x) {
-      EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_Add(swigCPtr, EGAVVideoEncoderDescriptor.getCPtr(x));
-      if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_Add(swigCPtr, EGAVVideoEncoderDescriptor.getCPtr(x));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     }
 
     private uint size() {
-      uint ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_size(swigCPtr);
+      uint ret = TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_size(swigCPtr);
       return ret;
     }
 
     private bool empty() {
-      bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_empty(swigCPtr);
+      bool ret = TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_empty(swigCPtr);
       return ret;
     }
 
     private uint capacity() {
-      uint ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_capacity(swigCPtr);
+      uint ret = TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_capacity(swigCPtr);
       return ret;
     }
 
     private void reserve(uint n) {
-      EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_reserve(swigCPtr, n);
+      TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_reserve(swigCPtr, n);
     }
 
-    public EGAVVideoEncoderDescriptorList(int capacity) : this(EGAVorbisCppPINVOKE.new_EGAVVideoEncoderDescriptorList__SWIG_2(capacity), true) {
-      if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+    public EGAVVideoEncoderDescriptorList(int capacity) : this(TorraRiaPINVOKE.new_EGAVVideoEncoderDescriptorList__SWIG_2(capacity), true) {
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     }
 
     private EGAVVideoEncoderDescriptor getitemcopy(int index) {
       // The returned wrapper owns its native copy and frees it on dispose.
-      EGAVVideoEncoderDescriptor ret = new EGAVVideoEncoderDescriptor(EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_getitemcopy(swigCPtr, index), true);
-      if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+      EGAVVideoEncoderDescriptor ret = new EGAVVideoEncoderDescriptor(TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_getitemcopy(swigCPtr, index), true);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     private EGAVVideoEncoderDescriptor getitem(int index) {
       // Non-owning: the element still belongs to this list, so the wrapper is valid only while the
       // list keeps that element.
-      EGAVVideoEncoderDescriptor ret = new EGAVVideoEncoderDescriptor(EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_getitem(swigCPtr, index), false);
-      if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+      EGAVVideoEncoderDescriptor ret = new EGAVVideoEncoderDescriptor(TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_getitem(swigCPtr, index), false);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     private void setitem(int index, EGAVVideoEncoderDescriptor val) {
-      EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_setitem(swigCPtr, index, EGAVVideoEncoderDescriptor.getCPtr(val));
-      if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_setitem(swigCPtr, index, EGAVVideoEncoderDescriptor.getCPtr(val));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void AddRange(EGAVVideoEncoderDescriptorList values) {
-      EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_AddRange(swigCPtr, EGAVVideoEncoderDescriptorList.getCPtr(values));
-      if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_AddRange(swigCPtr, EGAVVideoEncoderDescriptorList.getCPtr(values));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public EGAVVideoEncoderDescriptorList GetRange(int index, int count) {
-      IntPtr cPtr = EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_GetRange(swigCPtr, index, count);
+      IntPtr cPtr = TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_GetRange(swigCPtr, index, count);
       // A zero pointer comes back as null. Otherwise the caller owns the new list and should
       // dispose it.
       EGAVVideoEncoderDescriptorList ret = (cPtr == IntPtr.Zero) ? null : new EGAVVideoEncoderDescriptorList(cPtr, true);
-      if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public void Insert(int index, EGAVVideoEncoderDescriptor x) {
-      EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_Insert(swigCPtr, index, EGAVVideoEncoderDescriptor.getCPtr(x));
-      if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_Insert(swigCPtr, index, EGAVVideoEncoderDescriptor.getCPtr(x));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void InsertRange(int index, EGAVVideoEncoderDescriptorList values) {
-      EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_InsertRange(swigCPtr, index, EGAVVideoEncoderDescriptorList.getCPtr(values));
-      if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_InsertRange(swigCPtr, index, EGAVVideoEncoderDescriptorList.getCPtr(values));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void RemoveAt(int index) {
-      EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_RemoveAt(swigCPtr, index);
-      if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_RemoveAt(swigCPtr, index);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void RemoveRange(int index, int count) {
-      EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_RemoveRange(swigCPtr, index, count);
-      if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_RemoveRange(swigCPtr, index, count);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public static EGAVVideoEncoderDescriptorList Repeat(EGAVVideoEncoderDescriptor value, int count) {
-      IntPtr cPtr = EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_Repeat(EGAVVideoEncoderDescriptor.getCPtr(value), count);
+      IntPtr cPtr = TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_Repeat(EGAVVideoEncoderDescriptor.getCPtr(value), count);
       EGAVVideoEncoderDescriptorList ret = (cPtr == IntPtr.Zero) ? null : new EGAVVideoEncoderDescriptorList(cPtr, true);
-      if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public void Reverse() {
-      EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_Reverse__SWIG_0(swigCPtr);
+      TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_Reverse__SWIG_0(swigCPtr);
     }
 
     public void Reverse(int index, int count) {
-      EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_Reverse__SWIG_1(swigCPtr, index, count);
-      if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_Reverse__SWIG_1(swigCPtr, index, count);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void SetRange(int index, EGAVVideoEncoderDescriptorList values) {
-      EGAVorbisCppPINVOKE.EGAVVideoEncoderDescriptorList_SetRange(swigCPtr, index, EGAVVideoEncoderDescriptorList.getCPtr(values));
-      if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.EGAVVideoEncoderDescriptorList_SetRange(swigCPtr, index, EGAVVideoEncoderDescriptorList.getCPtr(values));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     }
 
   }

@@ -14,7 +14,7 @@ public class EGAVVideoEncoderFilterConfiguration : EGAVJSONSerializationInterfac
   /// The base gets the pointer upcast to its own type, while this class keeps the original pointer
   /// for its own calls.
   /// </summary>
-  internal EGAVVideoEncoderFilterConfiguration(IntPtr cPtr, bool cMemoryOwn) : base(EGAVorbisCppPINVOKE.EGAVVideoEncoderFilterConfiguration_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal EGAVVideoEncoderFilterConfiguration(IntPtr cPtr, bool cMemoryOwn) : base(TorraRiaPINVOKE.EGAVVideoEncoderFilterConfiguration_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -27,7 +27,7 @@ public class EGAVVideoEncoderFilterConfiguration : EGAVJSONSerializationInterfac
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          EGAVorbisCppPINVOKE.delete_EGAVVideoEncoderFilterConfiguration(swigCPtr);
+          TorraRiaPINVOKE.delete_EGAVVideoEncoderFilterConfiguration(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -37,38 +37,38 @@ public class EGAVVideoEncoderFilterConfiguration : EGAVJSONSerializationInterfac
 
   public bool mEnableOnGPUConversionToYUV {
     set {
-      EGAVorbisCppPINVOKE.EGAVVideoEncoderFilterConfiguration_mEnableOnGPUConversionToYUV_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVVideoEncoderFilterConfiguration_mEnableOnGPUConversionToYUV_set(swigCPtr, value);
     } 
     get {
-      bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderFilterConfiguration_mEnableOnGPUConversionToYUV_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.EGAVVideoEncoderFilterConfiguration_mEnableOnGPUConversionToYUV_get(swigCPtr);
       return ret;
     } 
   }
 
   public override string ToJSON() {
-    string ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderFilterConfiguration_ToJSON(swigCPtr);
+    string ret = TorraRiaPINVOKE.EGAVVideoEncoderFilterConfiguration_ToJSON(swigCPtr);
     return ret;
   }
 
   public override EGAVResult FromJSON(string inJSONConfig) {
-    EGAVResult ret = new EGAVResult(EGAVorbisCppPINVOKE.EGAVVideoEncoderFilterConfiguration_FromJSON(swigCPtr, inJSONConfig), true);
-    if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+    EGAVResult ret = new EGAVResult(TorraRiaPINVOKE.EGAVVideoEncoderFilterConfiguration_FromJSON(swigCPtr, inJSONConfig), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public EGAVResult Load(string inJSONFile) {
-    EGAVResult ret = new EGAVResult(EGAVorbisCppPINVOKE.EGAVVideoEncoderFilterConfiguration_Load(swigCPtr, inJSONFile), true);
-    if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+    EGAVResult ret = new EGAVResult(TorraRiaPINVOKE.EGAVVideoEncoderFilterConfiguration_Load(swigCPtr, inJSONFile), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public EGAVResult Save(string inJSONFile) {
-    EGAVResult ret = new EGAVResult(EGAVorbisCppPINVOKE.EGAVVideoEncoderFilterConfiguration_Save(swigCPtr, inJSONFile), true);
-    if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+    EGAVResult ret = new EGAVResult(TorraRiaPINVOKE.EGAVVideoEncoderFilterConfiguration_Save(swigCPtr, inJSONFile), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public EGAVVideoEncoderFilterConfiguration() : this(EGAVorbisCppPINVOKE.new_EGAVVideoEncoderFilterConfiguration(), true) {
+  public EGAVVideoEncoderFilterConfiguration() : this(TorraRiaPINVOKE.new_EGAVVideoEncoderFilterConfiguration(), true) {
   }
 
 }

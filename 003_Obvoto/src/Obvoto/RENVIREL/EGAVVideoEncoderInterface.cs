@@ -29,7 +29,7 @@ public class EGAVVideoEncoderInterface : IDisposable {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          EGAVorbisCppPINVOKE.delete_EGAVVideoEncoderInterface(swigCPtr);
+          TorraRiaPINVOKE.delete_EGAVVideoEncoderInterface(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -37,7 +37,7 @@ public class EGAVVideoEncoderInterface : IDisposable {
   }
 
   public virtual bool SupportsScaling() {
-    bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderInterface_SupportsScaling(swigCPtr);
+    bool ret = TorraRiaPINVOKE.EGAVVideoEncoderInterface_SupportsScaling(swigCPtr);
     return ret;
   }
 
@@ -46,22 +46,22 @@ public class EGAVVideoEncoderInterface : IDisposable {
   /// the native side.
   /// </summary>
   public virtual bool Supports2160p60(EGAVVideoCompression inCodec) {
-    bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderInterface_Supports2160p60(swigCPtr, (int)inCodec);
+    bool ret = TorraRiaPINVOKE.EGAVVideoEncoderInterface_Supports2160p60(swigCPtr, (int)inCodec);
     return ret;
   }
 
   public virtual bool Supports2160p30(EGAVVideoCompression inCodec) {
-    bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderInterface_Supports2160p30(swigCPtr, (int)inCodec);
+    bool ret = TorraRiaPINVOKE.EGAVVideoEncoderInterface_Supports2160p30(swigCPtr, (int)inCodec);
     return ret;
   }
 
   public virtual bool Supports1440p60(EGAVVideoCompression inCodec) {
-    bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderInterface_Supports1440p60(swigCPtr, (int)inCodec);
+    bool ret = TorraRiaPINVOKE.EGAVVideoEncoderInterface_Supports1440p60(swigCPtr, (int)inCodec);
     return ret;
   }
 
   public virtual bool Supports1440p30(EGAVVideoCompression inCodec) {
-    bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderInterface_Supports1440p30(swigCPtr, (int)inCodec);
+    bool ret = TorraRiaPINVOKE.EGAVVideoEncoderInterface_Supports1440p30(swigCPtr, (int)inCodec);
     return ret;
   }
 
@@ -69,32 +69,32 @@ public class EGAVVideoEncoderInterface : IDisposable {
   /// Line count and frame rate go across as plain ints, with no range check on this side.
   /// </summary>
   public virtual bool SupportsResolution(EGAVVideoCompression inCodec, int inLines, int inFPS) {
-    bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderInterface_SupportsResolution(swigCPtr, (int)inCodec, inLines, inFPS);
+    bool ret = TorraRiaPINVOKE.EGAVVideoEncoderInterface_SupportsResolution(swigCPtr, (int)inCodec, inLines, inFPS);
     return ret;
   }
 
   public virtual bool SupportsBFrames(EGAVVideoCompression inCodec) {
-    bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderInterface_SupportsBFrames(swigCPtr, (int)inCodec);
+    bool ret = TorraRiaPINVOKE.EGAVVideoEncoderInterface_SupportsBFrames(swigCPtr, (int)inCodec);
     return ret;
   }
 
   public virtual bool SupportsH264() {
-    bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderInterface_SupportsH264(swigCPtr);
+    bool ret = TorraRiaPINVOKE.EGAVVideoEncoderInterface_SupportsH264(swigCPtr);
     return ret;
   }
 
   public virtual bool SupportsHEVC() {
-    bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderInterface_SupportsHEVC(swigCPtr);
+    bool ret = TorraRiaPINVOKE.EGAVVideoEncoderInterface_SupportsHEVC(swigCPtr);
     return ret;
   }
 
   public virtual bool SupportsCodec(EGAVVideoCompression inCodec) {
-    bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderInterface_SupportsCodec(swigCPtr, (int)inCodec);
+    bool ret = TorraRiaPINVOKE.EGAVVideoEncoderInterface_SupportsCodec(swigCPtr, (int)inCodec);
     return ret;
   }
 
   public virtual bool SupportsColorDepth(EGAVVideoCompression inCodec, int inBits) {
-    bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderInterface_SupportsColorDepth(swigCPtr, (int)inCodec, inBits);
+    bool ret = TorraRiaPINVOKE.EGAVVideoEncoderInterface_SupportsColorDepth(swigCPtr, (int)inCodec, inBits);
     return ret;
   }
 
@@ -102,12 +102,12 @@ public class EGAVVideoEncoderInterface : IDisposable {
   /// The FourCC enum is also passed as its integer value.
   /// </summary>
   public virtual bool IsSupportedColorSpace(EGAVVideoCompression inCodec, EGAVFourCC inFourCC) {
-    bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderInterface_IsSupportedColorSpace(swigCPtr, (int)inCodec, (int)inFourCC);
+    bool ret = TorraRiaPINVOKE.EGAVVideoEncoderInterface_IsSupportedColorSpace(swigCPtr, (int)inCodec, (int)inFourCC);
     return ret;
   }
 
   public virtual bool IsInBlackList(EGAVVideoCompression inCodec) {
-    bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderInterface_IsInBlackList(swigCPtr, (int)inCodec);
+    bool ret = TorraRiaPINVOKE.EGAVVideoEncoderInterface_IsInBlackList(swigCPtr, (int)inCodec);
     return ret;
   }
 

@@ -10,7 +10,7 @@ namespace Obvoto.RENVIREL {
 public class EGAVVideoEncoderSelector : EGAVJSONSerializationInterface {
   private HandleRef swigCPtr;
 
-  internal EGAVVideoEncoderSelector(IntPtr cPtr, bool cMemoryOwn) : base(EGAVorbisCppPINVOKE.EGAVVideoEncoderSelector_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal EGAVVideoEncoderSelector(IntPtr cPtr, bool cMemoryOwn) : base(TorraRiaPINVOKE.EGAVVideoEncoderSelector_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -27,7 +27,7 @@ public class EGAVVideoEncoderSelector : EGAVJSONSerializationInterface {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          EGAVorbisCppPINVOKE.delete_EGAVVideoEncoderSelector(swigCPtr);
+          TorraRiaPINVOKE.delete_EGAVVideoEncoderSelector(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -38,28 +38,28 @@ public class EGAVVideoEncoderSelector : EGAVJSONSerializationInterface {
   /// <summary>
   /// The encoder type is passed as its integer value and must match the native numbering.
   /// </summary>
-  public EGAVVideoEncoderSelector(EGAVVideoEncoderType inType) : this(EGAVorbisCppPINVOKE.new_EGAVVideoEncoderSelector__SWIG_0((int)inType), true) {
+  public EGAVVideoEncoderSelector(EGAVVideoEncoderType inType) : this(TorraRiaPINVOKE.new_EGAVVideoEncoderSelector__SWIG_0((int)inType), true) {
   }
 
-  public EGAVVideoEncoderSelector() : this(EGAVorbisCppPINVOKE.new_EGAVVideoEncoderSelector__SWIG_1(), true) {
+  public EGAVVideoEncoderSelector() : this(TorraRiaPINVOKE.new_EGAVVideoEncoderSelector__SWIG_1(), true) {
   }
 
   public EGAVVideoEncoderType mEncoderType {
     set {
-      EGAVorbisCppPINVOKE.EGAVVideoEncoderSelector_mEncoderType_set(swigCPtr, (int)value);
+      TorraRiaPINVOKE.EGAVVideoEncoderSelector_mEncoderType_set(swigCPtr, (int)value);
     } 
     get {
-      EGAVVideoEncoderType ret = (EGAVVideoEncoderType)EGAVorbisCppPINVOKE.EGAVVideoEncoderSelector_mEncoderType_get(swigCPtr);
+      EGAVVideoEncoderType ret = (EGAVVideoEncoderType)TorraRiaPINVOKE.EGAVVideoEncoderSelector_mEncoderType_get(swigCPtr);
       return ret;
     } 
   }
 
   public bool mIsAutomaticSelection {
     set {
-      EGAVorbisCppPINVOKE.EGAVVideoEncoderSelector_mIsAutomaticSelection_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVVideoEncoderSelector_mIsAutomaticSelection_set(swigCPtr, value);
     } 
     get {
-      bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderSelector_mIsAutomaticSelection_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.EGAVVideoEncoderSelector_mIsAutomaticSelection_get(swigCPtr);
       return ret;
     } 
   }
@@ -69,30 +69,30 @@ public class EGAVVideoEncoderSelector : EGAVJSONSerializationInterface {
   /// </summary>
   public ulong mGPUID {
     set {
-      EGAVorbisCppPINVOKE.EGAVVideoEncoderSelector_mGPUID_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVVideoEncoderSelector_mGPUID_set(swigCPtr, value);
     } 
     get {
-      ulong ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderSelector_mGPUID_get(swigCPtr);
+      ulong ret = TorraRiaPINVOKE.EGAVVideoEncoderSelector_mGPUID_get(swigCPtr);
       return ret;
     } 
   }
 
   public bool mShowNvidiaNew {
     set {
-      EGAVorbisCppPINVOKE.EGAVVideoEncoderSelector_mShowNvidiaNew_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVVideoEncoderSelector_mShowNvidiaNew_set(swigCPtr, value);
     } 
     get {
-      bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderSelector_mShowNvidiaNew_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.EGAVVideoEncoderSelector_mShowNvidiaNew_get(swigCPtr);
       return ret;
     } 
   }
 
   public bool mShowFFmpeg {
     set {
-      EGAVorbisCppPINVOKE.EGAVVideoEncoderSelector_mShowFFmpeg_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVVideoEncoderSelector_mShowFFmpeg_set(swigCPtr, value);
     } 
     get {
-      bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderSelector_mShowFFmpeg_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.EGAVVideoEncoderSelector_mShowFFmpeg_get(swigCPtr);
       return ret;
     } 
   }
@@ -102,14 +102,14 @@ public class EGAVVideoEncoderSelector : EGAVJSONSerializationInterface {
   /// rethrown here.
   /// </summary>
   public bool IsNotEqual(EGAVVideoEncoderSelector inEncoder) {
-    bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderSelector_IsNotEqual(swigCPtr, EGAVVideoEncoderSelector.getCPtr(inEncoder));
-    if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVVideoEncoderSelector_IsNotEqual(swigCPtr, EGAVVideoEncoderSelector.getCPtr(inEncoder));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsEqual(EGAVVideoEncoderSelector inEncoder) {
-    bool ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderSelector_IsEqual(swigCPtr, EGAVVideoEncoderSelector.getCPtr(inEncoder));
-    if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVVideoEncoderSelector_IsEqual(swigCPtr, EGAVVideoEncoderSelector.getCPtr(inEncoder));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -118,12 +118,12 @@ public class EGAVVideoEncoderSelector : EGAVJSONSerializationInterface {
   /// this object does not use it.
   /// </summary>
   public string toString() {
-    string ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderSelector_toString(swigCPtr);
+    string ret = TorraRiaPINVOKE.EGAVVideoEncoderSelector_toString(swigCPtr);
     return ret;
   }
 
   public override string ToJSON() {
-    string ret = EGAVorbisCppPINVOKE.EGAVVideoEncoderSelector_ToJSON(swigCPtr);
+    string ret = TorraRiaPINVOKE.EGAVVideoEncoderSelector_ToJSON(swigCPtr);
     return ret;
   }
 
@@ -132,8 +132,8 @@ public class EGAVVideoEncoderSelector : EGAVJSONSerializationInterface {
   /// rethrown after the call.
   /// </summary>
   public override EGAVResult FromJSON(string inJSONString) {
-    EGAVResult ret = new EGAVResult(EGAVorbisCppPINVOKE.EGAVVideoEncoderSelector_FromJSON(swigCPtr, inJSONString), true);
-    if (EGAVorbisCppPINVOKE.SWIGPendingException.Pending) throw EGAVorbisCppPINVOKE.SWIGPendingException.Retrieve();
+    EGAVResult ret = new EGAVResult(TorraRiaPINVOKE.EGAVVideoEncoderSelector_FromJSON(swigCPtr, inJSONString), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -29,7 +29,7 @@ namespace Obvoto.RENVIREL {
         if (swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            UnityPINVOKE.delete_EsTrace(swigCPtr);
+            TorraRiaPINVOKE.delete_EsTrace(swigCPtr);
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
@@ -37,40 +37,40 @@ namespace Obvoto.RENVIREL {
     }
 
     public static void TraceInit() {
-      UnityPINVOKE.EsTrace_TraceInit();
+      TorraRiaPINVOKE.EsTrace_TraceInit();
     }
 
     public static void TraceTerminate() {
-      UnityPINVOKE.EsTrace_TraceTerminate();
+      TorraRiaPINVOKE.EsTrace_TraceTerminate();
     }
 
     public static void TraceSetVerboseLevel(EsTrace.TraceLevel inLevel) {
       // The enum is passed as its integer value, from Off = 0 to Verbose = 4.
-      UnityPINVOKE.EsTrace_TraceSetVerboseLevel((int)inLevel);
+      TorraRiaPINVOKE.EsTrace_TraceSetVerboseLevel((int)inLevel);
     }
 
     public static void TraceIn(string inClass, string inFunction) {
-      UnityPINVOKE.EsTrace_TraceIn(inClass, inFunction);
+      TorraRiaPINVOKE.EsTrace_TraceIn(inClass, inFunction);
       // Rethrows an error the native trace call recorded, once it returns.
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public static void TraceOut(string inClass, string inFunction) {
-      UnityPINVOKE.EsTrace_TraceOut(inClass, inFunction);
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.EsTrace_TraceOut(inClass, inFunction);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public static void TraceLine(EsTrace.TraceLevel inLevel, string inText) {
-      UnityPINVOKE.EsTrace_TraceLine((int)inLevel, inText);
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.EsTrace_TraceLine((int)inLevel, inText);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public static void TraceRaw(EsTrace.TraceLevel inLevel, string inText) {
-      UnityPINVOKE.EsTrace_TraceRaw((int)inLevel, inText);
-      if (UnityPINVOKE.SWIGPendingException.Pending) throw UnityPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.EsTrace_TraceRaw((int)inLevel, inText);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     }
 
-    public EsTrace() : this(UnityPINVOKE.new_EsTrace(), true) {
+    public EsTrace() : this(TorraRiaPINVOKE.new_EsTrace(), true) {
     }
 
     /// <summary>

@@ -29,7 +29,7 @@ namespace Obvoto.RENVIREL {
         if (swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            UnityPINVOKE.delete_EstablishedTiming(swigCPtr);
+            TorraRiaPINVOKE.delete_EstablishedTiming(swigCPtr);
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
@@ -38,20 +38,20 @@ namespace Obvoto.RENVIREL {
 
     public int width {
       set {
-        UnityPINVOKE.EstablishedTiming_width_set(swigCPtr, value);
+        TorraRiaPINVOKE.EstablishedTiming_width_set(swigCPtr, value);
       } 
       get {
-        int ret = UnityPINVOKE.EstablishedTiming_width_get(swigCPtr);
+        int ret = TorraRiaPINVOKE.EstablishedTiming_width_get(swigCPtr);
         return ret;
       } 
     }
 
     public int height {
       set {
-        UnityPINVOKE.EstablishedTiming_height_set(swigCPtr, value);
+        TorraRiaPINVOKE.EstablishedTiming_height_set(swigCPtr, value);
       } 
       get {
-        int ret = UnityPINVOKE.EstablishedTiming_height_get(swigCPtr);
+        int ret = TorraRiaPINVOKE.EstablishedTiming_height_get(swigCPtr);
         return ret;
       } 
     }
@@ -59,20 +59,20 @@ namespace Obvoto.RENVIREL {
     public int framerate {
       set {
         // The framerate is an int, so fractional rates cannot be represented here.
-        UnityPINVOKE.EstablishedTiming_framerate_set(swigCPtr, value);
+        TorraRiaPINVOKE.EstablishedTiming_framerate_set(swigCPtr, value);
       } 
       get {
-        int ret = UnityPINVOKE.EstablishedTiming_framerate_get(swigCPtr);
+        int ret = TorraRiaPINVOKE.EstablishedTiming_framerate_get(swigCPtr);
         return ret;
       } 
     }
 
     public bool isInterlaced {
       set {
-        UnityPINVOKE.EstablishedTiming_isInterlaced_set(swigCPtr, value);
+        TorraRiaPINVOKE.EstablishedTiming_isInterlaced_set(swigCPtr, value);
       } 
       get {
-        bool ret = UnityPINVOKE.EstablishedTiming_isInterlaced_get(swigCPtr);
+        bool ret = TorraRiaPINVOKE.EstablishedTiming_isInterlaced_get(swigCPtr);
         return ret;
       } 
     }
@@ -80,7 +80,7 @@ namespace Obvoto.RENVIREL {
     /// <summary>
     /// Creates and owns a new native timing, freed on Dispose or finalization.
     /// </summary>
-    public EstablishedTiming() : this(UnityPINVOKE.new_EstablishedTiming(), true) {
+    public EstablishedTiming() : this(TorraRiaPINVOKE.new_EstablishedTiming(), true) {
     }
 
   }

@@ -49,41 +49,41 @@ namespace Obvoto.RENVIREL
                     if (this.swigCMemOwn)
                     {
                         this.swigCMemOwn = false;
-                        u.delete_HDMIHFInformations(this.swigCPtr);
+                        TorraRiaPINVOKE.delete_HDMIHFInformations(this.swigCPtr);
                     }
                     this.swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
                 }
             }
         }
-        public int maxTMDSCharacters { get { return u.HDMIHFInformations_maxTMDSCharacters_get(this.swigCPtr); } set { u.HDMIHFInformations_maxTMDSCharacters_set(this.swigCPtr, value); } }
-        public bool OSD3DDisparity { get { return u.HDMIHFInformations_OSD3DDisparity_get(this.swigCPtr); } set { u.HDMIHFInformations_OSD3DDisparity_set(this.swigCPtr, value); } }
-        public bool dualView { get { return u.HDMIHFInformations_dualView_get(this.swigCPtr); } set { u.HDMIHFInformations_dualView_set(this.swigCPtr, value); } }
-        public bool independetView { get { return u.HDMIHFInformations_independetView_get(this.swigCPtr); } set { u.HDMIHFInformations_independetView_set(this.swigCPtr, value); } }
-        public bool LTE340mScramble { get { return u.HDMIHFInformations_LTE340mScramble_get(this.swigCPtr); } set { u.HDMIHFInformations_LTE340mScramble_set(this.swigCPtr, value); } }
-        public bool CCBPI { get { return u.HDMIHFInformations_CCBPI_get(this.swigCPtr); } set { u.HDMIHFInformations_CCBPI_set(this.swigCPtr, value); } }
-        public bool RRCapable { get { return u.HDMIHFInformations_RRCapable_get(this.swigCPtr); } set { u.HDMIHFInformations_RRCapable_set(this.swigCPtr, value); } }
-        public bool SCDCPresent { get { return u.HDMIHFInformations_SCDCPresent_get(this.swigCPtr); } set { u.HDMIHFInformations_SCDCPresent_set(this.swigCPtr, value); } }
-        public int maxFRLRate { get { return u.HDMIHFInformations_maxFRLRate_get(this.swigCPtr); } set { u.HDMIHFInformations_maxFRLRate_set(this.swigCPtr, value); } }
-        public bool FAPA { get { return u.HDMIHFInformations_FAPA_get(this.swigCPtr); } set { u.HDMIHFInformations_FAPA_set(this.swigCPtr, value); } }
-        public bool ALLM { get { return u.HDMIHFInformations_ALLM_get(this.swigCPtr); } set { u.HDMIHFInformations_ALLM_set(this.swigCPtr, value); } }
-        public bool FVA { get { return u.HDMIHFInformations_FVA_get(this.swigCPtr); } set { u.HDMIHFInformations_FVA_set(this.swigCPtr, value); } }
-        public bool CNMVRR { get { return u.HDMIHFInformations_CNMVRR_get(this.swigCPtr); } set { u.HDMIHFInformations_CNMVRR_set(this.swigCPtr, value); } }
-        public bool cinemaVRR { get { return u.HDMIHFInformations_cinemaVRR_get(this.swigCPtr); } set { u.HDMIHFInformations_cinemaVRR_set(this.swigCPtr, value); } }
-        public bool mDelta { get { return u.HDMIHFInformations_mDelta_get(this.swigCPtr); } set { u.HDMIHFInformations_mDelta_set(this.swigCPtr, value); } }
-        public bool DSC10bpc { get { return u.HDMIHFInformations_DSC10bpc_get(this.swigCPtr); } set { u.HDMIHFInformations_DSC10bpc_set(this.swigCPtr, value); } }
-        public bool DSC12bpc { get { return u.HDMIHFInformations_DSC12bpc_get(this.swigCPtr); } set { u.HDMIHFInformations_DSC12bpc_set(this.swigCPtr, value); } }
-        public bool DSC16bpc { get { return u.HDMIHFInformations_DSC16bpc_get(this.swigCPtr); } set { u.HDMIHFInformations_DSC16bpc_set(this.swigCPtr, value); } }
-        public bool DSCAllBpp { get { return u.HDMIHFInformations_DSCAllBpp_get(this.swigCPtr); } set { u.HDMIHFInformations_DSCAllBpp_set(this.swigCPtr, value); } }
-        public bool DSCnative420 { get { return u.HDMIHFInformations_DSCnative420_get(this.swigCPtr); } set { u.HDMIHFInformations_DSCnative420_set(this.swigCPtr, value); } }
-        public bool DSC1p2 { get { return u.HDMIHFInformations_DSC1p2_get(this.swigCPtr); } set { u.HDMIHFInformations_DSC1p2_set(this.swigCPtr, value); } }
-        public int DSCMaxSlices { get { return u.HDMIHFInformations_DSCMaxSlices_get(this.swigCPtr); } set { u.HDMIHFInformations_DSCMaxSlices_set(this.swigCPtr, value); } }
-        public int DSCMaxFRLRate { get { return u.HDMIHFInformations_DSCMaxFRLRate_get(this.swigCPtr); } set { u.HDMIHFInformations_DSCMaxFRLRate_set(this.swigCPtr, value); } }
-        public int DSCTotalChunckKBytes { get { return u.HDMIHFInformations_DSCTotalChunckKBytes_get(this.swigCPtr); } set { u.HDMIHFInformations_DSCTotalChunckKBytes_set(this.swigCPtr, value); } }
+        public int maxTMDSCharacters { get { return TorraRiaPINVOKE.HDMIHFInformations_maxTMDSCharacters_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_maxTMDSCharacters_set(this.swigCPtr, value); } }
+        public bool OSD3DDisparity { get { return TorraRiaPINVOKE.HDMIHFInformations_OSD3DDisparity_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_OSD3DDisparity_set(this.swigCPtr, value); } }
+        public bool dualView { get { return TorraRiaPINVOKE.HDMIHFInformations_dualView_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_dualView_set(this.swigCPtr, value); } }
+        public bool independetView { get { return TorraRiaPINVOKE.HDMIHFInformations_independetView_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_independetView_set(this.swigCPtr, value); } }
+        public bool LTE340mScramble { get { return TorraRiaPINVOKE.HDMIHFInformations_LTE340mScramble_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_LTE340mScramble_set(this.swigCPtr, value); } }
+        public bool CCBPI { get { return TorraRiaPINVOKE.HDMIHFInformations_CCBPI_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_CCBPI_set(this.swigCPtr, value); } }
+        public bool RRCapable { get { return TorraRiaPINVOKE.HDMIHFInformations_RRCapable_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_RRCapable_set(this.swigCPtr, value); } }
+        public bool SCDCPresent { get { return TorraRiaPINVOKE.HDMIHFInformations_SCDCPresent_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_SCDCPresent_set(this.swigCPtr, value); } }
+        public int maxFRLRate { get { return TorraRiaPINVOKE.HDMIHFInformations_maxFRLRate_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_maxFRLRate_set(this.swigCPtr, value); } }
+        public bool FAPA { get { return TorraRiaPINVOKE.HDMIHFInformations_FAPA_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_FAPA_set(this.swigCPtr, value); } }
+        public bool ALLM { get { return TorraRiaPINVOKE.HDMIHFInformations_ALLM_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_ALLM_set(this.swigCPtr, value); } }
+        public bool FVA { get { return TorraRiaPINVOKE.HDMIHFInformations_FVA_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_FVA_set(this.swigCPtr, value); } }
+        public bool CNMVRR { get { return TorraRiaPINVOKE.HDMIHFInformations_CNMVRR_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_CNMVRR_set(this.swigCPtr, value); } }
+        public bool cinemaVRR { get { return TorraRiaPINVOKE.HDMIHFInformations_cinemaVRR_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_cinemaVRR_set(this.swigCPtr, value); } }
+        public bool mDelta { get { return TorraRiaPINVOKE.HDMIHFInformations_mDelta_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_mDelta_set(this.swigCPtr, value); } }
+        public bool DSC10bpc { get { return TorraRiaPINVOKE.HDMIHFInformations_DSC10bpc_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_DSC10bpc_set(this.swigCPtr, value); } }
+        public bool DSC12bpc { get { return TorraRiaPINVOKE.HDMIHFInformations_DSC12bpc_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_DSC12bpc_set(this.swigCPtr, value); } }
+        public bool DSC16bpc { get { return TorraRiaPINVOKE.HDMIHFInformations_DSC16bpc_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_DSC16bpc_set(this.swigCPtr, value); } }
+        public bool DSCAllBpp { get { return TorraRiaPINVOKE.HDMIHFInformations_DSCAllBpp_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_DSCAllBpp_set(this.swigCPtr, value); } }
+        public bool DSCnative420 { get { return TorraRiaPINVOKE.HDMIHFInformations_DSCnative420_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_DSCnative420_set(this.swigCPtr, value); } }
+        public bool DSC1p2 { get { return TorraRiaPINVOKE.HDMIHFInformations_DSC1p2_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_DSC1p2_set(this.swigCPtr, value); } }
+        public int DSCMaxSlices { get { return TorraRiaPINVOKE.HDMIHFInformations_DSCMaxSlices_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_DSCMaxSlices_set(this.swigCPtr, value); } }
+        public int DSCMaxFRLRate { get { return TorraRiaPINVOKE.HDMIHFInformations_DSCMaxFRLRate_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_DSCMaxFRLRate_set(this.swigCPtr, value); } }
+        public int DSCTotalChunckKBytes { get { return TorraRiaPINVOKE.HDMIHFInformations_DSCTotalChunckKBytes_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIHFInformations_DSCTotalChunckKBytes_set(this.swigCPtr, value); } }
         /// <summary>
         /// Creates a fresh native object and takes ownership of it, so it is deleted on Dispose or
         /// finalization.
         /// </summary>
-        public HDMIHFInformations() : this(u.new_HDMIHFInformations(), true)
+        public HDMIHFInformations() : this(TorraRiaPINVOKE.new_HDMIHFInformations(), true)
         {
         }
 

@@ -41,17 +41,17 @@ namespace Obvoto.RENVIREL
                     if (this.swigCMemOwn)
                     {
                         this.swigCMemOwn = false;
-                        u.delete_HDMIVICResolution(this.swigCPtr);
+                        TorraRiaPINVOKE.delete_HDMIVICResolution(this.swigCPtr);
                     }
                     this.swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
                 }
             }
         }
-        public int width { get { return u.HDMIVICResolution_width_get(this.swigCPtr); } set { u.HDMIVICResolution_width_set(this.swigCPtr, value); } }
-        public int height { get { return u.HDMIVICResolution_height_get(this.swigCPtr); } set { u.HDMIVICResolution_height_set(this.swigCPtr, value); } }
-        public int framerate { get { return u.HDMIVICResolution_framerate_get(this.swigCPtr); } set { u.HDMIVICResolution_framerate_set(this.swigCPtr, value); } }
-        public bool alsoSupports1000_1001 { get { return u.HDMIVICResolution_alsoSupports1000_1001_get(this.swigCPtr); } set { u.HDMIVICResolution_alsoSupports1000_1001_set(this.swigCPtr, value); } }
-        public HDMIVICResolution() : this(u.new_HDMIVICResolution(), true)
+        public int width { get { return TorraRiaPINVOKE.HDMIVICResolution_width_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIVICResolution_width_set(this.swigCPtr, value); } }
+        public int height { get { return TorraRiaPINVOKE.HDMIVICResolution_height_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIVICResolution_height_set(this.swigCPtr, value); } }
+        public int framerate { get { return TorraRiaPINVOKE.HDMIVICResolution_framerate_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIVICResolution_framerate_set(this.swigCPtr, value); } }
+        public bool alsoSupports1000_1001 { get { return TorraRiaPINVOKE.HDMIVICResolution_alsoSupports1000_1001_get(this.swigCPtr); } set { TorraRiaPINVOKE.HDMIVICResolution_alsoSupports1000_1001_set(this.swigCPtr, value); } }
+        public HDMIVICResolution() : this(TorraRiaPINVOKE.new_HDMIVICResolution(), true)
         {
         }
 

@@ -55,7 +55,7 @@ namespace Obvoto.RENVIREL
                     if (this.swigCMemOwn)
                     {
                         this.swigCMemOwn = false;
-                        u.delete_KVObserver(this.swigCPtr);
+                        TorraRiaPINVOKE.delete_KVObserver(this.swigCPtr);
                     }
                     this.swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
                 }
@@ -64,11 +64,11 @@ namespace Obvoto.RENVIREL
         public virtual void UpdateObserver(string inObjectIdSender, RENVIRELPropertyKVPair inPropertyValue, SWIGTYPE_p_KVCProperty inProperty)
         {
             if (SwigDerivedClassHasMethod("UpdateObserver", swigMethodTypes0))
-                u.KVObserver_UpdateObserverSwigExplicitKVObserver__SWIG_0(this.swigCPtr, inObjectIdSender, RENVIRELPropertyKVPair.getCPtr(inPropertyValue), SWIGTYPE_p_KVCProperty.getCPtr(inProperty));
+                TorraRiaPINVOKE.KVObserver_UpdateObserverSwigExplicitKVObserver__SWIG_0(this.swigCPtr, inObjectIdSender, RENVIRELPropertyKVPair.getCPtr(inPropertyValue), SWIGTYPE_p_KVCProperty.getCPtr(inProperty));
             else
-                u.KVObserver_UpdateObserver__SWIG_0(this.swigCPtr, inObjectIdSender, RENVIRELPropertyKVPair.getCPtr(inPropertyValue), SWIGTYPE_p_KVCProperty.getCPtr(inProperty));
-            if (u.aa.ta)
-                throw u.aa.Retrieve();
+                TorraRiaPINVOKE.KVObserver_UpdateObserver__SWIG_0(this.swigCPtr, inObjectIdSender, RENVIRELPropertyKVPair.getCPtr(inPropertyValue), SWIGTYPE_p_KVCProperty.getCPtr(inProperty));
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual void UpdateObserver(string inObjectIdSender, RENVIRELPropertyKVPair inPropertyValue)
@@ -77,14 +77,14 @@ namespace Obvoto.RENVIREL
             // This lets native code run its own implementation without dispatching back into the
             // override and recursing.
             if (SwigDerivedClassHasMethod("UpdateObserver", swigMethodTypes1))
-                u.KVObserver_UpdateObserverSwigExplicitKVObserver__SWIG_1(this.swigCPtr, inObjectIdSender, RENVIRELPropertyKVPair.getCPtr(inPropertyValue));
+                TorraRiaPINVOKE.KVObserver_UpdateObserverSwigExplicitKVObserver__SWIG_1(this.swigCPtr, inObjectIdSender, RENVIRELPropertyKVPair.getCPtr(inPropertyValue));
             else
-                u.KVObserver_UpdateObserver__SWIG_1(this.swigCPtr, inObjectIdSender, RENVIRELPropertyKVPair.getCPtr(inPropertyValue));
-            if (u.aa.ta)
-                throw u.aa.Retrieve();
+                TorraRiaPINVOKE.KVObserver_UpdateObserver__SWIG_1(this.swigCPtr, inObjectIdSender, RENVIRELPropertyKVPair.getCPtr(inPropertyValue));
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
         }
 
-        public KVObserver() : this(u.new_KVObserver(), true)
+        public KVObserver() : this(TorraRiaPINVOKE.new_KVObserver(), true)
         {
             // Connecting needs swigCPtr, so it must run after the native object has been created.
             this.SwigDirectorConnect();
@@ -99,7 +99,7 @@ namespace Obvoto.RENVIREL
                 this.swigDelegate0 = new SwigDelegateKVObserver_0(this.SwigDirectorMethodUpdateObserver__SWIG_0);
             if (this.SwigDerivedClassHasMethod("UpdateObserver", swigMethodTypes1))
                 this.swigDelegate1 = new SwigDelegateKVObserver_1(this.SwigDirectorMethodUpdateObserver__SWIG_1);
-            u.KVObserver_director_connect(this.swigCPtr, this.swigDelegate0, this.swigDelegate1);
+            TorraRiaPINVOKE.KVObserver_director_connect(this.swigCPtr, this.swigDelegate0, this.swigDelegate1);
         }
 
         /// <summary>

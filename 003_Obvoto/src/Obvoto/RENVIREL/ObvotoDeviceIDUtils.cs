@@ -31,7 +31,7 @@ namespace Obvoto.RENVIREL {
             swigCMemOwn = false;
             // Freed only when owned; the static checks keep working after disposal since they pass
             // no handle.
-            UnityPINVOKE.delete_ObvotoDeviceIDUtils(swigCPtr);
+            TorraRiaPINVOKE.delete_ObvotoDeviceIDUtils(swigCPtr);
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
@@ -43,7 +43,7 @@ namespace Obvoto.RENVIREL {
     /// and device ID pair, unlike the USB- and PCI-specific static checks.
     /// </summary>
     public bool IsGameCaptureDevice(int inVendorID, int inDeviceID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_IsGameCaptureDevice(swigCPtr, inVendorID, inDeviceID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_IsGameCaptureDevice(swigCPtr, inVendorID, inDeviceID);
       return ret;
     }
 
@@ -51,27 +51,27 @@ namespace Obvoto.RENVIREL {
     /// Takes USB vendor and product IDs, as do the other checks with USB parameter names.
     /// </summary>
     public static bool IsGameCaptureHD(int inUSBVendorID, int inUSBProductID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_IsGameCaptureHD(inUSBVendorID, inUSBProductID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_IsGameCaptureHD(inUSBVendorID, inUSBProductID);
       return ret;
     }
 
     public static bool IsGameCaptureHD60(int inUSBVendorID, int inUSBProductID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_IsGameCaptureHD60(inUSBVendorID, inUSBProductID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_IsGameCaptureHD60(inUSBVendorID, inUSBProductID);
       return ret;
     }
 
     public static bool IsGameCaptureHD60S(int inUSBVendorID, int inUSBProductID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_IsGameCaptureHD60S(inUSBVendorID, inUSBProductID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_IsGameCaptureHD60S(inUSBVendorID, inUSBProductID);
       return ret;
     }
 
     public static bool IsCamLink(int inUSBVendorID, int inUSBProductID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_IsCamLink(inUSBVendorID, inUSBProductID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_IsCamLink(inUSBVendorID, inUSBProductID);
       return ret;
     }
 
     public static bool IsCamLink4K(int inUSBVendorID, int inUSBProductID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_IsCamLink4K(inUSBVendorID, inUSBProductID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_IsCamLink4K(inUSBVendorID, inUSBProductID);
       return ret;
     }
 
@@ -80,67 +80,67 @@ namespace Obvoto.RENVIREL {
     /// parameters are named inPCISubvendorID and inPCISubdeviceID.
     /// </summary>
     public static bool IsGameCaptureHD60Pro(int inPCISubvendorID, int inPCISubdeviceID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_IsGameCaptureHD60Pro(inPCISubvendorID, inPCISubdeviceID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_IsGameCaptureHD60Pro(inPCISubvendorID, inPCISubdeviceID);
       return ret;
     }
 
     public static bool IsGameCapture4K60Pro(int inPCISubvendorID, int inPCISubdeviceID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_IsGameCapture4K60Pro(inPCISubvendorID, inPCISubdeviceID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_IsGameCapture4K60Pro(inPCISubvendorID, inPCISubdeviceID);
       return ret;
     }
 
     public static bool IsGameCaptureHD60SPlus(int inUSBVendorID, int inUSBProductID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_IsGameCaptureHD60SPlus(inUSBVendorID, inUSBProductID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_IsGameCaptureHD60SPlus(inUSBVendorID, inUSBProductID);
       return ret;
     }
 
     public static bool IsGameCapture4K60SPlus(int inUSBVendorID, int inUSBProductID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_IsGameCapture4K60SPlus(inUSBVendorID, inUSBProductID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_IsGameCapture4K60SPlus(inUSBVendorID, inUSBProductID);
       return ret;
     }
 
     public static bool IsCamLinkPro(int inPCISubvendorID, int inPCISubdeviceID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_IsCamLinkPro(inPCISubvendorID, inPCISubdeviceID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_IsCamLinkPro(inPCISubvendorID, inPCISubdeviceID);
       return ret;
     }
 
     public static bool IsGameCaptureHD60X(int inUSBVendorID, int inUSBProductID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_IsGameCaptureHD60X(inUSBVendorID, inUSBProductID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_IsGameCaptureHD60X(inUSBVendorID, inUSBProductID);
       return ret;
     }
 
     public static bool IsGameCaptureNeo(int inUSBVendorID, int inUSBProductID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_IsGameCaptureNeo(inUSBVendorID, inUSBProductID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_IsGameCaptureNeo(inUSBVendorID, inUSBProductID);
       return ret;
     }
 
     public static bool Is4KX(int inUSBVendorID, int inUSBProductID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_Is4KX(inUSBVendorID, inUSBProductID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_Is4KX(inUSBVendorID, inUSBProductID);
       return ret;
     }
 
     public static bool Is4KPro(int inPCISubvendorID, int inPCISubdeviceID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_Is4KPro(inPCISubvendorID, inPCISubdeviceID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_Is4KPro(inPCISubvendorID, inPCISubdeviceID);
       return ret;
     }
 
     public static bool IsCamLink4KRev3(int inUSBVendorID, int inUSBProductID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_IsCamLink4KRev3(inUSBVendorID, inUSBProductID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_IsCamLink4KRev3(inUSBVendorID, inUSBProductID);
       return ret;
     }
 
     public static bool IsStreamDeckDevice(int inUSBVendorID, int inUSBProductID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_IsStreamDeckDevice(inUSBVendorID, inUSBProductID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_IsStreamDeckDevice(inUSBVendorID, inUSBProductID);
       return ret;
     }
 
     public static bool IsWaveMicrophone(int inUSBVendorID, int inUSBProductID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_IsWaveMicrophone(inUSBVendorID, inUSBProductID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_IsWaveMicrophone(inUSBVendorID, inUSBProductID);
       return ret;
     }
 
     public static bool IsWaveMicrophoneDFU(int inUSBVendorID, int inUSBProductID) {
-      bool ret = UnityPINVOKE.ObvotoDeviceIDUtils_IsWaveMicrophoneDFU(inUSBVendorID, inUSBProductID);
+      bool ret = TorraRiaPINVOKE.ObvotoDeviceIDUtils_IsWaveMicrophoneDFU(inUSBVendorID, inUSBProductID);
       return ret;
     }
 
@@ -148,7 +148,7 @@ namespace Obvoto.RENVIREL {
     /// This instance is needed only for IsGameCaptureDevice; it owns its native object and should
     /// be disposed.
     /// </summary>
-    public ObvotoDeviceIDUtils() : this(UnityPINVOKE.new_ObvotoDeviceIDUtils(), true) {
+    public ObvotoDeviceIDUtils() : this(TorraRiaPINVOKE.new_ObvotoDeviceIDUtils(), true) {
     }
 
   }

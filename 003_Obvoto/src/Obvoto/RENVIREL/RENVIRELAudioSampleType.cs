@@ -34,7 +34,7 @@ public class RENVIRELAudioSampleType : IDisposable {
         // Clearing the ownership flag before deleting makes a second Dispose, or the finalizer,
         // skip the delete, so the native object is freed once.
         swigCMemOwn = false;
-        renvirelPINVOKE.delete_RENVIRELAudioSampleType(swigCPtr);
+        TorraRiaPINVOKE.delete_RENVIRELAudioSampleType(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
@@ -50,24 +50,24 @@ public class RENVIRELAudioSampleType : IDisposable {
     Float
   }
 
-  public RENVIRELAudioSampleType(Type t) : this(renvirelPINVOKE.new_RENVIRELAudioSampleType__SWIG_0((int)t), true) {
+  public RENVIRELAudioSampleType(Type t) : this(TorraRiaPINVOKE.new_RENVIRELAudioSampleType__SWIG_0((int)t), true) {
   }
 
-  public RENVIRELAudioSampleType() : this(renvirelPINVOKE.new_RENVIRELAudioSampleType__SWIG_1(), true) {
+  public RENVIRELAudioSampleType() : this(TorraRiaPINVOKE.new_RENVIRELAudioSampleType__SWIG_1(), true) {
   }
 
   public RENVIRELAudioSampleType AssignFrom(RENVIRELAudioSampleType inNewValue) {
-    RENVIRELAudioSampleType ret = new RENVIRELAudioSampleType(renvirelPINVOKE.RENVIRELAudioSampleType_AssignFrom(swigCPtr, RENVIRELAudioSampleType.getCPtr(inNewValue)), false);
-    if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+    RENVIRELAudioSampleType ret = new RENVIRELAudioSampleType(TorraRiaPINVOKE.RENVIRELAudioSampleType_AssignFrom(swigCPtr, RENVIRELAudioSampleType.getCPtr(inNewValue)), false);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public uint GetBitsPerSample() {
-    return renvirelPINVOKE.RENVIRELAudioSampleType_GetBitsPerSample(swigCPtr);
+    return TorraRiaPINVOKE.RENVIRELAudioSampleType_GetBitsPerSample(swigCPtr);
   }
 
   public string toString() {
-    return renvirelPINVOKE.RENVIRELAudioSampleType_toString(swigCPtr);
+    return TorraRiaPINVOKE.RENVIRELAudioSampleType_toString(swigCPtr);
   }
 }
 

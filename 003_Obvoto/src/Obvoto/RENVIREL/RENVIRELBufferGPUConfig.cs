@@ -38,7 +38,7 @@ public class RENVIRELBufferGPUConfig : IDisposable {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
         swigCMemOwn = false;
-        renvirelPINVOKE.delete_RENVIRELBufferGPUConfig(swigCPtr);
+        TorraRiaPINVOKE.delete_RENVIRELBufferGPUConfig(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
@@ -59,41 +59,41 @@ public class RENVIRELBufferGPUConfig : IDisposable {
   public static GPUBufferType GetInitialGPUBufferType() {
     // Enum casts do not validate. A native value with no matching member still yields an enum
     // value.
-    return (GPUBufferType)renvirelPINVOKE.RENVIRELBufferGPUConfig_GetInitialGPUBufferType();
+    return (GPUBufferType)TorraRiaPINVOKE.RENVIRELBufferGPUConfig_GetInitialGPUBufferType();
   }
 
   public static RENVIRELFourCC FourCCFromGPUBufferType(GPUBufferType inGPUBufferType) {
-    return (RENVIRELFourCC)renvirelPINVOKE.RENVIRELBufferGPUConfig_FourCCFromGPUBufferType((int)inGPUBufferType);
+    return (RENVIRELFourCC)TorraRiaPINVOKE.RENVIRELBufferGPUConfig_FourCCFromGPUBufferType((int)inGPUBufferType);
   }
 
   public static GPUBufferType GPUBufferTypeFromFourCC(RENVIRELFourCC inFourCC) {
-    return (GPUBufferType)renvirelPINVOKE.RENVIRELBufferGPUConfig_GPUBufferTypeFromFourCC((int)inFourCC);
+    return (GPUBufferType)TorraRiaPINVOKE.RENVIRELBufferGPUConfig_GPUBufferTypeFromFourCC((int)inFourCC);
   }
 
-  public RENVIRELBufferGPUConfig() : this(renvirelPINVOKE.new_RENVIRELBufferGPUConfig__SWIG_0(), true) {
+  public RENVIRELBufferGPUConfig() : this(TorraRiaPINVOKE.new_RENVIRELBufferGPUConfig__SWIG_0(), true) {
   }
 
   /// <summary>
   /// Each overload calls its own native constructor. Arguments left out take whatever defaults that
   /// native constructor applies.
   /// </summary>
-  public RENVIRELBufferGPUConfig(ulong inGPUId, uint inWidth, uint inHeight, GPUBufferType inBufferType, SWIGTYPE_p_unsigned_char inSrcData, long inSrcDataSize, uint inLevels, bool inIsLutImage) : this(renvirelPINVOKE.new_RENVIRELBufferGPUConfig__SWIG_1(inGPUId, inWidth, inHeight, (int)inBufferType, SWIGTYPE_p_unsigned_char.getCPtr(inSrcData), inSrcDataSize, inLevels, inIsLutImage), true) {
+  public RENVIRELBufferGPUConfig(ulong inGPUId, uint inWidth, uint inHeight, GPUBufferType inBufferType, SWIGTYPE_p_unsigned_char inSrcData, long inSrcDataSize, uint inLevels, bool inIsLutImage) : this(TorraRiaPINVOKE.new_RENVIRELBufferGPUConfig__SWIG_1(inGPUId, inWidth, inHeight, (int)inBufferType, SWIGTYPE_p_unsigned_char.getCPtr(inSrcData), inSrcDataSize, inLevels, inIsLutImage), true) {
   }
 
-  public RENVIRELBufferGPUConfig(ulong inGPUId, uint inWidth, uint inHeight, GPUBufferType inBufferType, SWIGTYPE_p_unsigned_char inSrcData, long inSrcDataSize, uint inLevels) : this(renvirelPINVOKE.new_RENVIRELBufferGPUConfig__SWIG_2(inGPUId, inWidth, inHeight, (int)inBufferType, SWIGTYPE_p_unsigned_char.getCPtr(inSrcData), inSrcDataSize, inLevels), true) {
+  public RENVIRELBufferGPUConfig(ulong inGPUId, uint inWidth, uint inHeight, GPUBufferType inBufferType, SWIGTYPE_p_unsigned_char inSrcData, long inSrcDataSize, uint inLevels) : this(TorraRiaPINVOKE.new_RENVIRELBufferGPUConfig__SWIG_2(inGPUId, inWidth, inHeight, (int)inBufferType, SWIGTYPE_p_unsigned_char.getCPtr(inSrcData), inSrcDataSize, inLevels), true) {
   }
 
-  public RENVIRELBufferGPUConfig(ulong inGPUId, uint inWidth, uint inHeight, GPUBufferType inBufferType, SWIGTYPE_p_unsigned_char inSrcData, long inSrcDataSize) : this(renvirelPINVOKE.new_RENVIRELBufferGPUConfig__SWIG_3(inGPUId, inWidth, inHeight, (int)inBufferType, SWIGTYPE_p_unsigned_char.getCPtr(inSrcData), inSrcDataSize), true) {
+  public RENVIRELBufferGPUConfig(ulong inGPUId, uint inWidth, uint inHeight, GPUBufferType inBufferType, SWIGTYPE_p_unsigned_char inSrcData, long inSrcDataSize) : this(TorraRiaPINVOKE.new_RENVIRELBufferGPUConfig__SWIG_3(inGPUId, inWidth, inHeight, (int)inBufferType, SWIGTYPE_p_unsigned_char.getCPtr(inSrcData), inSrcDataSize), true) {
   }
 
-  public RENVIRELBufferGPUConfig(ulong inGPUId, uint inWidth, uint inHeight, GPUBufferType inBufferType, SWIGTYPE_p_unsigned_char inSrcData) : this(renvirelPINVOKE.new_RENVIRELBufferGPUConfig__SWIG_4(inGPUId, inWidth, inHeight, (int)inBufferType, SWIGTYPE_p_unsigned_char.getCPtr(inSrcData)), true) {
+  public RENVIRELBufferGPUConfig(ulong inGPUId, uint inWidth, uint inHeight, GPUBufferType inBufferType, SWIGTYPE_p_unsigned_char inSrcData) : this(TorraRiaPINVOKE.new_RENVIRELBufferGPUConfig__SWIG_4(inGPUId, inWidth, inHeight, (int)inBufferType, SWIGTYPE_p_unsigned_char.getCPtr(inSrcData)), true) {
   }
 
-  public RENVIRELBufferGPUConfig(ulong inGPUId, uint inWidth, uint inHeight, GPUBufferType inBufferType) : this(renvirelPINVOKE.new_RENVIRELBufferGPUConfig__SWIG_5(inGPUId, inWidth, inHeight, (int)inBufferType), true) {
+  public RENVIRELBufferGPUConfig(ulong inGPUId, uint inWidth, uint inHeight, GPUBufferType inBufferType) : this(TorraRiaPINVOKE.new_RENVIRELBufferGPUConfig__SWIG_5(inGPUId, inWidth, inHeight, (int)inBufferType), true) {
   }
 
   public bool IsLutImage() {
-    return renvirelPINVOKE.RENVIRELBufferGPUConfig_IsLutImage(swigCPtr);
+    return TorraRiaPINVOKE.RENVIRELBufferGPUConfig_IsLutImage(swigCPtr);
   }
 
   /// <summary>
@@ -101,26 +101,26 @@ public class RENVIRELBufferGPUConfig : IDisposable {
   /// any native error is rethrown as the pending exception.
   /// </summary>
   public bool IsNotEqual(RENVIRELBufferGPUConfig inConfig) {
-    bool ret = renvirelPINVOKE.RENVIRELBufferGPUConfig_IsNotEqual(swigCPtr, RENVIRELBufferGPUConfig.getCPtr(inConfig));
-    if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELBufferGPUConfig_IsNotEqual(swigCPtr, RENVIRELBufferGPUConfig.getCPtr(inConfig));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsEqual(RENVIRELBufferGPUConfig inConfig) {
-    bool ret = renvirelPINVOKE.RENVIRELBufferGPUConfig_IsEqual(swigCPtr, RENVIRELBufferGPUConfig.getCPtr(inConfig));
-    if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELBufferGPUConfig_IsEqual(swigCPtr, RENVIRELBufferGPUConfig.getCPtr(inConfig));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsGreaterOrEqual(RENVIRELBufferGPUConfig inConfig) {
-    bool ret = renvirelPINVOKE.RENVIRELBufferGPUConfig_IsGreaterOrEqual(swigCPtr, RENVIRELBufferGPUConfig.getCPtr(inConfig));
-    if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELBufferGPUConfig_IsGreaterOrEqual(swigCPtr, RENVIRELBufferGPUConfig.getCPtr(inConfig));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsLess(RENVIRELBufferGPUConfig inConfig) {
-    bool ret = renvirelPINVOKE.RENVIRELBufferGPUConfig_IsLess(swigCPtr, RENVIRELBufferGPUConfig.getCPtr(inConfig));
-    if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELBufferGPUConfig_IsLess(swigCPtr, RENVIRELBufferGPUConfig.getCPtr(inConfig));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -130,37 +130,37 @@ public class RENVIRELBufferGPUConfig : IDisposable {
   /// </summary>
   public ulong mGPUId {
     set {
-      renvirelPINVOKE.RENVIRELBufferGPUConfig_mGPUId_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELBufferGPUConfig_mGPUId_set(swigCPtr, value);
     } 
     get {
-      return renvirelPINVOKE.RENVIRELBufferGPUConfig_mGPUId_get(swigCPtr);
+      return TorraRiaPINVOKE.RENVIRELBufferGPUConfig_mGPUId_get(swigCPtr);
     } 
   }
 
   public GPUBufferType mBufferType {
     set {
-      renvirelPINVOKE.RENVIRELBufferGPUConfig_mBufferType_set(swigCPtr, (int)value);
+      TorraRiaPINVOKE.RENVIRELBufferGPUConfig_mBufferType_set(swigCPtr, (int)value);
     } 
     get {
-      return (GPUBufferType)renvirelPINVOKE.RENVIRELBufferGPUConfig_mBufferType_get(swigCPtr);
+      return (GPUBufferType)TorraRiaPINVOKE.RENVIRELBufferGPUConfig_mBufferType_get(swigCPtr);
     } 
   }
 
   public uint mWidth {
     set {
-      renvirelPINVOKE.RENVIRELBufferGPUConfig_mWidth_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELBufferGPUConfig_mWidth_set(swigCPtr, value);
     } 
     get {
-      return renvirelPINVOKE.RENVIRELBufferGPUConfig_mWidth_get(swigCPtr);
+      return TorraRiaPINVOKE.RENVIRELBufferGPUConfig_mWidth_get(swigCPtr);
     } 
   }
 
   public uint mHeight {
     set {
-      renvirelPINVOKE.RENVIRELBufferGPUConfig_mHeight_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELBufferGPUConfig_mHeight_set(swigCPtr, value);
     } 
     get {
-      return renvirelPINVOKE.RENVIRELBufferGPUConfig_mHeight_get(swigCPtr);
+      return TorraRiaPINVOKE.RENVIRELBufferGPUConfig_mHeight_get(swigCPtr);
     } 
   }
 
@@ -170,37 +170,37 @@ public class RENVIRELBufferGPUConfig : IDisposable {
   /// </summary>
   public IntPtr mSrcData {
     set {
-      renvirelPINVOKE.RENVIRELBufferGPUConfig_mSrcData_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELBufferGPUConfig_mSrcData_set(swigCPtr, value);
     } 
     get {
-      return renvirelPINVOKE.RENVIRELBufferGPUConfig_mSrcData_get(swigCPtr);
+      return TorraRiaPINVOKE.RENVIRELBufferGPUConfig_mSrcData_get(swigCPtr);
     } 
   }
 
   public long mSrcDataSize {
     set {
-      renvirelPINVOKE.RENVIRELBufferGPUConfig_mSrcDataSize_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELBufferGPUConfig_mSrcDataSize_set(swigCPtr, value);
     } 
     get {
-      return renvirelPINVOKE.RENVIRELBufferGPUConfig_mSrcDataSize_get(swigCPtr);
+      return TorraRiaPINVOKE.RENVIRELBufferGPUConfig_mSrcDataSize_get(swigCPtr);
     } 
   }
 
   public uint mLevels {
     set {
-      renvirelPINVOKE.RENVIRELBufferGPUConfig_mLevels_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELBufferGPUConfig_mLevels_set(swigCPtr, value);
     } 
     get {
-      return renvirelPINVOKE.RENVIRELBufferGPUConfig_mLevels_get(swigCPtr);
+      return TorraRiaPINVOKE.RENVIRELBufferGPUConfig_mLevels_get(swigCPtr);
     } 
   }
 
   public bool mLutImage {
     set {
-      renvirelPINVOKE.RENVIRELBufferGPUConfig_mLutImage_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELBufferGPUConfig_mLutImage_set(swigCPtr, value);
     } 
     get {
-      return renvirelPINVOKE.RENVIRELBufferGPUConfig_mLutImage_get(swigCPtr);
+      return TorraRiaPINVOKE.RENVIRELBufferGPUConfig_mLutImage_get(swigCPtr);
     } 
   }
 

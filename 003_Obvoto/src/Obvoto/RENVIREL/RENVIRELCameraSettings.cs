@@ -14,7 +14,7 @@ public class RENVIRELCameraSettings : EGAVJSONSerializationInterface {
   /// The upcast gives the base-class part of the object, which may differ from cPtr. Both wrappers
   /// share one ownership flag.
   /// </summary>
-  internal RENVIRELCameraSettings(IntPtr cPtr, bool cMemoryOwn) : base(renvirelPINVOKE.RENVIRELCameraSettings_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal RENVIRELCameraSettings(IntPtr cPtr, bool cMemoryOwn) : base(TorraRiaPINVOKE.RENVIRELCameraSettings_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -28,7 +28,7 @@ public class RENVIRELCameraSettings : EGAVJSONSerializationInterface {
       // object a second time.
       if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
         swigCMemOwn = false;
-        renvirelPINVOKE.delete_RENVIRELCameraSettings(swigCPtr);
+        TorraRiaPINVOKE.delete_RENVIRELCameraSettings(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
       base.Dispose(disposing);
@@ -37,27 +37,27 @@ public class RENVIRELCameraSettings : EGAVJSONSerializationInterface {
 
   public long mDigitalWindowAlgorithm {
     set {
-      renvirelPINVOKE.RENVIRELCameraSettings_mDigitalWindowAlgorithm_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELCameraSettings_mDigitalWindowAlgorithm_set(swigCPtr, value);
     } 
     get {
-      return renvirelPINVOKE.RENVIRELCameraSettings_mDigitalWindowAlgorithm_get(swigCPtr);
+      return TorraRiaPINVOKE.RENVIRELCameraSettings_mDigitalWindowAlgorithm_get(swigCPtr);
     } 
   }
 
   public bool IsEqual(RENVIRELCameraSettings inSettings) {
-    bool ret = renvirelPINVOKE.RENVIRELCameraSettings_IsEqual(swigCPtr, RENVIRELCameraSettings.getCPtr(inSettings));
-    if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELCameraSettings_IsEqual(swigCPtr, RENVIRELCameraSettings.getCPtr(inSettings));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsNotEqual(RENVIRELCameraSettings inSettings) {
-    bool ret = renvirelPINVOKE.RENVIRELCameraSettings_IsNotEqual(swigCPtr, RENVIRELCameraSettings.getCPtr(inSettings));
-    if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELCameraSettings_IsNotEqual(swigCPtr, RENVIRELCameraSettings.getCPtr(inSettings));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override string ToJSON() {
-    return renvirelPINVOKE.RENVIRELCameraSettings_ToJSON(swigCPtr);
+    return TorraRiaPINVOKE.RENVIRELCameraSettings_ToJSON(swigCPtr);
   }
 
   /// <summary>
@@ -65,12 +65,12 @@ public class RENVIRELCameraSettings : EGAVJSONSerializationInterface {
   /// of being returned.
   /// </summary>
   public override RENVIRELResult FromJSON(string inJSONConfig) {
-    RENVIRELResult ret = new RENVIRELResult(renvirelPINVOKE.RENVIRELCameraSettings_FromJSON(swigCPtr, inJSONConfig), true);
-    if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELCameraSettings_FromJSON(swigCPtr, inJSONConfig), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public RENVIRELCameraSettings() : this(renvirelPINVOKE.new_RENVIRELCameraSettings(), true) {
+  public RENVIRELCameraSettings() : this(TorraRiaPINVOKE.new_RENVIRELCameraSettings(), true) {
   }
 
 }

@@ -20,7 +20,7 @@ public class RENVIRELCommandInterface : IDisposable {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
         swigCMemOwn = false;
-        renvirelPINVOKE.delete_RENVIRELCommandInterface(swigCPtr);
+        TorraRiaPINVOKE.delete_RENVIRELCommandInterface(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
@@ -31,7 +31,7 @@ public class RENVIRELCommandInterface : IDisposable {
   /// and should be disposed.
   /// </summary>
   public virtual RENVIRELResult Execute() {
-    return new RENVIRELResult(renvirelPINVOKE.RENVIRELCommandInterface_Execute(swigCPtr), true);
+    return new RENVIRELResult(TorraRiaPINVOKE.RENVIRELCommandInterface_Execute(swigCPtr), true);
   }
 }
 

@@ -25,7 +25,7 @@ public class RENVIRELDevice : IDisposable {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
         swigCMemOwn = false;
-        renvirelPINVOKE.delete_RENVIRELDevice(swigCPtr);
+        TorraRiaPINVOKE.delete_RENVIRELDevice(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
@@ -35,19 +35,19 @@ public class RENVIRELDevice : IDisposable {
   /// The pending-exception check runs after the wrapper already owns the native object, so a throw
   /// here leaves the finalizer to free it.
   /// </summary>
-  public RENVIRELDevice(string inFriendlyName, SWIGTYPE_p_KVCMap inMap, SWIGTYPE_p_RENVIRELUnitPtr inOwner) : this(renvirelPINVOKE.new_RENVIRELDevice(inFriendlyName, SWIGTYPE_p_KVCMap.getCPtr(inMap), SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inOwner)), true) {
-    if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+  public RENVIRELDevice(string inFriendlyName, SWIGTYPE_p_KVCMap inMap, SWIGTYPE_p_RENVIRELUnitPtr inOwner) : this(TorraRiaPINVOKE.new_RENVIRELDevice(inFriendlyName, SWIGTYPE_p_KVCMap.getCPtr(inMap), SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inOwner)), true) {
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static SWIGTYPE_p_KVCMap GetMyObjectProperties() {
     // A null native pointer maps to null. Otherwise the wrapper does not own the map and never
     // deletes it.
-    IntPtr cPtr = renvirelPINVOKE.RENVIRELDevice_GetMyObjectProperties();
+    IntPtr cPtr = TorraRiaPINVOKE.RENVIRELDevice_GetMyObjectProperties();
     return (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_KVCMap(cPtr, false);
   }
 
   public string DeviceInfo() {
-    return renvirelPINVOKE.RENVIRELDevice_DeviceInfo(swigCPtr);
+    return TorraRiaPINVOKE.RENVIRELDevice_DeviceInfo(swigCPtr);
   }
 
 }

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 public class RENVIRELDeviceDescription : EGAVJSONSerializationInterface {
   private HandleRef swigCPtr;
 
-  internal RENVIRELDeviceDescription(IntPtr cPtr, bool cMemoryOwn) : base(renvirelPINVOKE.RENVIRELDeviceDescription_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal RENVIRELDeviceDescription(IntPtr cPtr, bool cMemoryOwn) : base(TorraRiaPINVOKE.RENVIRELDeviceDescription_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -18,7 +18,7 @@ public class RENVIRELDeviceDescription : EGAVJSONSerializationInterface {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
         swigCMemOwn = false;
-        renvirelPINVOKE.delete_RENVIRELDeviceDescription(swigCPtr);
+        TorraRiaPINVOKE.delete_RENVIRELDeviceDescription(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
       base.Dispose(disposing);
@@ -27,39 +27,39 @@ public class RENVIRELDeviceDescription : EGAVJSONSerializationInterface {
 
   public RENVIRELDeviceDescriptor mDeviceDescriptor {
     set {
-      renvirelPINVOKE.RENVIRELDeviceDescription_mDeviceDescriptor_set(swigCPtr, RENVIRELDeviceDescriptor.getCPtr(value));
+      TorraRiaPINVOKE.RENVIRELDeviceDescription_mDeviceDescriptor_set(swigCPtr, RENVIRELDeviceDescriptor.getCPtr(value));
     } 
     get {
       // The returned descriptor does not own its native object, so disposing it frees nothing. A
       // new wrapper is created on each read.
-      IntPtr cPtr = renvirelPINVOKE.RENVIRELDeviceDescription_mDeviceDescriptor_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.RENVIRELDeviceDescription_mDeviceDescriptor_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new RENVIRELDeviceDescriptor(cPtr, false);
     } 
   }
 
   public bool mDevicePresent {
     set {
-      renvirelPINVOKE.RENVIRELDeviceDescription_mDevicePresent_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELDeviceDescription_mDevicePresent_set(swigCPtr, value);
     } 
     get {
-      return renvirelPINVOKE.RENVIRELDeviceDescription_mDevicePresent_get(swigCPtr);
+      return TorraRiaPINVOKE.RENVIRELDeviceDescription_mDevicePresent_get(swigCPtr);
     } 
   }
 
   public override string ToJSON() {
-    return renvirelPINVOKE.RENVIRELDeviceDescription_ToJSON(swigCPtr);
+    return TorraRiaPINVOKE.RENVIRELDeviceDescription_ToJSON(swigCPtr);
   }
 
   /// <summary>
   /// Returns an owned result. A native exception is rethrown before the result reaches the caller.
   /// </summary>
   public override RENVIRELResult FromJSON(string inJSONConfig) {
-    RENVIRELResult ret = new RENVIRELResult(renvirelPINVOKE.RENVIRELDeviceDescription_FromJSON(swigCPtr, inJSONConfig), true);
-    if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELDeviceDescription_FromJSON(swigCPtr, inJSONConfig), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public RENVIRELDeviceDescription() : this(renvirelPINVOKE.new_RENVIRELDeviceDescription(), true) {
+  public RENVIRELDeviceDescription() : this(TorraRiaPINVOKE.new_RENVIRELDeviceDescription(), true) {
   }
 
 }

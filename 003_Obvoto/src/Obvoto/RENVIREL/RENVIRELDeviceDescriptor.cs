@@ -33,7 +33,7 @@ public class RENVIRELDeviceDescriptor : IDisposable {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
         swigCMemOwn = false;
-        renvirelPINVOKE.delete_RENVIRELDeviceDescriptor(swigCPtr);
+        TorraRiaPINVOKE.delete_RENVIRELDeviceDescriptor(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
@@ -45,48 +45,48 @@ public class RENVIRELDeviceDescriptor : IDisposable {
   /// </summary>
   public string mDeviceName {
     set {
-      renvirelPINVOKE.RENVIRELDeviceDescriptor_mDeviceName_set(swigCPtr, value);
-      if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.RENVIRELDeviceDescriptor_mDeviceName_set(swigCPtr, value);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = renvirelPINVOKE.RENVIRELDeviceDescriptor_mDeviceName_get(swigCPtr);
-      if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+      string ret = TorraRiaPINVOKE.RENVIRELDeviceDescriptor_mDeviceName_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public string mDevicePath {
     set {
-      renvirelPINVOKE.RENVIRELDeviceDescriptor_mDevicePath_set(swigCPtr, value);
-      if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.RENVIRELDeviceDescriptor_mDevicePath_set(swigCPtr, value);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = renvirelPINVOKE.RENVIRELDeviceDescriptor_mDevicePath_get(swigCPtr);
-      if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+      string ret = TorraRiaPINVOKE.RENVIRELDeviceDescriptor_mDevicePath_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public string mHardwareId {
     set {
-      renvirelPINVOKE.RENVIRELDeviceDescriptor_mHardwareId_set(swigCPtr, value);
-      if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.RENVIRELDeviceDescriptor_mHardwareId_set(swigCPtr, value);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = renvirelPINVOKE.RENVIRELDeviceDescriptor_mHardwareId_get(swigCPtr);
-      if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+      string ret = TorraRiaPINVOKE.RENVIRELDeviceDescriptor_mHardwareId_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public string mInstanceId {
     set {
-      renvirelPINVOKE.RENVIRELDeviceDescriptor_mInstanceId_set(swigCPtr, value);
-      if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.RENVIRELDeviceDescriptor_mInstanceId_set(swigCPtr, value);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = renvirelPINVOKE.RENVIRELDeviceDescriptor_mInstanceId_get(swigCPtr);
-      if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+      string ret = TorraRiaPINVOKE.RENVIRELDeviceDescriptor_mInstanceId_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -97,10 +97,10 @@ public class RENVIRELDeviceDescriptor : IDisposable {
   /// </summary>
   public RENVIRELDeviceType mType {
     set {
-      renvirelPINVOKE.RENVIRELDeviceDescriptor_mType_set(swigCPtr, (int)value);
+      TorraRiaPINVOKE.RENVIRELDeviceDescriptor_mType_set(swigCPtr, (int)value);
     } 
     get {
-      return (RENVIRELDeviceType)renvirelPINVOKE.RENVIRELDeviceDescriptor_mType_get(swigCPtr);
+      return (RENVIRELDeviceType)TorraRiaPINVOKE.RENVIRELDeviceDescriptor_mType_get(swigCPtr);
     } 
   }
 
@@ -110,10 +110,10 @@ public class RENVIRELDeviceDescriptor : IDisposable {
   /// </summary>
   public RENVIRELDeviceID mDeviceId {
     set {
-      renvirelPINVOKE.RENVIRELDeviceDescriptor_mDeviceId_set(swigCPtr, RENVIRELDeviceID.getCPtr(value));
+      TorraRiaPINVOKE.RENVIRELDeviceDescriptor_mDeviceId_set(swigCPtr, RENVIRELDeviceID.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = renvirelPINVOKE.RENVIRELDeviceDescriptor_mDeviceId_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.RENVIRELDeviceDescriptor_mDeviceId_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new RENVIRELDeviceID(cPtr, false);
     } 
   }
@@ -124,12 +124,12 @@ public class RENVIRELDeviceDescriptor : IDisposable {
   /// </summary>
   public SWIGTYPE_p_RENVIRELDeviceCapabilitiesPtr mCaps {
     set {
-      renvirelPINVOKE.RENVIRELDeviceDescriptor_mCaps_set(swigCPtr, SWIGTYPE_p_RENVIRELDeviceCapabilitiesPtr.getCPtr(value));
-      if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.RENVIRELDeviceDescriptor_mCaps_set(swigCPtr, SWIGTYPE_p_RENVIRELDeviceCapabilitiesPtr.getCPtr(value));
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      SWIGTYPE_p_RENVIRELDeviceCapabilitiesPtr ret = new SWIGTYPE_p_RENVIRELDeviceCapabilitiesPtr(renvirelPINVOKE.RENVIRELDeviceDescriptor_mCaps_get(swigCPtr), true);
-      if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+      SWIGTYPE_p_RENVIRELDeviceCapabilitiesPtr ret = new SWIGTYPE_p_RENVIRELDeviceCapabilitiesPtr(TorraRiaPINVOKE.RENVIRELDeviceDescriptor_mCaps_get(swigCPtr), true);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -138,14 +138,14 @@ public class RENVIRELDeviceDescriptor : IDisposable {
   /// Equality is decided by native code. A null argument is passed as a null pointer.
   /// </summary>
   public bool IsEqual(RENVIRELDeviceDescriptor inDeviceDescriptor) {
-    bool ret = renvirelPINVOKE.RENVIRELDeviceDescriptor_IsEqual(swigCPtr, RENVIRELDeviceDescriptor.getCPtr(inDeviceDescriptor));
-    if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELDeviceDescriptor_IsEqual(swigCPtr, RENVIRELDeviceDescriptor.getCPtr(inDeviceDescriptor));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsNotEqual(RENVIRELDeviceDescriptor inDeviceDescriptor) {
-    bool ret = renvirelPINVOKE.RENVIRELDeviceDescriptor_IsNotEqual(swigCPtr, RENVIRELDeviceDescriptor.getCPtr(inDeviceDescriptor));
-    if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELDeviceDescriptor_IsNotEqual(swigCPtr, RENVIRELDeviceDescriptor.getCPtr(inDeviceDescriptor));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -154,7 +154,7 @@ public class RENVIRELDeviceDescriptor : IDisposable {
   /// descriptor does not use it.
   /// </summary>
   public string toString() {
-    return renvirelPINVOKE.RENVIRELDeviceDescriptor_toString(swigCPtr);
+    return TorraRiaPINVOKE.RENVIRELDeviceDescriptor_toString(swigCPtr);
   }
 
   /// <summary>
@@ -162,14 +162,14 @@ public class RENVIRELDeviceDescriptor : IDisposable {
   /// surface as the pending exception.
   /// </summary>
   public static uint hash(string name, string path) {
-    uint ret = renvirelPINVOKE.RENVIRELDeviceDescriptor_hash(name, path);
-    if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+    uint ret = TorraRiaPINVOKE.RENVIRELDeviceDescriptor_hash(name, path);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static string hashString(string name, string path) {
-    string ret = renvirelPINVOKE.RENVIRELDeviceDescriptor_hashString__SWIG_0(name, path);
-    if (renvirelPINVOKE.SWIGPendingException.Pending) throw renvirelPINVOKE.SWIGPendingException.Retrieve();
+    string ret = TorraRiaPINVOKE.RENVIRELDeviceDescriptor_hashString__SWIG_0(name, path);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -177,10 +177,10 @@ public class RENVIRELDeviceDescriptor : IDisposable {
   /// The instance form has no pending-exception check, unlike the static overload.
   /// </summary>
   public string hashString() {
-    return renvirelPINVOKE.RENVIRELDeviceDescriptor_hashString__SWIG_1(swigCPtr);
+    return TorraRiaPINVOKE.RENVIRELDeviceDescriptor_hashString__SWIG_1(swigCPtr);
   }
 
-  public RENVIRELDeviceDescriptor() : this(renvirelPINVOKE.new_RENVIRELDeviceDescriptor(), true) {
+  public RENVIRELDeviceDescriptor() : this(TorraRiaPINVOKE.new_RENVIRELDeviceDescriptor(), true) {
   }
 
 }

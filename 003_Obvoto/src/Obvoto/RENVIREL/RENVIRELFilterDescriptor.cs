@@ -56,7 +56,7 @@ namespace Obvoto.RENVIREL
                     if (this.swigCMemOwn)
                     {
                         this.swigCMemOwn = false;
-                        u.delete_RENVIRELFilterDescriptor(this.swigCPtr);
+                        TorraRiaPINVOKE.delete_RENVIRELFilterDescriptor(this.swigCPtr);
                     }
                     this.swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
@@ -67,11 +67,11 @@ namespace Obvoto.RENVIREL
         {
             set
             {
-                u.RENVIRELFilterDescriptor_mUnit_set(this.swigCPtr, RENVIRELUnitDescriptor.getCPtr(value));
+                TorraRiaPINVOKE.RENVIRELFilterDescriptor_mUnit_set(this.swigCPtr, RENVIRELUnitDescriptor.getCPtr(value));
             }
             get
             {
-                IntPtr cPtr = u.RENVIRELFilterDescriptor_mUnit_get(this.swigCPtr);
+                IntPtr cPtr = TorraRiaPINVOKE.RENVIRELFilterDescriptor_mUnit_get(this.swigCPtr);
                 // Built with cMemoryOwn false, so this wrapper does not own the unit it points to.
                 return ((cPtr == IntPtr.Zero) ? null : new RENVIRELUnitDescriptor(cPtr, false));
             }
@@ -81,34 +81,34 @@ namespace Obvoto.RENVIREL
         {
             set
             {
-                u.RENVIRELFilterDescriptor_mType_set(this.swigCPtr, (int) value);
+                TorraRiaPINVOKE.RENVIRELFilterDescriptor_mType_set(this.swigCPtr, (int) value);
             }
             get
             {
-                return (RENVIRELFilterType) u.RENVIRELFilterDescriptor_mType_get(this.swigCPtr);
+                return (RENVIRELFilterType) TorraRiaPINVOKE.RENVIRELFilterDescriptor_mType_get(this.swigCPtr);
             }
         }
 
-        public RENVIRELFilterDescriptor() : this(u.new_RENVIRELFilterDescriptor(), true)
+        public RENVIRELFilterDescriptor() : this(TorraRiaPINVOKE.new_RENVIRELFilterDescriptor(), true)
         {
         }
 
         public bool IsEqual(RENVIRELFilterDescriptor inFilterDescriptor)
         {
-            bool flag = u.RENVIRELFilterDescriptor_IsEqual(this.swigCPtr, getCPtr(inFilterDescriptor));
-            if (u.aa.ta)
+            bool flag = TorraRiaPINVOKE.RENVIRELFilterDescriptor_IsEqual(this.swigCPtr, getCPtr(inFilterDescriptor));
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
             return flag;
         }
 
         public bool IsNotEqual(RENVIRELFilterDescriptor inFilterDescriptor)
         {
-            bool flag = u.RENVIRELFilterDescriptor_IsNotEqual(this.swigCPtr, getCPtr(inFilterDescriptor));
-            if (u.aa.ta)
+            bool flag = TorraRiaPINVOKE.RENVIRELFilterDescriptor_IsNotEqual(this.swigCPtr, getCPtr(inFilterDescriptor));
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
             return flag;
         }

@@ -49,7 +49,7 @@ namespace Obvoto.RENVIREL
                     if (this.swigCMemOwn)
                     {
                         this.swigCMemOwn = false;
-                        u.delete_RENVIRELFilterDescriptorList(this.swigCPtr);
+                        TorraRiaPINVOKE.delete_RENVIRELFilterDescriptorList(this.swigCPtr);
                     }
                     this.swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
@@ -227,70 +227,70 @@ namespace Obvoto.RENVIREL
             return new RENVIRELFilterDescriptorListEnumerator(this);
         }
 
-        public RENVIRELFilterDescriptorList() : this(u.new_RENVIRELFilterDescriptorList__SWIG_0(), true)
+        public RENVIRELFilterDescriptorList() : this(TorraRiaPINVOKE.new_RENVIRELFilterDescriptorList__SWIG_0(), true)
         {
         }
 
         /// <summary>
         /// other may be null; getCPtr turns it into a zero handle before the native copy is made.
         /// </summary>
-        public RENVIRELFilterDescriptorList(RENVIRELFilterDescriptorList other) : this(u.new_RENVIRELFilterDescriptorList__SWIG_1(getCPtr(other)), true)
+        public RENVIRELFilterDescriptorList(RENVIRELFilterDescriptorList other) : this(TorraRiaPINVOKE.new_RENVIRELFilterDescriptorList__SWIG_1(getCPtr(other)), true)
         {
-            if (u.aa.ta)
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
         }
 
         public void Clear()
         {
-            u.RENVIRELFilterDescriptorList_Clear(this.swigCPtr);
+            TorraRiaPINVOKE.RENVIRELFilterDescriptorList_Clear(this.swigCPtr);
         }
 
         public void Add(RENVIRELFilterDescriptor x)
         {
-            u.RENVIRELFilterDescriptorList_Add(this.swigCPtr, RENVIRELFilterDescriptor.getCPtr(x));
-            if (u.aa.ta)
+            TorraRiaPINVOKE.RENVIRELFilterDescriptorList_Add(this.swigCPtr, RENVIRELFilterDescriptor.getCPtr(x));
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
         }
 
         private uint size()
         {
-            return u.RENVIRELFilterDescriptorList_size(this.swigCPtr);
+            return TorraRiaPINVOKE.RENVIRELFilterDescriptorList_size(this.swigCPtr);
         }
 
         private bool empty()
         {
-            return u.RENVIRELFilterDescriptorList_empty(this.swigCPtr);
+            return TorraRiaPINVOKE.RENVIRELFilterDescriptorList_empty(this.swigCPtr);
         }
 
         private uint capacity()
         {
-            return u.RENVIRELFilterDescriptorList_capacity(this.swigCPtr);
+            return TorraRiaPINVOKE.RENVIRELFilterDescriptorList_capacity(this.swigCPtr);
         }
 
         private void reserve(uint n)
         {
-            u.RENVIRELFilterDescriptorList_reserve(this.swigCPtr, n);
+            TorraRiaPINVOKE.RENVIRELFilterDescriptorList_reserve(this.swigCPtr, n);
         }
 
-        public RENVIRELFilterDescriptorList(int capacity) : this(u.new_RENVIRELFilterDescriptorList__SWIG_2(capacity), true)
+        public RENVIRELFilterDescriptorList(int capacity) : this(TorraRiaPINVOKE.new_RENVIRELFilterDescriptorList__SWIG_2(capacity), true)
         {
-            if (u.aa.ta)
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
         }
 
         private RENVIRELFilterDescriptor getitemcopy(int index)
         {
             // Built with cMemoryOwn true, so this wrapper frees its own native object on Dispose.
-            RENVIRELFilterDescriptor descriptor = new RENVIRELFilterDescriptor(u.RENVIRELFilterDescriptorList_getitemcopy(this.swigCPtr, index), true);
-            if (u.aa.ta)
+            RENVIRELFilterDescriptor descriptor = new RENVIRELFilterDescriptor(TorraRiaPINVOKE.RENVIRELFilterDescriptorList_getitemcopy(this.swigCPtr, index), true);
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
             return descriptor;
         }
@@ -299,20 +299,20 @@ namespace Obvoto.RENVIREL
         {
             // Built with cMemoryOwn false, so this wrapper is not the owner and its Dispose frees
             // nothing.
-            RENVIRELFilterDescriptor descriptor = new RENVIRELFilterDescriptor(u.RENVIRELFilterDescriptorList_getitem(this.swigCPtr, index), false);
-            if (u.aa.ta)
+            RENVIRELFilterDescriptor descriptor = new RENVIRELFilterDescriptor(TorraRiaPINVOKE.RENVIRELFilterDescriptorList_getitem(this.swigCPtr, index), false);
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
             return descriptor;
         }
 
         private void setitem(int index, RENVIRELFilterDescriptor val)
         {
-            u.RENVIRELFilterDescriptorList_setitem(this.swigCPtr, index, RENVIRELFilterDescriptor.getCPtr(val));
-            if (u.aa.ta)
+            TorraRiaPINVOKE.RENVIRELFilterDescriptorList_setitem(this.swigCPtr, index, RENVIRELFilterDescriptor.getCPtr(val));
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
         }
 
@@ -321,94 +321,94 @@ namespace Obvoto.RENVIREL
         /// </summary>
         public void AddRange(RENVIRELFilterDescriptorList values)
         {
-            u.RENVIRELFilterDescriptorList_AddRange(this.swigCPtr, getCPtr(values));
-            if (u.aa.ta)
+            TorraRiaPINVOKE.RENVIRELFilterDescriptorList_AddRange(this.swigCPtr, getCPtr(values));
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
         }
 
         public RENVIRELFilterDescriptorList GetRange(int index, int count)
         {
-            IntPtr cPtr = u.RENVIRELFilterDescriptorList_GetRange(this.swigCPtr, index, count);
+            IntPtr cPtr = TorraRiaPINVOKE.RENVIRELFilterDescriptorList_GetRange(this.swigCPtr, index, count);
             // A zero pointer gives null. Otherwise the new list wrapper owns its native memory.
             RENVIRELFilterDescriptorList list = (cPtr == IntPtr.Zero) ? null : new RENVIRELFilterDescriptorList(cPtr, true);
-            if (u.aa.ta)
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
             return list;
         }
 
         public void Insert(int index, RENVIRELFilterDescriptor x)
         {
-            u.RENVIRELFilterDescriptorList_Insert(this.swigCPtr, index, RENVIRELFilterDescriptor.getCPtr(x));
-            if (u.aa.ta)
+            TorraRiaPINVOKE.RENVIRELFilterDescriptorList_Insert(this.swigCPtr, index, RENVIRELFilterDescriptor.getCPtr(x));
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
         }
 
         public void InsertRange(int index, RENVIRELFilterDescriptorList values)
         {
-            u.RENVIRELFilterDescriptorList_InsertRange(this.swigCPtr, index, getCPtr(values));
-            if (u.aa.ta)
+            TorraRiaPINVOKE.RENVIRELFilterDescriptorList_InsertRange(this.swigCPtr, index, getCPtr(values));
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
         }
 
         public void RemoveAt(int index)
         {
-            u.RENVIRELFilterDescriptorList_RemoveAt(this.swigCPtr, index);
-            if (u.aa.ta)
+            TorraRiaPINVOKE.RENVIRELFilterDescriptorList_RemoveAt(this.swigCPtr, index);
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
         }
 
         public void RemoveRange(int index, int count)
         {
-            u.RENVIRELFilterDescriptorList_RemoveRange(this.swigCPtr, index, count);
-            if (u.aa.ta)
+            TorraRiaPINVOKE.RENVIRELFilterDescriptorList_RemoveRange(this.swigCPtr, index, count);
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
         }
 
         public static RENVIRELFilterDescriptorList Repeat(RENVIRELFilterDescriptor value, int count)
         {
-            IntPtr cPtr = u.RENVIRELFilterDescriptorList_Repeat(RENVIRELFilterDescriptor.getCPtr(value), count);
+            IntPtr cPtr = TorraRiaPINVOKE.RENVIRELFilterDescriptorList_Repeat(RENVIRELFilterDescriptor.getCPtr(value), count);
             // Same rule as GetRange: zero gives null, and a non-zero pointer is owned by the new
             // list.
             RENVIRELFilterDescriptorList list = (cPtr == IntPtr.Zero) ? null : new RENVIRELFilterDescriptorList(cPtr, true);
-            if (u.aa.ta)
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
             return list;
         }
 
         public void Reverse()
         {
-            u.RENVIRELFilterDescriptorList_Reverse__SWIG_0(this.swigCPtr);
+            TorraRiaPINVOKE.RENVIRELFilterDescriptorList_Reverse__SWIG_0(this.swigCPtr);
         }
 
         public void Reverse(int index, int count)
         {
-            u.RENVIRELFilterDescriptorList_Reverse__SWIG_1(this.swigCPtr, index, count);
-            if (u.aa.ta)
+            TorraRiaPINVOKE.RENVIRELFilterDescriptorList_Reverse__SWIG_1(this.swigCPtr, index, count);
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
         }
 
         public void SetRange(int index, RENVIRELFilterDescriptorList values)
         {
-            u.RENVIRELFilterDescriptorList_SetRange(this.swigCPtr, index, getCPtr(values));
-            if (u.aa.ta)
+            TorraRiaPINVOKE.RENVIRELFilterDescriptorList_SetRange(this.swigCPtr, index, getCPtr(values));
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
         }
 

@@ -51,7 +51,7 @@ namespace Obvoto.RENVIREL
                     if (this.swigCMemOwn)
                     {
                         this.swigCMemOwn = false;
-                        u.delete_RENVIRELFirmwareDesc(this.swigCPtr);
+                        TorraRiaPINVOKE.delete_RENVIRELFirmwareDesc(this.swigCPtr);
                     }
                     this.swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
@@ -62,13 +62,13 @@ namespace Obvoto.RENVIREL
         {
             set
             {
-                u.RENVIRELFirmwareDesc_mType_set(this.swigCPtr, (int) value);
+                TorraRiaPINVOKE.RENVIRELFirmwareDesc_mType_set(this.swigCPtr, (int) value);
             }
             get
             {
                 // The int from native code is cast with no range check, so a value with no named
                 // RENVIRELFirmwareType member still comes through.
-                return (RENVIRELFirmwareType) u.RENVIRELFirmwareDesc_mType_get(this.swigCPtr);
+                return (RENVIRELFirmwareType) TorraRiaPINVOKE.RENVIRELFirmwareDesc_mType_get(this.swigCPtr);
             }
         }
 
@@ -76,20 +76,20 @@ namespace Obvoto.RENVIREL
         {
             set
             {
-                // Unlike the plain value fields, both string accessors check u.aa.ta after the
+                // Unlike the plain value fields, both string accessors check TorraRiaPINVOKE.SWIGPendingException.Pending after the
                 // call and throw what Retrieve returns.
-                u.RENVIRELFirmwareDesc_mFileName_set(this.swigCPtr, value);
-                if (u.aa.ta)
+                TorraRiaPINVOKE.RENVIRELFirmwareDesc_mFileName_set(this.swigCPtr, value);
+                if (TorraRiaPINVOKE.SWIGPendingException.Pending)
                 {
-                    throw u.aa.Retrieve();
+                    throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
                 }
             }
             get
             {
-                string str = u.RENVIRELFirmwareDesc_mFileName_get(this.swigCPtr);
-                if (u.aa.ta)
+                string str = TorraRiaPINVOKE.RENVIRELFirmwareDesc_mFileName_get(this.swigCPtr);
+                if (TorraRiaPINVOKE.SWIGPendingException.Pending)
                 {
-                    throw u.aa.Retrieve();
+                    throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
                 }
                 return str;
             }
@@ -99,11 +99,11 @@ namespace Obvoto.RENVIREL
         {
             set
             {
-                u.RENVIRELFirmwareDesc_mVersion_set(this.swigCPtr, RENVIRELFirmwareVersion.getCPtr(value));
+                TorraRiaPINVOKE.RENVIRELFirmwareDesc_mVersion_set(this.swigCPtr, RENVIRELFirmwareVersion.getCPtr(value));
             }
             get
             {
-                IntPtr cPtr = u.RENVIRELFirmwareDesc_mVersion_get(this.swigCPtr);
+                IntPtr cPtr = TorraRiaPINVOKE.RENVIRELFirmwareDesc_mVersion_get(this.swigCPtr);
                 // Built with cMemoryOwn false, so this wrapper does not own the version it points
                 // to. A zero pointer gives null.
                 return ((cPtr == IntPtr.Zero) ? null : new RENVIRELFirmwareVersion(cPtr, false));
@@ -114,11 +114,11 @@ namespace Obvoto.RENVIREL
         {
             set
             {
-                u.RENVIRELFirmwareDesc_mUpdateDuration_Sec_set(this.swigCPtr, value);
+                TorraRiaPINVOKE.RENVIRELFirmwareDesc_mUpdateDuration_Sec_set(this.swigCPtr, value);
             }
             get
             {
-                return u.RENVIRELFirmwareDesc_mUpdateDuration_Sec_get(this.swigCPtr);
+                return TorraRiaPINVOKE.RENVIRELFirmwareDesc_mUpdateDuration_Sec_get(this.swigCPtr);
             }
         }
 
@@ -126,11 +126,11 @@ namespace Obvoto.RENVIREL
         {
             set
             {
-                u.RENVIRELFirmwareDesc_mHiddenFirmwareUpdate_set(this.swigCPtr, value);
+                TorraRiaPINVOKE.RENVIRELFirmwareDesc_mHiddenFirmwareUpdate_set(this.swigCPtr, value);
             }
             get
             {
-                return u.RENVIRELFirmwareDesc_mHiddenFirmwareUpdate_get(this.swigCPtr);
+                return TorraRiaPINVOKE.RENVIRELFirmwareDesc_mHiddenFirmwareUpdate_get(this.swigCPtr);
             }
         }
 
@@ -138,11 +138,11 @@ namespace Obvoto.RENVIREL
         {
             set
             {
-                u.RENVIRELFirmwareDesc_mPostAction_set(this.swigCPtr, (int) value);
+                TorraRiaPINVOKE.RENVIRELFirmwareDesc_mPostAction_set(this.swigCPtr, (int) value);
             }
             get
             {
-                return (RENVIRELFirmwarePostAction) u.RENVIRELFirmwareDesc_mPostAction_get(this.swigCPtr);
+                return (RENVIRELFirmwarePostAction) TorraRiaPINVOKE.RENVIRELFirmwareDesc_mPostAction_get(this.swigCPtr);
             }
         }
 
@@ -150,11 +150,11 @@ namespace Obvoto.RENVIREL
         {
             set
             {
-                u.RENVIRELFirmwareDesc_mUpdateOrder_set(this.swigCPtr, value);
+                TorraRiaPINVOKE.RENVIRELFirmwareDesc_mUpdateOrder_set(this.swigCPtr, value);
             }
             get
             {
-                return u.RENVIRELFirmwareDesc_mUpdateOrder_get(this.swigCPtr);
+                return TorraRiaPINVOKE.RENVIRELFirmwareDesc_mUpdateOrder_get(this.swigCPtr);
             }
         }
 
@@ -162,11 +162,11 @@ namespace Obvoto.RENVIREL
         {
             set
             {
-                u.RENVIRELFirmwareDesc_mMustDisconnectHDMI_set(this.swigCPtr, value);
+                TorraRiaPINVOKE.RENVIRELFirmwareDesc_mMustDisconnectHDMI_set(this.swigCPtr, value);
             }
             get
             {
-                return u.RENVIRELFirmwareDesc_mMustDisconnectHDMI_get(this.swigCPtr);
+                return TorraRiaPINVOKE.RENVIRELFirmwareDesc_mMustDisconnectHDMI_get(this.swigCPtr);
             }
         }
 
@@ -174,11 +174,11 @@ namespace Obvoto.RENVIREL
         {
             set
             {
-                u.RENVIRELFirmwareDesc_mMustStopStreaming_set(this.swigCPtr, value);
+                TorraRiaPINVOKE.RENVIRELFirmwareDesc_mMustStopStreaming_set(this.swigCPtr, value);
             }
             get
             {
-                return u.RENVIRELFirmwareDesc_mMustStopStreaming_get(this.swigCPtr);
+                return TorraRiaPINVOKE.RENVIRELFirmwareDesc_mMustStopStreaming_get(this.swigCPtr);
             }
         }
 
@@ -187,11 +187,11 @@ namespace Obvoto.RENVIREL
             set
             {
                 // A null version is passed as a zero handle through getCPtr.
-                u.RENVIRELFirmwareDesc_mPromoteUpdateForVersionsOlderThan_set(this.swigCPtr, RENVIRELFirmwareVersion.getCPtr(value));
+                TorraRiaPINVOKE.RENVIRELFirmwareDesc_mPromoteUpdateForVersionsOlderThan_set(this.swigCPtr, RENVIRELFirmwareVersion.getCPtr(value));
             }
             get
             {
-                IntPtr cPtr = u.RENVIRELFirmwareDesc_mPromoteUpdateForVersionsOlderThan_get(this.swigCPtr);
+                IntPtr cPtr = TorraRiaPINVOKE.RENVIRELFirmwareDesc_mPromoteUpdateForVersionsOlderThan_get(this.swigCPtr);
                 return ((cPtr == IntPtr.Zero) ? null : new RENVIRELFirmwareVersion(cPtr, false));
             }
         }
@@ -199,50 +199,50 @@ namespace Obvoto.RENVIREL
         public bool IsEqual(RENVIRELFirmwareDesc inCaps)
         {
             // inCaps may be null and reaches native code as a zero handle. The flag is held in a
-            // local so the u.aa.ta check can run before returning.
-            bool flag = u.RENVIRELFirmwareDesc_IsEqual(this.swigCPtr, getCPtr(inCaps));
-            if (u.aa.ta)
+            // local so the TorraRiaPINVOKE.SWIGPendingException.Pending check can run before returning.
+            bool flag = TorraRiaPINVOKE.RENVIRELFirmwareDesc_IsEqual(this.swigCPtr, getCPtr(inCaps));
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
             return flag;
         }
 
         public bool IsNotEqual(RENVIRELFirmwareDesc inCaps)
         {
-            bool flag = u.RENVIRELFirmwareDesc_IsNotEqual(this.swigCPtr, getCPtr(inCaps));
-            if (u.aa.ta)
+            bool flag = TorraRiaPINVOKE.RENVIRELFirmwareDesc_IsNotEqual(this.swigCPtr, getCPtr(inCaps));
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
             return flag;
         }
 
         public string toString()
         {
-            return u.RENVIRELFirmwareDesc_toString(this.swigCPtr);
+            return TorraRiaPINVOKE.RENVIRELFirmwareDesc_toString(this.swigCPtr);
         }
 
         public static string MakeFirmwareName(string inDeviceName, RENVIRELFirmwareType inType)
         {
             // Static, so it needs no instance; inType goes over as its int value.
-            string str = u.RENVIRELFirmwareDesc_MakeFirmwareName(inDeviceName, (int) inType);
-            if (u.aa.ta)
+            string str = TorraRiaPINVOKE.RENVIRELFirmwareDesc_MakeFirmwareName(inDeviceName, (int) inType);
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
             return str;
         }
 
         public static bool UnitTest()
         {
-            return u.RENVIRELFirmwareDesc_UnitTest();
+            return TorraRiaPINVOKE.RENVIRELFirmwareDesc_UnitTest();
         }
 
         /// <summary>
         /// Creates a new native description, and this wrapper owns it.
         /// </summary>
-        public RENVIRELFirmwareDesc() : this(u.new_RENVIRELFirmwareDesc(), true)
+        public RENVIRELFirmwareDesc() : this(TorraRiaPINVOKE.new_RENVIRELFirmwareDesc(), true)
         {
         }
     }

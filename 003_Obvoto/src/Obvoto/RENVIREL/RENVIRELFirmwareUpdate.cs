@@ -38,7 +38,7 @@ namespace Obvoto.RENVIREL
                     if (this.swigCMemOwn)
                     {
                         this.swigCMemOwn = false;
-                        u.delete_RENVIRELFirmwareUpdate(this.swigCPtr);
+                        TorraRiaPINVOKE.delete_RENVIRELFirmwareUpdate(this.swigCPtr);
                     }
                     this.swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
@@ -47,13 +47,13 @@ namespace Obvoto.RENVIREL
 
         /// <summary>
         /// The this(...) initializer creates and takes ownership of the native object before the
-        /// u.aa.ta check, so a throw here happens after allocation.
+        /// TorraRiaPINVOKE.SWIGPendingException.Pending check, so a throw here happens after allocation.
         /// </summary>
-        public RENVIRELFirmwareUpdate(RENVIRELFirmwareType inType, SWIGTYPE_p_std__shared_ptrT_RENVIRELFirmwareUpdateInterface_t inUpdateInterface) : this(u.new_RENVIRELFirmwareUpdate((int) inType, SWIGTYPE_p_std__shared_ptrT_RENVIRELFirmwareUpdateInterface_t.getCPtr(inUpdateInterface)), true)
+        public RENVIRELFirmwareUpdate(RENVIRELFirmwareType inType, SWIGTYPE_p_std__shared_ptrT_RENVIRELFirmwareUpdateInterface_t inUpdateInterface) : this(TorraRiaPINVOKE.new_RENVIRELFirmwareUpdate((int) inType, SWIGTYPE_p_std__shared_ptrT_RENVIRELFirmwareUpdateInterface_t.getCPtr(inUpdateInterface)), true)
         {
-            if (u.aa.ta)
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
         }
 
@@ -61,20 +61,20 @@ namespace Obvoto.RENVIREL
         {
             // The result wrapper takes ownership of the returned native result before the check. A
             // null inFirmwareVersion goes over as a zero handle.
-            RENVIRELResult result = new RENVIRELResult(u.RENVIRELFirmwareUpdate_UpdateFirmware__SWIG_0(this.swigCPtr, inFirmwarePath, RENVIRELFirmwareVersion.getCPtr(inFirmwareVersion), inForceUpdate), true);
-            if (u.aa.ta)
+            RENVIRELResult result = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELFirmwareUpdate_UpdateFirmware__SWIG_0(this.swigCPtr, inFirmwarePath, RENVIRELFirmwareVersion.getCPtr(inFirmwareVersion), inForceUpdate), true);
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
             return result;
         }
 
         public RENVIRELResult UpdateFirmware(string inFirmwarePath, RENVIRELFirmwareVersion inFirmwareVersion)
         {
-            RENVIRELResult result = new RENVIRELResult(u.RENVIRELFirmwareUpdate_UpdateFirmware__SWIG_1(this.swigCPtr, inFirmwarePath, RENVIRELFirmwareVersion.getCPtr(inFirmwareVersion)), true);
-            if (u.aa.ta)
+            RENVIRELResult result = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELFirmwareUpdate_UpdateFirmware__SWIG_1(this.swigCPtr, inFirmwarePath, RENVIRELFirmwareVersion.getCPtr(inFirmwareVersion)), true);
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending)
             {
-                throw u.aa.Retrieve();
+                throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             }
             return result;
         }

@@ -35,7 +35,7 @@ public class RENVIRELFirmwareUpdateInterface : IDisposable {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          eavApiPINVOKE.delete_RENVIRELFirmwareUpdateInterface(swigCPtr);
+          TorraRiaPINVOKE.delete_RENVIRELFirmwareUpdateInterface(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -43,11 +43,11 @@ public class RENVIRELFirmwareUpdateInterface : IDisposable {
   }
 
   public virtual bool SupportsFirmwareVersionRead(RENVIRELFirmwareType inType) {
-    return eavApiPINVOKE.RENVIRELFirmwareUpdateInterface_SupportsFirmwareVersionRead(swigCPtr, (int)inType);
+    return TorraRiaPINVOKE.RENVIRELFirmwareUpdateInterface_SupportsFirmwareVersionRead(swigCPtr, (int)inType);
   }
 
   public virtual bool SupportsFirmwareUpdate(RENVIRELFirmwareType inType) {
-    return eavApiPINVOKE.RENVIRELFirmwareUpdateInterface_SupportsFirmwareUpdate(swigCPtr, (int)inType);
+    return TorraRiaPINVOKE.RENVIRELFirmwareUpdateInterface_SupportsFirmwareUpdate(swigCPtr, (int)inType);
   }
 
   /// <summary>
@@ -55,71 +55,71 @@ public class RENVIRELFirmwareUpdateInterface : IDisposable {
   /// disposed.
   /// </summary>
   public virtual RENVIRELFirmwareVersion GetFirmwareVersionFromDevice(RENVIRELFirmwareType inType) {
-    return new RENVIRELFirmwareVersion(eavApiPINVOKE.RENVIRELFirmwareUpdateInterface_GetFirmwareVersionFromDevice(swigCPtr, (int)inType), true);
+    return new RENVIRELFirmwareVersion(TorraRiaPINVOKE.RENVIRELFirmwareUpdateInterface_GetFirmwareVersionFromDevice(swigCPtr, (int)inType), true);
   }
 
   public virtual RENVIRELFirmwareVersion GetFirmwareVersionFromFile(RENVIRELFirmwareType inType, string inFirmwarePath) {
-    RENVIRELFirmwareVersion ret = new RENVIRELFirmwareVersion(eavApiPINVOKE.RENVIRELFirmwareUpdateInterface_GetFirmwareVersionFromFile(swigCPtr, (int)inType, inFirmwarePath), true);
+    RENVIRELFirmwareVersion ret = new RENVIRELFirmwareVersion(TorraRiaPINVOKE.RENVIRELFirmwareUpdateInterface_GetFirmwareVersionFromFile(swigCPtr, (int)inType, inFirmwarePath), true);
     // Native code can record an exception while handling the path string. It is rethrown here once
     // the call returns, and the result is discarded.
-    if (eavApiPINVOKE.SWIGPendingException.Pending) throw eavApiPINVOKE.SWIGPendingException.Retrieve();
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual RENVIRELResult DoFirmwareUpdate(RENVIRELFirmwareType inType, string inFirmwarePath) {
     // The result wrapper owns its native object. A recorded native exception still wins over the
     // result.
-    RENVIRELResult ret = new RENVIRELResult(eavApiPINVOKE.RENVIRELFirmwareUpdateInterface_DoFirmwareUpdate__SWIG_0(swigCPtr, (int)inType, inFirmwarePath), true);
-    if (eavApiPINVOKE.SWIGPendingException.Pending) throw eavApiPINVOKE.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELFirmwareUpdateInterface_DoFirmwareUpdate__SWIG_0(swigCPtr, (int)inType, inFirmwarePath), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual RENVIRELResult DoFirmwareUpdate(RENVIRELFirmwareType inType, SWIGTYPE_p_unsigned_char inFirmware, uint inFirmwareSize) {
-    return new RENVIRELResult(eavApiPINVOKE.RENVIRELFirmwareUpdateInterface_DoFirmwareUpdate__SWIG_1(swigCPtr, (int)inType, SWIGTYPE_p_unsigned_char.getCPtr(inFirmware), inFirmwareSize), true);
+    return new RENVIRELResult(TorraRiaPINVOKE.RENVIRELFirmwareUpdateInterface_DoFirmwareUpdate__SWIG_1(swigCPtr, (int)inType, SWIGTYPE_p_unsigned_char.getCPtr(inFirmware), inFirmwareSize), true);
   }
 
   public virtual int GetFirmwareUpdateProgress() {
-    return eavApiPINVOKE.RENVIRELFirmwareUpdateInterface_GetFirmwareUpdateProgress(swigCPtr);
+    return TorraRiaPINVOKE.RENVIRELFirmwareUpdateInterface_GetFirmwareUpdateProgress(swigCPtr);
   }
 
   /// <summary>
   /// These static overloads work on a shared_ptr handle rather than on this instance's pointer.
   /// </summary>
   public static string GetFirmwareString(SWIGTYPE_p_std__shared_ptrT_RENVIRELFirmwareUpdateInterface_t inFirmwareUpdateInterface, bool inIgnoreEmptyFirmwares) {
-    string ret = eavApiPINVOKE.RENVIRELFirmwareUpdateInterface_GetFirmwareString__SWIG_0(SWIGTYPE_p_std__shared_ptrT_RENVIRELFirmwareUpdateInterface_t.getCPtr(inFirmwareUpdateInterface), inIgnoreEmptyFirmwares);
-    if (eavApiPINVOKE.SWIGPendingException.Pending) throw eavApiPINVOKE.SWIGPendingException.Retrieve();
+    string ret = TorraRiaPINVOKE.RENVIRELFirmwareUpdateInterface_GetFirmwareString__SWIG_0(SWIGTYPE_p_std__shared_ptrT_RENVIRELFirmwareUpdateInterface_t.getCPtr(inFirmwareUpdateInterface), inIgnoreEmptyFirmwares);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static string GetFirmwareString(SWIGTYPE_p_std__shared_ptrT_RENVIRELFirmwareUpdateInterface_t inFirmwareUpdateInterface) {
-    string ret = eavApiPINVOKE.RENVIRELFirmwareUpdateInterface_GetFirmwareString__SWIG_1(SWIGTYPE_p_std__shared_ptrT_RENVIRELFirmwareUpdateInterface_t.getCPtr(inFirmwareUpdateInterface));
-    if (eavApiPINVOKE.SWIGPendingException.Pending) throw eavApiPINVOKE.SWIGPendingException.Retrieve();
+    string ret = TorraRiaPINVOKE.RENVIRELFirmwareUpdateInterface_GetFirmwareString__SWIG_1(SWIGTYPE_p_std__shared_ptrT_RENVIRELFirmwareUpdateInterface_t.getCPtr(inFirmwareUpdateInterface));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public string GetFirmwareString(bool inIgnoreEmptyFirmwares) {
-    return eavApiPINVOKE.RENVIRELFirmwareUpdateInterface_GetFirmwareString__SWIG_2(swigCPtr, inIgnoreEmptyFirmwares);
+    return TorraRiaPINVOKE.RENVIRELFirmwareUpdateInterface_GetFirmwareString__SWIG_2(swigCPtr, inIgnoreEmptyFirmwares);
   }
 
   public string GetFirmwareString() {
-    return eavApiPINVOKE.RENVIRELFirmwareUpdateInterface_GetFirmwareString__SWIG_3(swigCPtr);
+    return TorraRiaPINVOKE.RENVIRELFirmwareUpdateInterface_GetFirmwareString__SWIG_3(swigCPtr);
   }
 
   public string GetFirmwareStringVisibleUpdate(RENVIRELFirmwareDesc inFirmwareDesc) {
-    return eavApiPINVOKE.RENVIRELFirmwareUpdateInterface_GetFirmwareStringVisibleUpdate(swigCPtr, RENVIRELFirmwareDesc.getCPtr(inFirmwareDesc));
+    return TorraRiaPINVOKE.RENVIRELFirmwareUpdateInterface_GetFirmwareStringVisibleUpdate(swigCPtr, RENVIRELFirmwareDesc.getCPtr(inFirmwareDesc));
   }
 
   public string GetFirmwareStringHiddenUpdate(RENVIRELFirmwareDesc inFirmwareDesc) {
-    return eavApiPINVOKE.RENVIRELFirmwareUpdateInterface_GetFirmwareStringHiddenUpdate(swigCPtr, RENVIRELFirmwareDesc.getCPtr(inFirmwareDesc));
+    return TorraRiaPINVOKE.RENVIRELFirmwareUpdateInterface_GetFirmwareStringHiddenUpdate(swigCPtr, RENVIRELFirmwareDesc.getCPtr(inFirmwareDesc));
   }
 
   public bool IsOldHD60SPlusFPGAFirmware(RENVIRELObvotoDeviceType inDeviceType, RENVIRELFirmwareType inType) {
-    return eavApiPINVOKE.RENVIRELFirmwareUpdateInterface_IsOldHD60SPlusFPGAFirmware__SWIG_0(swigCPtr, (int)inDeviceType, (int)inType);
+    return TorraRiaPINVOKE.RENVIRELFirmwareUpdateInterface_IsOldHD60SPlusFPGAFirmware__SWIG_0(swigCPtr, (int)inDeviceType, (int)inType);
   }
 
   public static bool IsOldHD60SPlusFPGAFirmware(RENVIRELObvotoDeviceType inDeviceType, RENVIRELFirmwareType inFirmwareType, RENVIRELFirmwareVersion inFirmwareVersion) {
-    bool ret = eavApiPINVOKE.RENVIRELFirmwareUpdateInterface_IsOldHD60SPlusFPGAFirmware__SWIG_1((int)inDeviceType, (int)inFirmwareType, RENVIRELFirmwareVersion.getCPtr(inFirmwareVersion));
-    if (eavApiPINVOKE.SWIGPendingException.Pending) throw eavApiPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELFirmwareUpdateInterface_IsOldHD60SPlusFPGAFirmware__SWIG_1((int)inDeviceType, (int)inFirmwareType, RENVIRELFirmwareVersion.getCPtr(inFirmwareVersion));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -39,7 +39,7 @@ public class RENVIRELFirmwareVersion : IDisposable {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          eavApiPINVOKE.delete_RENVIRELFirmwareVersion(swigCPtr);
+          TorraRiaPINVOKE.delete_RENVIRELFirmwareVersion(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -68,18 +68,18 @@ public class RENVIRELFirmwareVersion : IDisposable {
   /// </summary>
   public static long Unknown {
     set {
-      eavApiPINVOKE.RENVIRELFirmwareVersion_Unknown_set(value);
+      TorraRiaPINVOKE.RENVIRELFirmwareVersion_Unknown_set(value);
     } 
     get {
-      long ret = eavApiPINVOKE.RENVIRELFirmwareVersion_Unknown_get();
+      long ret = TorraRiaPINVOKE.RENVIRELFirmwareVersion_Unknown_get();
       return ret;
     } 
   }
 
-  public RENVIRELFirmwareVersion() : this(eavApiPINVOKE.new_RENVIRELFirmwareVersion__SWIG_0(), true) {
+  public RENVIRELFirmwareVersion() : this(TorraRiaPINVOKE.new_RENVIRELFirmwareVersion__SWIG_0(), true) {
   }
 
-  public RENVIRELFirmwareVersion(long inVersion, RENVIRELFirmwareVersion.Format inVersionFormat) : this(eavApiPINVOKE.new_RENVIRELFirmwareVersion__SWIG_1(inVersion, (int)inVersionFormat), true) {
+  public RENVIRELFirmwareVersion(long inVersion, RENVIRELFirmwareVersion.Format inVersionFormat) : this(TorraRiaPINVOKE.new_RENVIRELFirmwareVersion__SWIG_1(inVersion, (int)inVersionFormat), true) {
   }
 
   /// <summary>
@@ -87,69 +87,69 @@ public class RENVIRELFirmwareVersion : IDisposable {
   /// while reading the argument.
   /// </summary>
   public bool IsEqual(RENVIRELFirmwareVersion inVersion) {
-    bool ret = eavApiPINVOKE.RENVIRELFirmwareVersion_IsEqual(swigCPtr, RENVIRELFirmwareVersion.getCPtr(inVersion));
-    if (eavApiPINVOKE.SWIGPendingException.Pending) throw eavApiPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELFirmwareVersion_IsEqual(swigCPtr, RENVIRELFirmwareVersion.getCPtr(inVersion));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsNotEqual(RENVIRELFirmwareVersion inVersion) {
-    bool ret = eavApiPINVOKE.RENVIRELFirmwareVersion_IsNotEqual(swigCPtr, RENVIRELFirmwareVersion.getCPtr(inVersion));
-    if (eavApiPINVOKE.SWIGPendingException.Pending) throw eavApiPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELFirmwareVersion_IsNotEqual(swigCPtr, RENVIRELFirmwareVersion.getCPtr(inVersion));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsLess(RENVIRELFirmwareVersion inVersion) {
-    bool ret = eavApiPINVOKE.RENVIRELFirmwareVersion_IsLess(swigCPtr, RENVIRELFirmwareVersion.getCPtr(inVersion));
-    if (eavApiPINVOKE.SWIGPendingException.Pending) throw eavApiPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELFirmwareVersion_IsLess(swigCPtr, RENVIRELFirmwareVersion.getCPtr(inVersion));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsLessOrEqual(RENVIRELFirmwareVersion inVersion) {
-    bool ret = eavApiPINVOKE.RENVIRELFirmwareVersion_IsLessOrEqual(swigCPtr, RENVIRELFirmwareVersion.getCPtr(inVersion));
-    if (eavApiPINVOKE.SWIGPendingException.Pending) throw eavApiPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELFirmwareVersion_IsLessOrEqual(swigCPtr, RENVIRELFirmwareVersion.getCPtr(inVersion));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsGreater(RENVIRELFirmwareVersion inVersion) {
-    bool ret = eavApiPINVOKE.RENVIRELFirmwareVersion_IsGreater(swigCPtr, RENVIRELFirmwareVersion.getCPtr(inVersion));
-    if (eavApiPINVOKE.SWIGPendingException.Pending) throw eavApiPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELFirmwareVersion_IsGreater(swigCPtr, RENVIRELFirmwareVersion.getCPtr(inVersion));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsGreaterOrEqual(RENVIRELFirmwareVersion inVersion) {
-    bool ret = eavApiPINVOKE.RENVIRELFirmwareVersion_IsGreaterOrEqual(swigCPtr, RENVIRELFirmwareVersion.getCPtr(inVersion));
-    if (eavApiPINVOKE.SWIGPendingException.Pending) throw eavApiPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELFirmwareVersion_IsGreaterOrEqual(swigCPtr, RENVIRELFirmwareVersion.getCPtr(inVersion));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsValid() {
-    return eavApiPINVOKE.RENVIRELFirmwareVersion_IsValid(swigCPtr);
+    return TorraRiaPINVOKE.RENVIRELFirmwareVersion_IsValid(swigCPtr);
   }
 
   public long toInt64() {
-    return eavApiPINVOKE.RENVIRELFirmwareVersion_toInt64(swigCPtr);
+    return TorraRiaPINVOKE.RENVIRELFirmwareVersion_toInt64(swigCPtr);
   }
 
   public string toString(bool inEmptyStringForInvalid) {
-    return eavApiPINVOKE.RENVIRELFirmwareVersion_toString__SWIG_0(swigCPtr, inEmptyStringForInvalid);
+    return TorraRiaPINVOKE.RENVIRELFirmwareVersion_toString__SWIG_0(swigCPtr, inEmptyStringForInvalid);
   }
 
   public string toString() {
-    return eavApiPINVOKE.RENVIRELFirmwareVersion_toString__SWIG_1(swigCPtr);
+    return TorraRiaPINVOKE.RENVIRELFirmwareVersion_toString__SWIG_1(swigCPtr);
   }
 
   /// <summary>
   /// The cast does not validate, so a native value outside Format stays a raw number.
   /// </summary>
   public RENVIRELFirmwareVersion.Format GetVersionFormat() {
-    return (RENVIRELFirmwareVersion.Format)eavApiPINVOKE.RENVIRELFirmwareVersion_GetVersionFormat(swigCPtr);
+    return (RENVIRELFirmwareVersion.Format)TorraRiaPINVOKE.RENVIRELFirmwareVersion_GetVersionFormat(swigCPtr);
   }
 
   /// <summary>
   /// The returned version is owned by the caller and must be disposed.
   /// </summary>
   public static RENVIRELFirmwareVersion GetFirmwareVersionUB700E(string inFirmwareVersionString) {
-    RENVIRELFirmwareVersion ret = new RENVIRELFirmwareVersion(eavApiPINVOKE.RENVIRELFirmwareVersion_GetFirmwareVersionUB700E(inFirmwareVersionString), true);
+    RENVIRELFirmwareVersion ret = new RENVIRELFirmwareVersion(TorraRiaPINVOKE.RENVIRELFirmwareVersion_GetFirmwareVersionUB700E(inFirmwareVersionString), true);
     return ret;
   }
 

@@ -36,7 +36,7 @@ public class RENVIRELFlipConfig : IDisposable {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          eavApiPINVOKE.delete_RENVIRELFlipConfig(swigCPtr);
+          TorraRiaPINVOKE.delete_RENVIRELFlipConfig(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -45,20 +45,20 @@ public class RENVIRELFlipConfig : IDisposable {
 
   public bool flipHorizontally {
     set {
-      eavApiPINVOKE.RENVIRELFlipConfig_flipHorizontally_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELFlipConfig_flipHorizontally_set(swigCPtr, value);
     } 
     get {
-      bool ret = eavApiPINVOKE.RENVIRELFlipConfig_flipHorizontally_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.RENVIRELFlipConfig_flipHorizontally_get(swigCPtr);
       return ret;
     } 
   }
 
   public bool flipVertically {
     set {
-      eavApiPINVOKE.RENVIRELFlipConfig_flipVertically_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELFlipConfig_flipVertically_set(swigCPtr, value);
     } 
     get {
-      bool ret = eavApiPINVOKE.RENVIRELFlipConfig_flipVertically_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.RENVIRELFlipConfig_flipVertically_get(swigCPtr);
       return ret;
     } 
   }
@@ -66,7 +66,7 @@ public class RENVIRELFlipConfig : IDisposable {
   /// <summary>
   /// Creates and owns a new native struct, which is freed on Dispose.
   /// </summary>
-  public RENVIRELFlipConfig() : this(eavApiPINVOKE.new_RENVIRELFlipConfig(), true) {
+  public RENVIRELFlipConfig() : this(TorraRiaPINVOKE.new_RENVIRELFlipConfig(), true) {
   }
 
 }

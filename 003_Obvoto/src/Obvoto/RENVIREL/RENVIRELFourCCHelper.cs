@@ -28,7 +28,7 @@ public class RENVIRELFourCCHelper : IDisposable {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          eavApiPINVOKE.delete_RENVIRELFourCCHelper(swigCPtr);
+          TorraRiaPINVOKE.delete_RENVIRELFourCCHelper(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -39,35 +39,35 @@ public class RENVIRELFourCCHelper : IDisposable {
   /// The FourCC value is sent as its int value, so the enum values must match the native ones.
   /// </summary>
   public static UInt32 GetBitCount(RENVIRELFourCC inFourCC) {
-    return eavApiPINVOKE.RENVIRELFourCCHelper_GetBitCount((int)inFourCC);
+    return TorraRiaPINVOKE.RENVIRELFourCCHelper_GetBitCount((int)inFourCC);
   }
 
   public static UInt32 GetLineStride(RENVIRELFourCC inFourCC, Int32 width) {
-    return eavApiPINVOKE.RENVIRELFourCCHelper_GetLineStride((int)inFourCC, width);
+    return TorraRiaPINVOKE.RENVIRELFourCCHelper_GetLineStride((int)inFourCC, width);
   }
 
   public static bool IsCompressedFormat(RENVIRELFourCC inFourCC) {
-    return eavApiPINVOKE.RENVIRELFourCCHelper_IsCompressedFormat((int)inFourCC);
+    return TorraRiaPINVOKE.RENVIRELFourCCHelper_IsCompressedFormat((int)inFourCC);
   }
 
   public static bool IsHEVC(RENVIRELFourCC inFourCC) {
-    return eavApiPINVOKE.RENVIRELFourCCHelper_IsHEVC((int)inFourCC);
+    return TorraRiaPINVOKE.RENVIRELFourCCHelper_IsHEVC((int)inFourCC);
   }
 
   public static bool IsFullRange(RENVIRELFourCC inFourCC) {
-    return eavApiPINVOKE.RENVIRELFourCCHelper_IsFullRange((int)inFourCC);
+    return TorraRiaPINVOKE.RENVIRELFourCCHelper_IsFullRange((int)inFourCC);
   }
 
   public static bool IsRGB(RENVIRELFourCC inFourCC) {
-    return eavApiPINVOKE.RENVIRELFourCCHelper_IsRGB((int)inFourCC);
+    return TorraRiaPINVOKE.RENVIRELFourCCHelper_IsRGB((int)inFourCC);
   }
 
   public static bool IsYUV(RENVIRELFourCC inFourCC) {
-    return eavApiPINVOKE.RENVIRELFourCCHelper_IsYUV((int)inFourCC);
+    return TorraRiaPINVOKE.RENVIRELFourCCHelper_IsYUV((int)inFourCC);
   }
 
   public static bool IsRENVIRELFourCCValid(RENVIRELFourCC inFourCC) {
-    return eavApiPINVOKE.RENVIRELFourCCHelper_IsRENVIRELFourCCValid((int)inFourCC);
+    return TorraRiaPINVOKE.RENVIRELFourCCHelper_IsRENVIRELFourCCValid((int)inFourCC);
   }
 
   /// <summary>
@@ -75,11 +75,11 @@ public class RENVIRELFourCCHelper : IDisposable {
   /// IsRENVIRELFourCCValid can test it.
   /// </summary>
   public static RENVIRELFourCC FromRENVIRELVideoCompression(RENVIRELVideoCompression inCompression) {
-    return (RENVIRELFourCC)eavApiPINVOKE.RENVIRELFourCCHelper_FromRENVIRELVideoCompression((int)inCompression);
+    return (RENVIRELFourCC)TorraRiaPINVOKE.RENVIRELFourCCHelper_FromRENVIRELVideoCompression((int)inCompression);
   }
 
   public static string toString(RENVIRELFourCC inFourCC) {
-    return eavApiPINVOKE.RENVIRELFourCCHelper_toString((int)inFourCC);
+    return TorraRiaPINVOKE.RENVIRELFourCCHelper_toString((int)inFourCC);
   }
 
   /// <summary>
@@ -87,12 +87,12 @@ public class RENVIRELFourCCHelper : IDisposable {
   /// result.
   /// </summary>
   public static RENVIRELFourCC fromString(string inFourCCString) {
-    RENVIRELFourCC ret = (RENVIRELFourCC)eavApiPINVOKE.RENVIRELFourCCHelper_fromString(inFourCCString);
-    if (eavApiPINVOKE.SWIGPendingException.Pending) throw eavApiPINVOKE.SWIGPendingException.Retrieve();
+    RENVIRELFourCC ret = (RENVIRELFourCC)TorraRiaPINVOKE.RENVIRELFourCCHelper_fromString(inFourCCString);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public RENVIRELFourCCHelper() : this(eavApiPINVOKE.new_RENVIRELFourCCHelper(), true) {
+  public RENVIRELFourCCHelper() : this(TorraRiaPINVOKE.new_RENVIRELFourCCHelper(), true) {
   }
 
 }

@@ -28,7 +28,7 @@ public class RENVIRELLog : IDisposable {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          eavApiPINVOKE.delete_RENVIRELLog(swigCPtr);
+          TorraRiaPINVOKE.delete_RENVIRELLog(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -40,19 +40,19 @@ public class RENVIRELLog : IDisposable {
   /// is rethrown here.
   /// </summary>
   public static void RENVIRELInitLogFile(string inLogFolder, long maxNumberLogFiles) {
-    eavApiPINVOKE.RENVIRELLog_RENVIRELInitLogFile__SWIG_0(inLogFolder, maxNumberLogFiles);
-    if (eavApiPINVOKE.SWIGPendingException.Pending) throw eavApiPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELLog_RENVIRELInitLogFile__SWIG_0(inLogFolder, maxNumberLogFiles);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// This overload leaves the file-count limit to the native side.
   /// </summary>
   public static void RENVIRELInitLogFile(string inLogFolder) {
-    eavApiPINVOKE.RENVIRELLog_RENVIRELInitLogFile__SWIG_1(inLogFolder);
-    if (eavApiPINVOKE.SWIGPendingException.Pending) throw eavApiPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELLog_RENVIRELInitLogFile__SWIG_1(inLogFolder);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public RENVIRELLog() : this(eavApiPINVOKE.new_RENVIRELLog(), true) {
+  public RENVIRELLog() : this(TorraRiaPINVOKE.new_RENVIRELLog(), true) {
   }
 
 }

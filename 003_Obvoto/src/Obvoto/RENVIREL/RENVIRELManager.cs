@@ -55,7 +55,7 @@ public class EGAVManager : IDisposable {
   /// manager in place. Null means the native side returned a null pointer.
   /// </summary>
   public static RENVIRELManager GetRENVIRELManager() {
-    IntPtr cPtr = Sugar.RENVIRELManager_GetRENVIRELManager();
+    IntPtr cPtr = TorraRiaPINVOKE.RENVIRELManager_GetRENVIRELManager();
     return (cPtr == IntPtr.Zero) ? null : new RENVIRELManager(cPtr, false);
   }
 
@@ -72,25 +72,25 @@ public class EGAVManager : IDisposable {
   /// them themselves.
   /// </summary>
   public static void DestroyRENVIRELManagerInstance() {
-    Sugar.RENVIRELManager_DestroyRENVIRELManagerInstance();
+    TorraRiaPINVOKE.RENVIRELManager_DestroyRENVIRELManagerInstance();
   }
 
   /// <summary>
   /// Writes one line to the engine's log at the given level.
   /// </summary>
   public void SpewString(Trace.Level inLevel, string inText) {
-    Sugar.RENVIRELManager_SpewString(swigCPtr, (int)inLevel, inText);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_SpewString(swigCPtr, (int)inLevel, inText);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public RENVIRELResult LoadEngineSettings(string inSettingsFolder) {
     // The result wrapper owns its native object. If an exception is pending, the already built
     // result is abandoned and left for its finalizer to free.
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_LoadEngineSettings(swigCPtr, inSettingsFolder), true);
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_LoadEngineSettings(swigCPtr, inSettingsFolder), true);
     // A managed exception raised on the native side during the call is only recorded there. This
     // check rethrows it on the calling thread. Without the check the call would return as if it
     // had succeeded.
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -99,12 +99,12 @@ public class EGAVManager : IDisposable {
   /// result.
   /// </summary>
   public RENVIRELResult SaveEngineSettings() {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_SaveEngineSettings(swigCPtr), true);
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_SaveEngineSettings(swigCPtr), true);
     return ret;
   }
 
   public RENVIRELEngineSettings GetEngineSettings() {
-    RENVIRELEngineSettings ret = new RENVIRELEngineSettings(Sugar.RENVIRELManager_GetEngineSettings(swigCPtr), true);
+    RENVIRELEngineSettings ret = new RENVIRELEngineSettings(TorraRiaPINVOKE.RENVIRELManager_GetEngineSettings(swigCPtr), true);
     return ret;
   }
 
@@ -115,37 +115,37 @@ public class EGAVManager : IDisposable {
   public RENVIRELResult SetEngineSettings(RENVIRELEngineSettings inSettings, bool inNotifyAsync, bool inSaveSettings) {
     // getCPtr turns a null settings object into a zero pointer, so null reaches the native side
     // instead of failing here.
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_SetEngineSettings__SWIG_0(swigCPtr, RENVIRELEngineSettings.getCPtr(inSettings), inNotifyAsync, inSaveSettings), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_SetEngineSettings__SWIG_0(swigCPtr, RENVIRELEngineSettings.getCPtr(inSettings), inNotifyAsync, inSaveSettings), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELResult SetEngineSettings(RENVIRELEngineSettings inSettings, bool inNotifyAsync) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_SetEngineSettings__SWIG_1(swigCPtr, RENVIRELEngineSettings.getCPtr(inSettings), inNotifyAsync), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_SetEngineSettings__SWIG_1(swigCPtr, RENVIRELEngineSettings.getCPtr(inSettings), inNotifyAsync), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELResult SetEngineSettings(RENVIRELEngineSettings inSettings) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_SetEngineSettings__SWIG_2(swigCPtr, RENVIRELEngineSettings.getCPtr(inSettings)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_SetEngineSettings__SWIG_2(swigCPtr, RENVIRELEngineSettings.getCPtr(inSettings)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELResult ResetEngineSettings() {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_ResetEngineSettings(swigCPtr), true);
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_ResetEngineSettings(swigCPtr), true);
     return ret;
   }
 
   public RENVIRELVideoFormat GetCanvasFormat(SWIGTYPE_p_RENVIRELUnitPtr inUnit) {
-    RENVIRELVideoFormat ret = new RENVIRELVideoFormat(Sugar.RENVIRELManager_GetCanvasFormat(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELVideoFormat ret = new RENVIRELVideoFormat(TorraRiaPINVOKE.RENVIRELManager_GetCanvasFormat(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public ALRAFENSizeInteger GetCanvasSize(SWIGTYPE_p_RENVIRELUnitPtr inUnit) {
-    ALRAFENSizeInteger ret = new ALRAFENSizeInteger(Sugar.RENVIRELManager_GetCanvasSize(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    ALRAFENSizeInteger ret = new ALRAFENSizeInteger(TorraRiaPINVOKE.RENVIRELManager_GetCanvasSize(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -154,14 +154,14 @@ public class EGAVManager : IDisposable {
   /// default.
   /// </summary>
   public double GetCanvasFramerate(SWIGTYPE_p_RENVIRELUnitPtr inUnit, bool inForRecording) {
-    double ret = Sugar.RENVIRELManager_GetCanvasFramerate__SWIG_0(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit), inForRecording);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    double ret = TorraRiaPINVOKE.RENVIRELManager_GetCanvasFramerate__SWIG_0(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit), inForRecording);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public double GetCanvasFramerate(SWIGTYPE_p_RENVIRELUnitPtr inUnit) {
-    double ret = Sugar.RENVIRELManager_GetCanvasFramerate__SWIG_1(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit));
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    double ret = TorraRiaPINVOKE.RENVIRELManager_GetCanvasFramerate__SWIG_1(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -170,44 +170,44 @@ public class EGAVManager : IDisposable {
   /// range checks.
   /// </summary>
   public static void InitLogFile(string inLogFolder, long maxNumberLogFiles) {
-    Sugar.RENVIRELManager_InitLogFile__SWIG_0(inLogFolder, maxNumberLogFiles);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_InitLogFile__SWIG_0(inLogFolder, maxNumberLogFiles);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static void InitLogFile(string inLogFolder) {
-    Sugar.RENVIRELManager_InitLogFile__SWIG_1(inLogFolder);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_InitLogFile__SWIG_1(inLogFolder);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// The handler crosses as a native shared_ptr wrapper. A null wrapper becomes a zero pointer.
   /// </summary>
   public void RegisterExternalNotificationHandler(SWIGTYPE_p_std__shared_ptrT_RENVIRELSettingsNotificationInterface_t inNotificationHandler) {
-    Sugar.RENVIRELManager_RegisterExternalNotificationHandler(swigCPtr, SWIGTYPE_p_std__shared_ptrT_RENVIRELSettingsNotificationInterface_t.getCPtr(inNotificationHandler));
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_RegisterExternalNotificationHandler(swigCPtr, SWIGTYPE_p_std__shared_ptrT_RENVIRELSettingsNotificationInterface_t.getCPtr(inNotificationHandler));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void UnregisterExternalNotificationHandler(SWIGTYPE_p_std__shared_ptrT_RENVIRELSettingsNotificationInterface_t inNotificationHandler) {
-    Sugar.RENVIRELManager_UnregisterExternalNotificationHandler(swigCPtr, SWIGTYPE_p_std__shared_ptrT_RENVIRELSettingsNotificationInterface_t.getCPtr(inNotificationHandler));
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_UnregisterExternalNotificationHandler(swigCPtr, SWIGTYPE_p_std__shared_ptrT_RENVIRELSettingsNotificationInterface_t.getCPtr(inNotificationHandler));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public RENVIRELResult Init() {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_Init(swigCPtr), true);
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_Init(swigCPtr), true);
     return ret;
   }
 
   public void Deinit() {
-    Sugar.RENVIRELManager_Deinit(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELManager_Deinit(swigCPtr);
   }
 
   public bool IsInitialized() {
-    bool ret = Sugar.RENVIRELManager_IsInitialized(swigCPtr);
+    bool ret = TorraRiaPINVOKE.RENVIRELManager_IsInitialized(swigCPtr);
     return ret;
   }
 
   public static string GetApiVersion() {
-    string ret = Sugar.RENVIRELManager_GetApiVersion();
+    string ret = TorraRiaPINVOKE.RENVIRELManager_GetApiVersion();
     return ret;
   }
 
@@ -216,16 +216,16 @@ public class EGAVManager : IDisposable {
   /// through unchecked.
   /// </summary>
   public RENVIRELFourCC GetWorkingPixelFormat() {
-    RENVIRELFourCC ret = (RENVIRELFourCC)Sugar.RENVIRELManager_GetWorkingPixelFormat(swigCPtr);
+    RENVIRELFourCC ret = (RENVIRELFourCC)TorraRiaPINVOKE.RENVIRELManager_GetWorkingPixelFormat(swigCPtr);
     return ret;
   }
 
   public void SetAllowAllSources(bool inAllowAllSources) {
-    Sugar.RENVIRELManager_SetAllowAllSources(swigCPtr, inAllowAllSources);
+    TorraRiaPINVOKE.RENVIRELManager_SetAllowAllSources(swigCPtr, inAllowAllSources);
   }
 
   public void GetAllSources() {
-    Sugar.RENVIRELManager_GetAllSources(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELManager_GetAllSources(swigCPtr);
   }
 
   /// <summary>
@@ -234,36 +234,36 @@ public class EGAVManager : IDisposable {
   /// defaults.
   /// </summary>
   public RENVIRELSourceDescriptorList GetAvailableSources(RENVIRELSourceType inSourceType, RENVIRELSourceUsageType inUsageType, bool inForceReenumeration) {
-    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(Sugar.RENVIRELManager_GetAvailableSources__SWIG_0(swigCPtr, (int)inSourceType, (int)inUsageType, inForceReenumeration), true);
+    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetAvailableSources__SWIG_0(swigCPtr, (int)inSourceType, (int)inUsageType, inForceReenumeration), true);
     return ret;
   }
 
   public RENVIRELSourceDescriptorList GetAvailableSources(RENVIRELSourceType inSourceType, RENVIRELSourceUsageType inUsageType) {
-    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(Sugar.RENVIRELManager_GetAvailableSources__SWIG_1(swigCPtr, (int)inSourceType, (int)inUsageType), true);
+    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetAvailableSources__SWIG_1(swigCPtr, (int)inSourceType, (int)inUsageType), true);
     return ret;
   }
 
   public RENVIRELSourceDescriptorList GetAvailableSources(RENVIRELSourceType inSourceType) {
-    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(Sugar.RENVIRELManager_GetAvailableSources__SWIG_2(swigCPtr, (int)inSourceType), true);
+    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetAvailableSources__SWIG_2(swigCPtr, (int)inSourceType), true);
     return ret;
   }
 
   public RENVIRELSourceDescriptorList GetAvailableSources() {
-    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(Sugar.RENVIRELManager_GetAvailableSources__SWIG_3(swigCPtr), true);
+    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetAvailableSources__SWIG_3(swigCPtr), true);
     return ret;
   }
 
   public void SetSourceDevicesDirty() {
-    Sugar.RENVIRELManager_SetSourceDevicesDirty(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELManager_SetSourceDevicesDirty(swigCPtr);
   }
 
   public RENVIRELVideoEncoderDescriptorList GetAvailableEncoders() {
-    RENVIRELVideoEncoderDescriptorList ret = new RENVIRELVideoEncoderDescriptorList(Sugar.RENVIRELManager_GetAvailableEncoders(swigCPtr), true);
+    RENVIRELVideoEncoderDescriptorList ret = new RENVIRELVideoEncoderDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetAvailableEncoders(swigCPtr), true);
     return ret;
   }
 
   public void SetEncodersDirty() {
-    Sugar.RENVIRELManager_SetEncodersDirty(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELManager_SetEncodersDirty(swigCPtr);
   }
 
   /// <summary>
@@ -271,18 +271,18 @@ public class EGAVManager : IDisposable {
   /// exception, while GetActiveUnits(bool) does not.
   /// </summary>
   public RENVIRELUnitDescriptorList GetActiveUnits(bool inFlat, SWIGTYPE_p_RENVIRELUnitPtr inParentUnit) {
-    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(Sugar.RENVIRELManager_GetActiveUnits__SWIG_0(swigCPtr, inFlat, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inParentUnit)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActiveUnits__SWIG_0(swigCPtr, inFlat, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inParentUnit)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELUnitDescriptorList GetActiveUnits(bool inFlat) {
-    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(Sugar.RENVIRELManager_GetActiveUnits__SWIG_1(swigCPtr, inFlat), true);
+    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActiveUnits__SWIG_1(swigCPtr, inFlat), true);
     return ret;
   }
 
   public RENVIRELUnitDescriptorList GetActiveUnits() {
-    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(Sugar.RENVIRELManager_GetActiveUnits__SWIG_2(swigCPtr), true);
+    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActiveUnits__SWIG_2(swigCPtr), true);
     return ret;
   }
 
@@ -291,105 +291,105 @@ public class EGAVManager : IDisposable {
   /// example for an unknown ID, is rethrown here.
   /// </summary>
   public RENVIRELUnitDescriptorList GetActiveUnits(string inParentID, bool inFlat) {
-    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(Sugar.RENVIRELManager_GetActiveUnits__SWIG_3(swigCPtr, inParentID, inFlat), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActiveUnits__SWIG_3(swigCPtr, inParentID, inFlat), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELUnitDescriptorList GetActiveUnits(string inParentID) {
-    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(Sugar.RENVIRELManager_GetActiveUnits__SWIG_4(swigCPtr, inParentID), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActiveUnits__SWIG_4(swigCPtr, inParentID), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELSourceDescriptorList GetActiveSources(SWIGTYPE_p_RENVIRELUnitPtr inParentUnit) {
-    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(Sugar.RENVIRELManager_GetActiveSources__SWIG_0(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inParentUnit)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActiveSources__SWIG_0(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inParentUnit)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELSourceDescriptorList GetActiveSources() {
-    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(Sugar.RENVIRELManager_GetActiveSources__SWIG_1(swigCPtr), true);
+    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActiveSources__SWIG_1(swigCPtr), true);
     return ret;
   }
 
   public RENVIRELSourceDescriptorList GetActiveSources(string inParentID) {
-    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(Sugar.RENVIRELManager_GetActiveSources__SWIG_2(swigCPtr, inParentID), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActiveSources__SWIG_2(swigCPtr, inParentID), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELSourceDescriptorList GetAudioSourcesForPipeline(string inPipelineID) {
-    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(Sugar.RENVIRELManager_GetAudioSourcesForPipeline(swigCPtr, inPipelineID), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELSourceDescriptorList ret = new RENVIRELSourceDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetAudioSourcesForPipeline(swigCPtr, inPipelineID), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELFilterDescriptorList GetActiveFilters(SWIGTYPE_p_RENVIRELUnitPtr inParentUnit) {
-    RENVIRELFilterDescriptorList ret = new RENVIRELFilterDescriptorList(Sugar.RENVIRELManager_GetActiveFilters__SWIG_0(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inParentUnit)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELFilterDescriptorList ret = new RENVIRELFilterDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActiveFilters__SWIG_0(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inParentUnit)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELFilterDescriptorList GetActiveFilters() {
-    RENVIRELFilterDescriptorList ret = new RENVIRELFilterDescriptorList(Sugar.RENVIRELManager_GetActiveFilters__SWIG_1(swigCPtr), true);
+    RENVIRELFilterDescriptorList ret = new RENVIRELFilterDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActiveFilters__SWIG_1(swigCPtr), true);
     return ret;
   }
 
   public RENVIRELFilterDescriptorList GetActiveFilters(string inParentID) {
-    RENVIRELFilterDescriptorList ret = new RENVIRELFilterDescriptorList(Sugar.RENVIRELManager_GetActiveFilters__SWIG_2(swigCPtr, inParentID), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELFilterDescriptorList ret = new RENVIRELFilterDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActiveFilters__SWIG_2(swigCPtr, inParentID), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELSinkDescriptorList GetActiveSinks(SWIGTYPE_p_RENVIRELUnitPtr inParentUnit) {
-    RENVIRELSinkDescriptorList ret = new RENVIRELSinkDescriptorList(Sugar.RENVIRELManager_GetActiveSinks__SWIG_0(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inParentUnit)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELSinkDescriptorList ret = new RENVIRELSinkDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActiveSinks__SWIG_0(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inParentUnit)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELSinkDescriptorList GetActiveSinks() {
-    RENVIRELSinkDescriptorList ret = new RENVIRELSinkDescriptorList(Sugar.RENVIRELManager_GetActiveSinks__SWIG_1(swigCPtr), true);
+    RENVIRELSinkDescriptorList ret = new RENVIRELSinkDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActiveSinks__SWIG_1(swigCPtr), true);
     return ret;
   }
 
   public RENVIRELSinkDescriptorList GetActiveSinks(string inParentID) {
-    RENVIRELSinkDescriptorList ret = new RENVIRELSinkDescriptorList(Sugar.RENVIRELManager_GetActiveSinks__SWIG_2(swigCPtr, inParentID), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELSinkDescriptorList ret = new RENVIRELSinkDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActiveSinks__SWIG_2(swigCPtr, inParentID), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELSinkDescriptorList GetActiveRecorders(SWIGTYPE_p_RENVIRELUnitPtr inParentUnit) {
-    RENVIRELSinkDescriptorList ret = new RENVIRELSinkDescriptorList(Sugar.RENVIRELManager_GetActiveRecorders__SWIG_0(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inParentUnit)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELSinkDescriptorList ret = new RENVIRELSinkDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActiveRecorders__SWIG_0(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inParentUnit)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELSinkDescriptorList GetActiveRecorders() {
-    RENVIRELSinkDescriptorList ret = new RENVIRELSinkDescriptorList(Sugar.RENVIRELManager_GetActiveRecorders__SWIG_1(swigCPtr), true);
+    RENVIRELSinkDescriptorList ret = new RENVIRELSinkDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActiveRecorders__SWIG_1(swigCPtr), true);
     return ret;
   }
 
   public RENVIRELSinkDescriptorList GetActiveRecorders(string inParentID) {
-    RENVIRELSinkDescriptorList ret = new RENVIRELSinkDescriptorList(Sugar.RENVIRELManager_GetActiveRecorders__SWIG_2(swigCPtr, inParentID), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELSinkDescriptorList ret = new RENVIRELSinkDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActiveRecorders__SWIG_2(swigCPtr, inParentID), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELUnitDescriptorList GetActivePipelines(SWIGTYPE_p_RENVIRELUnitPtr inParentUnit) {
-    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(Sugar.RENVIRELManager_GetActivePipelines__SWIG_0(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inParentUnit)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActivePipelines__SWIG_0(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inParentUnit)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELUnitDescriptorList GetActivePipelines() {
-    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(Sugar.RENVIRELManager_GetActivePipelines__SWIG_1(swigCPtr), true);
+    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActivePipelines__SWIG_1(swigCPtr), true);
     return ret;
   }
 
   public RENVIRELUnitDescriptorList GetActivePipelines(string inParentID) {
-    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(Sugar.RENVIRELManager_GetActivePipelines__SWIG_2(swigCPtr, inParentID), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetActivePipelines__SWIG_2(swigCPtr, inParentID), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -398,14 +398,14 @@ public class EGAVManager : IDisposable {
   /// single-argument overload returns a new descriptor that the caller owns instead.
   /// </summary>
   public RENVIRELResult GetMainSourceForPipeline(string inPipelineID, RENVIRELSourceDescriptor outSourceDescriptor) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_GetMainSourceForPipeline__SWIG_0(swigCPtr, inPipelineID, RENVIRELSourceDescriptor.getCPtr(outSourceDescriptor)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_GetMainSourceForPipeline__SWIG_0(swigCPtr, inPipelineID, RENVIRELSourceDescriptor.getCPtr(outSourceDescriptor)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELResult GetLiveCommentarySourceForPipeline(string inPipelineID, RENVIRELSourceDescriptor outSourceDescriptor) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_GetLiveCommentarySourceForPipeline__SWIG_0(swigCPtr, inPipelineID, RENVIRELSourceDescriptor.getCPtr(outSourceDescriptor)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_GetLiveCommentarySourceForPipeline__SWIG_0(swigCPtr, inPipelineID, RENVIRELSourceDescriptor.getCPtr(outSourceDescriptor)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -413,26 +413,26 @@ public class EGAVManager : IDisposable {
   /// The returned descriptor owns its native object and frees it when disposed or finalized.
   /// </summary>
   public RENVIRELSourceDescriptor GetMainSourceForPipeline(string inPipelineID) {
-    RENVIRELSourceDescriptor ret = new RENVIRELSourceDescriptor(Sugar.RENVIRELManager_GetMainSourceForPipeline__SWIG_1(swigCPtr, inPipelineID), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELSourceDescriptor ret = new RENVIRELSourceDescriptor(TorraRiaPINVOKE.RENVIRELManager_GetMainSourceForPipeline__SWIG_1(swigCPtr, inPipelineID), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELSourceDescriptor GetLiveCommentarySourceForPipeline(string inPipelineID) {
-    RENVIRELSourceDescriptor ret = new RENVIRELSourceDescriptor(Sugar.RENVIRELManager_GetLiveCommentarySourceForPipeline__SWIG_1(swigCPtr, inPipelineID), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELSourceDescriptor ret = new RENVIRELSourceDescriptor(TorraRiaPINVOKE.RENVIRELManager_GetLiveCommentarySourceForPipeline__SWIG_1(swigCPtr, inPipelineID), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsActiveUnit(string inSourceID) {
-    bool ret = Sugar.RENVIRELManager_IsActiveUnit(swigCPtr, inSourceID);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELManager_IsActiveUnit(swigCPtr, inSourceID);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELUnitDescriptorList GetChildren(string inParentID) {
-    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(Sugar.RENVIRELManager_GetChildren(swigCPtr, inParentID), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELUnitDescriptorList ret = new RENVIRELUnitDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetChildren(swigCPtr, inParentID), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -441,14 +441,14 @@ public class EGAVManager : IDisposable {
   /// for the finalizer.
   /// </summary>
   public SWIGTYPE_p_RENVIRELUnitPtr GetUnit(string inObjectID) {
-    SWIGTYPE_p_RENVIRELUnitPtr ret = new SWIGTYPE_p_RENVIRELUnitPtr(Sugar.RENVIRELManager_GetUnit(swigCPtr, inObjectID), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    SWIGTYPE_p_RENVIRELUnitPtr ret = new SWIGTYPE_p_RENVIRELUnitPtr(TorraRiaPINVOKE.RENVIRELManager_GetUnit(swigCPtr, inObjectID), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELUnitDescriptor GetUnitDescriptor(string inObjectID) {
-    RENVIRELUnitDescriptor ret = new RENVIRELUnitDescriptor(Sugar.RENVIRELManager_GetUnitDescriptor__SWIG_0(swigCPtr, inObjectID), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELUnitDescriptor ret = new RENVIRELUnitDescriptor(TorraRiaPINVOKE.RENVIRELManager_GetUnitDescriptor__SWIG_0(swigCPtr, inObjectID), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -456,8 +456,8 @@ public class EGAVManager : IDisposable {
   /// Static, so it reads the descriptor from the unit handle alone, with no manager instance.
   /// </summary>
   public static RENVIRELUnitDescriptor GetUnitDescriptor(SWIGTYPE_p_RENVIRELUnitPtr inUnit) {
-    RENVIRELUnitDescriptor ret = new RENVIRELUnitDescriptor(Sugar.RENVIRELManager_GetUnitDescriptor__SWIG_1(SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELUnitDescriptor ret = new RENVIRELUnitDescriptor(TorraRiaPINVOKE.RENVIRELManager_GetUnitDescriptor__SWIG_1(SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -466,8 +466,8 @@ public class EGAVManager : IDisposable {
   /// RENVIRELUnitState member.
   /// </summary>
   public RENVIRELUnitState GetUnitState(string inObjectID) {
-    int ret = Sugar.RENVIRELManager_GetUnitState(swigCPtr, inObjectID);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    int ret = TorraRiaPINVOKE.RENVIRELManager_GetUnitState(swigCPtr, inObjectID);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return (RENVIRELUnitState)ret;
   }
 
@@ -475,23 +475,23 @@ public class EGAVManager : IDisposable {
   /// The state is sent as its integer value, so the enum numbers must match the native side.
   /// </summary>
   public RENVIRELResult SetUnitState(string inObjectID, RENVIRELUnitState inUnitState) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_SetUnitState(swigCPtr, inObjectID, (int)inUnitState), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_SetUnitState(swigCPtr, inObjectID, (int)inUnitState), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void DumpActiveUnits(string inFileName, bool inVerbose) {
-    Sugar.RENVIRELManager_DumpActiveUnits__SWIG_0(swigCPtr, inFileName, inVerbose);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_DumpActiveUnits__SWIG_0(swigCPtr, inFileName, inVerbose);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void DumpActiveUnits(string inFileName) {
-    Sugar.RENVIRELManager_DumpActiveUnits__SWIG_1(swigCPtr, inFileName);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_DumpActiveUnits__SWIG_1(swigCPtr, inFileName);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void DumpActiveUnits() {
-    Sugar.RENVIRELManager_DumpActiveUnits__SWIG_2(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELManager_DumpActiveUnits__SWIG_2(swigCPtr);
   }
 
   /// <summary>
@@ -499,26 +499,26 @@ public class EGAVManager : IDisposable {
   /// becomes a zero pointer.
   /// </summary>
   public RENVIRELResult GetPipeline(SWIGTYPE_p_RENVIRELUnitPtr inUnit, SWIGTYPE_p_RENVIRELPipelinePtr outPipeline) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_GetPipeline(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit), SWIGTYPE_p_RENVIRELPipelinePtr.getCPtr(outPipeline)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_GetPipeline(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit), SWIGTYPE_p_RENVIRELPipelinePtr.getCPtr(outPipeline)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELResult GetPipelineByID(string inPipeLineID, SWIGTYPE_p_RENVIRELPipelinePtr outPipeline) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_GetPipelineByID(swigCPtr, inPipeLineID, SWIGTYPE_p_RENVIRELPipelinePtr.getCPtr(outPipeline)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_GetPipelineByID(swigCPtr, inPipeLineID, SWIGTYPE_p_RENVIRELPipelinePtr.getCPtr(outPipeline)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELResult GetGPU(SWIGTYPE_p_RENVIRELUnitPtr inUnit, SWIGTYPE_p_EGAVGPUInterfacePtr outGPU) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_GetGPU(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit), SWIGTYPE_p_EGAVGPUInterfacePtr.getCPtr(outGPU)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_GetGPU(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit), SWIGTYPE_p_EGAVGPUInterfacePtr.getCPtr(outGPU)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELResult SetGPU(SWIGTYPE_p_RENVIRELUnitPtr inUnit, SWIGTYPE_p_EGAVGPUInterfacePtr inGPU) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_SetGPU(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit), SWIGTYPE_p_EGAVGPUInterfacePtr.getCPtr(inGPU)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_SetGPU(swigCPtr, SWIGTYPE_p_RENVIRELUnitPtr.getCPtr(inUnit), SWIGTYPE_p_EGAVGPUInterfacePtr.getCPtr(inGPU)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -526,7 +526,7 @@ public class EGAVManager : IDisposable {
   /// The returned list wrapper owns its native object.
   /// </summary>
   public SWIGTYPE_p_std__listT_RENVIRELUnitPtr_t GetActiveUnitList() {
-    SWIGTYPE_p_std__listT_RENVIRELUnitPtr_t ret = new SWIGTYPE_p_std__listT_RENVIRELUnitPtr_t(Sugar.RENVIRELManager_GetActiveUnitList(swigCPtr), true);
+    SWIGTYPE_p_std__listT_RENVIRELUnitPtr_t ret = new SWIGTYPE_p_std__listT_RENVIRELUnitPtr_t(TorraRiaPINVOKE.RENVIRELManager_GetActiveUnitList(swigCPtr), true);
     return ret;
   }
 
@@ -535,32 +535,32 @@ public class EGAVManager : IDisposable {
   /// preview mode cross as integers. A null source selector becomes a zero pointer.
   /// </summary>
   public RENVIRELResult StartPreview(IntPtr inWindowHandle, bool inEnableRecording, RENVIRELStreamLinkMode inStreamLinkMode, RENVIRELSourceSelector inSourceSelector, RENVIRELManager.PreviewMode inPreviewMode, bool inStartPaused) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartPreview__SWIG_0(swigCPtr, inWindowHandle, inEnableRecording, (int)inStreamLinkMode, RENVIRELSourceSelector.getCPtr(inSourceSelector), (int)inPreviewMode, inStartPaused), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_StartPreview__SWIG_0(swigCPtr, inWindowHandle, inEnableRecording, (int)inStreamLinkMode, RENVIRELSourceSelector.getCPtr(inSourceSelector), (int)inPreviewMode, inStartPaused), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELResult StartPreview(IntPtr inWindowHandle, bool inEnableRecording, RENVIRELStreamLinkMode inStreamLinkMode, RENVIRELSourceSelector inSourceSelector, RENVIRELManager.PreviewMode inPreviewMode) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartPreview__SWIG_1(swigCPtr, inWindowHandle, inEnableRecording, (int)inStreamLinkMode, RENVIRELSourceSelector.getCPtr(inSourceSelector), (int)inPreviewMode), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_StartPreview__SWIG_1(swigCPtr, inWindowHandle, inEnableRecording, (int)inStreamLinkMode, RENVIRELSourceSelector.getCPtr(inSourceSelector), (int)inPreviewMode), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELResult StartPreview(IntPtr inWindowHandle, bool inEnableRecording, RENVIRELStreamLinkMode inStreamLinkMode, RENVIRELSourceSelector inSourceSelector) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartPreview__SWIG_2(swigCPtr, inWindowHandle, inEnableRecording, (int)inStreamLinkMode, RENVIRELSourceSelector.getCPtr(inSourceSelector)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_StartPreview__SWIG_2(swigCPtr, inWindowHandle, inEnableRecording, (int)inStreamLinkMode, RENVIRELSourceSelector.getCPtr(inSourceSelector)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELResult StartWebcamPreview(IntPtr inWindowHandle, RENVIRELSourceSelector inSourceSelector, bool inStartPaused) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartWebcamPreview__SWIG_0(swigCPtr, inWindowHandle, RENVIRELSourceSelector.getCPtr(inSourceSelector), inStartPaused), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_StartWebcamPreview__SWIG_0(swigCPtr, inWindowHandle, RENVIRELSourceSelector.getCPtr(inSourceSelector), inStartPaused), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELResult StartWebcamPreview(IntPtr inWindowHandle, RENVIRELSourceSelector inSourceSelector) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartWebcamPreview__SWIG_1(swigCPtr, inWindowHandle, RENVIRELSourceSelector.getCPtr(inSourceSelector)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_StartWebcamPreview__SWIG_1(swigCPtr, inWindowHandle, RENVIRELSourceSelector.getCPtr(inSourceSelector)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -569,79 +569,79 @@ public class EGAVManager : IDisposable {
   /// exception. Failures appear only in the result.
   /// </summary>
   public RENVIRELResult StartWebcamPreview(IntPtr inWindowHandle) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartWebcamPreview__SWIG_2(swigCPtr, inWindowHandle), true);
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_StartWebcamPreview__SWIG_2(swigCPtr, inWindowHandle), true);
     return ret;
   }
 
   public void StopPreview() {
-    Sugar.RENVIRELManager_StopPreview(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELManager_StopPreview(swigCPtr);
   }
 
   public void PausePreviewDecoder(bool pauseDecoder, bool savePauseState) {
-    Sugar.RENVIRELManager_PausePreviewDecoder__SWIG_0(swigCPtr, pauseDecoder, savePauseState);
+    TorraRiaPINVOKE.RENVIRELManager_PausePreviewDecoder__SWIG_0(swigCPtr, pauseDecoder, savePauseState);
   }
 
   public void PausePreviewDecoder(bool pauseDecoder) {
-    Sugar.RENVIRELManager_PausePreviewDecoder__SWIG_1(swigCPtr, pauseDecoder);
+    TorraRiaPINVOKE.RENVIRELManager_PausePreviewDecoder__SWIG_1(swigCPtr, pauseDecoder);
   }
 
   public void PausePreviewDecoderForTimeshifting(bool pauseDecoder) {
-    Sugar.RENVIRELManager_PausePreviewDecoderForTimeshifting(swigCPtr, pauseDecoder);
+    TorraRiaPINVOKE.RENVIRELManager_PausePreviewDecoderForTimeshifting(swigCPtr, pauseDecoder);
   }
 
   public void PausePreviewDecoderForLibraryPage(bool pauseDecoder) {
-    Sugar.RENVIRELManager_PausePreviewDecoderForLibraryPage(swigCPtr, pauseDecoder);
+    TorraRiaPINVOKE.RENVIRELManager_PausePreviewDecoderForLibraryPage(swigCPtr, pauseDecoder);
   }
 
   public void PausePreviewDecoderForceUnpausedState() {
-    Sugar.RENVIRELManager_PausePreviewDecoderForceUnpausedState(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELManager_PausePreviewDecoderForceUnpausedState(swigCPtr);
   }
 
   public void PausePreviewDecoderRevertPausedState() {
-    Sugar.RENVIRELManager_PausePreviewDecoderRevertPausedState(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELManager_PausePreviewDecoderRevertPausedState(swigCPtr);
   }
 
   public void AddSource(string inPipelineID, RENVIRELSourceSelector inSourceSelector) {
-    Sugar.RENVIRELManager_AddSource(swigCPtr, inPipelineID, RENVIRELSourceSelector.getCPtr(inSourceSelector));
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_AddSource(swigCPtr, inPipelineID, RENVIRELSourceSelector.getCPtr(inSourceSelector));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void RemoveSource(string inPipelineID, RENVIRELSourceSelector inSourceSelector) {
-    Sugar.RENVIRELManager_RemoveSource(swigCPtr, inPipelineID, RENVIRELSourceSelector.getCPtr(inSourceSelector));
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_RemoveSource(swigCPtr, inPipelineID, RENVIRELSourceSelector.getCPtr(inSourceSelector));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void DeinitSource(string inPipelineID, RENVIRELSourceSelector inSourceSelector) {
-    Sugar.RENVIRELManager_DeinitSource(swigCPtr, inPipelineID, RENVIRELSourceSelector.getCPtr(inSourceSelector));
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_DeinitSource(swigCPtr, inPipelineID, RENVIRELSourceSelector.getCPtr(inSourceSelector));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public string GetPreviewPipelineID() {
-    string ret = Sugar.RENVIRELManager_GetPreviewPipelineID(swigCPtr);
+    string ret = TorraRiaPINVOKE.RENVIRELManager_GetPreviewPipelineID(swigCPtr);
     return ret;
   }
 
   public string GetFirmwarePath(string inSourceID, RENVIRELFirmwareType inType) {
-    string ret = Sugar.RENVIRELManager_GetFirmwarePath(swigCPtr, inSourceID, (int)inType);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    string ret = TorraRiaPINVOKE.RENVIRELManager_GetFirmwarePath(swigCPtr, inSourceID, (int)inType);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELFirmwareDesc GetFirmwareInfo(string inSourceID, RENVIRELFirmwareType inType) {
-    RENVIRELFirmwareDesc ret = new RENVIRELFirmwareDesc(Sugar.RENVIRELManager_GetFirmwareInfo(swigCPtr, inSourceID, (int)inType), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELFirmwareDesc ret = new RENVIRELFirmwareDesc(TorraRiaPINVOKE.RENVIRELManager_GetFirmwareInfo(swigCPtr, inSourceID, (int)inType), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public long GetFirmwareUpdateReappearanceInterval_Sec(string inSourceID) {
-    long ret = Sugar.RENVIRELManager_GetFirmwareUpdateReappearanceInterval_Sec(swigCPtr, inSourceID);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    long ret = TorraRiaPINVOKE.RENVIRELManager_GetFirmwareUpdateReappearanceInterval_Sec(swigCPtr, inSourceID);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool SupportsMultipleFirmwareUpdates(string inSourceID) {
-    bool ret = Sugar.RENVIRELManager_SupportsMultipleFirmwareUpdates(swigCPtr, inSourceID);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELManager_SupportsMultipleFirmwareUpdates(swigCPtr, inSourceID);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -651,14 +651,14 @@ public class EGAVManager : IDisposable {
   /// pending-exception check, which costs nothing if the check throws, since it frees nothing.
   /// </summary>
   public RENVIRELFirmwareUpdateInterface AcquireFirmwareUpdateInterface(string inSourceID) {
-    IntPtr cPtr = Sugar.RENVIRELManager_AcquireFirmwareUpdateInterface(swigCPtr, inSourceID);
+    IntPtr cPtr = TorraRiaPINVOKE.RENVIRELManager_AcquireFirmwareUpdateInterface(swigCPtr, inSourceID);
     RENVIRELFirmwareUpdateInterface ret = (cPtr == IntPtr.Zero) ? null : new RENVIRELFirmwareUpdateInterface(cPtr, false);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void ReleaseFirmwareUpdateInterface() {
-    Sugar.RENVIRELManager_ReleaseFirmwareUpdateInterface(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELManager_ReleaseFirmwareUpdateInterface(swigCPtr);
   }
 
   /// <summary>
@@ -666,25 +666,25 @@ public class EGAVManager : IDisposable {
   /// take a session ID string. The shorter overload leaves inForRestart to the native default.
   /// </summary>
   public RENVIRELResult StartRecording(RENVIRELSourceDescriptorList inSourceIDs, RENVIRELRecordingTrackType inRecordingTyp, out string outRecordingSessionID, RENVIRELRecordingMetaData inMetaData, bool inForRestart) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartRecording__SWIG_0(swigCPtr, RENVIRELSourceDescriptorList.getCPtr(inSourceIDs), (int)inRecordingTyp, out outRecordingSessionID, RENVIRELRecordingMetaData.getCPtr(inMetaData), inForRestart), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_StartRecording__SWIG_0(swigCPtr, RENVIRELSourceDescriptorList.getCPtr(inSourceIDs), (int)inRecordingTyp, out outRecordingSessionID, RENVIRELRecordingMetaData.getCPtr(inMetaData), inForRestart), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELResult StartRecording(RENVIRELSourceDescriptorList inSourceIDs, RENVIRELRecordingTrackType inRecordingTyp, out string outRecordingSessionID, RENVIRELRecordingMetaData inMetaData) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartRecording__SWIG_1(swigCPtr, RENVIRELSourceDescriptorList.getCPtr(inSourceIDs), (int)inRecordingTyp, out outRecordingSessionID, RENVIRELRecordingMetaData.getCPtr(inMetaData)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_StartRecording__SWIG_1(swigCPtr, RENVIRELSourceDescriptorList.getCPtr(inSourceIDs), (int)inRecordingTyp, out outRecordingSessionID, RENVIRELRecordingMetaData.getCPtr(inMetaData)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELResult ConfigureLiveCommentaryRecording() {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_ConfigureLiveCommentaryRecording(swigCPtr), true);
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_ConfigureLiveCommentaryRecording(swigCPtr), true);
     return ret;
   }
 
   public RENVIRELResult StopLiveCommentaryRecording(RENVIRELRecordingMetaData inMetaData) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StopLiveCommentaryRecording(swigCPtr, RENVIRELRecordingMetaData.getCPtr(inMetaData)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_StopLiveCommentaryRecording(swigCPtr, RENVIRELRecordingMetaData.getCPtr(inMetaData)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -692,8 +692,8 @@ public class EGAVManager : IDisposable {
   /// The content type is passed by pointer. A null value becomes a zero pointer.
   /// </summary>
   public RENVIRELResult AddRecording(RENVIRELSourceDescriptorList inSourceIDs, RENVIRELRecordingTrackType inRecordingType, RENVIRELRecordingContentType inRecordingContentType) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_AddRecording(swigCPtr, RENVIRELSourceDescriptorList.getCPtr(inSourceIDs), (int)inRecordingType, RENVIRELRecordingContentType.getCPtr(inRecordingContentType)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_AddRecording(swigCPtr, RENVIRELSourceDescriptorList.getCPtr(inSourceIDs), (int)inRecordingType, RENVIRELRecordingContentType.getCPtr(inRecordingContentType)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -702,33 +702,33 @@ public class EGAVManager : IDisposable {
   /// arguments to native defaults.
   /// </summary>
   public void StopRecording(string inRecordingSessionID, bool inAbort, RENVIRELRecordingMetaData inMetaData, bool inForRestart) {
-    Sugar.RENVIRELManager_StopRecording__SWIG_0(swigCPtr, inRecordingSessionID, inAbort, RENVIRELRecordingMetaData.getCPtr(inMetaData), inForRestart);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_StopRecording__SWIG_0(swigCPtr, inRecordingSessionID, inAbort, RENVIRELRecordingMetaData.getCPtr(inMetaData), inForRestart);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void StopRecording(string inRecordingSessionID, bool inAbort, RENVIRELRecordingMetaData inMetaData) {
-    Sugar.RENVIRELManager_StopRecording__SWIG_1(swigCPtr, inRecordingSessionID, inAbort, RENVIRELRecordingMetaData.getCPtr(inMetaData));
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_StopRecording__SWIG_1(swigCPtr, inRecordingSessionID, inAbort, RENVIRELRecordingMetaData.getCPtr(inMetaData));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void StopRecording(string inRecordingSessionID, bool inAbort) {
-    Sugar.RENVIRELManager_StopRecording__SWIG_2(swigCPtr, inRecordingSessionID, inAbort);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_StopRecording__SWIG_2(swigCPtr, inRecordingSessionID, inAbort);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public bool IsRecordingOrTimeshifting() {
-    bool ret = Sugar.RENVIRELManager_IsRecordingOrTimeshifting(swigCPtr);
+    bool ret = TorraRiaPINVOKE.RENVIRELManager_IsRecordingOrTimeshifting(swigCPtr);
     return ret;
   }
 
   public string GetRecordingPath() {
-    string ret = Sugar.RENVIRELManager_GetRecordingPath(swigCPtr);
+    string ret = TorraRiaPINVOKE.RENVIRELManager_GetRecordingPath(swigCPtr);
     return ret;
   }
 
   public void StartRecordingLogger(RENVIRELRecordingTrackType inRecordingType, string inSessionID) {
-    Sugar.RENVIRELManager_StartRecordingLogger(swigCPtr, (int)inRecordingType, inSessionID);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_StartRecordingLogger(swigCPtr, (int)inRecordingType, inSessionID);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -736,14 +736,14 @@ public class EGAVManager : IDisposable {
   /// default.
   /// </summary>
   public RENVIRELResult RequestScreenshot(string inPNGFilePath, uint inMaxWidth) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_RequestScreenshot__SWIG_0(swigCPtr, inPNGFilePath, inMaxWidth), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_RequestScreenshot__SWIG_0(swigCPtr, inPNGFilePath, inMaxWidth), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELResult RequestScreenshot(string inPNGFilePath) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_RequestScreenshot__SWIG_1(swigCPtr, inPNGFilePath), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_RequestScreenshot__SWIG_1(swigCPtr, inPNGFilePath), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -752,42 +752,42 @@ public class EGAVManager : IDisposable {
   /// to the native default.
   /// </summary>
   public RENVIRELResult RequestScreenshots(string inPNGFilePath, string inPNGFilePathHDR, uint inMaxWidth) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_RequestScreenshots__SWIG_0(swigCPtr, inPNGFilePath, inPNGFilePathHDR, inMaxWidth), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_RequestScreenshots__SWIG_0(swigCPtr, inPNGFilePath, inPNGFilePathHDR, inMaxWidth), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELResult RequestScreenshots(string inPNGFilePath, string inPNGFilePathHDR) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_RequestScreenshots__SWIG_1(swigCPtr, inPNGFilePath, inPNGFilePathHDR), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_RequestScreenshots__SWIG_1(swigCPtr, inPNGFilePath, inPNGFilePathHDR), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsStreamLinkNDIOutputAvailable() {
-    bool ret = Sugar.RENVIRELManager_IsStreamLinkNDIOutputAvailable(swigCPtr);
+    bool ret = TorraRiaPINVOKE.RENVIRELManager_IsStreamLinkNDIOutputAvailable(swigCPtr);
     return ret;
   }
 
   public bool IsStreamLinkNDIOutputEnabled() {
-    bool ret = Sugar.RENVIRELManager_IsStreamLinkNDIOutputEnabled(swigCPtr);
+    bool ret = TorraRiaPINVOKE.RENVIRELManager_IsStreamLinkNDIOutputEnabled(swigCPtr);
     return ret;
   }
 
   public void StartStreamLinkNDIOutput() {
-    Sugar.RENVIRELManager_StartStreamLinkNDIOutput(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELManager_StartStreamLinkNDIOutput(swigCPtr);
   }
 
   public void StopStreamLinkNDIOutput() {
-    Sugar.RENVIRELManager_StopStreamLinkNDIOutput(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELManager_StopStreamLinkNDIOutput(swigCPtr);
   }
 
   public bool IsStreamLinkIPCOutputAvailable() {
-    bool ret = Sugar.RENVIRELManager_IsStreamLinkIPCOutputAvailable(swigCPtr);
+    bool ret = TorraRiaPINVOKE.RENVIRELManager_IsStreamLinkIPCOutputAvailable(swigCPtr);
     return ret;
   }
 
   public bool IsStreamLinkIPCOutputEnabled() {
-    bool ret = Sugar.RENVIRELManager_IsStreamLinkIPCOutputEnabled(swigCPtr);
+    bool ret = TorraRiaPINVOKE.RENVIRELManager_IsStreamLinkIPCOutputEnabled(swigCPtr);
     return ret;
   }
 
@@ -795,42 +795,42 @@ public class EGAVManager : IDisposable {
   /// inPreview is forwarded unchanged. The two-path overload leaves it to the native default.
   /// </summary>
   public void StartStreamLinkIPCOutput(string inFilePathNoSignal, string inFilePathNoDevice, bool inPreview) {
-    Sugar.RENVIRELManager_StartStreamLinkIPCOutput__SWIG_0(swigCPtr, inFilePathNoSignal, inFilePathNoDevice, inPreview);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_StartStreamLinkIPCOutput__SWIG_0(swigCPtr, inFilePathNoSignal, inFilePathNoDevice, inPreview);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void StartStreamLinkIPCOutput(string inFilePathNoSignal, string inFilePathNoDevice) {
-    Sugar.RENVIRELManager_StartStreamLinkIPCOutput__SWIG_1(swigCPtr, inFilePathNoSignal, inFilePathNoDevice);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_StartStreamLinkIPCOutput__SWIG_1(swigCPtr, inFilePathNoSignal, inFilePathNoDevice);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void StopStreamLinkIPCOutput() {
-    Sugar.RENVIRELManager_StopStreamLinkIPCOutput(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELManager_StopStreamLinkIPCOutput(swigCPtr);
   }
 
   public void SetStreamLinkIPCErrorScreenPaths(string inFilePathNoSignal, string inFilePathNoDevice) {
-    Sugar.RENVIRELManager_SetStreamLinkIPCErrorScreenPaths(swigCPtr, inFilePathNoSignal, inFilePathNoDevice);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_SetStreamLinkIPCErrorScreenPaths(swigCPtr, inFilePathNoSignal, inFilePathNoDevice);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// inUseIpc is forwarded unchanged, and no pending-exception check follows.
   /// </summary>
   public void SwapStreamLinkToTimeshift(bool inUseIpc) {
-    Sugar.RENVIRELManager_SwapStreamLinkToTimeshift(swigCPtr, inUseIpc);
+    TorraRiaPINVOKE.RENVIRELManager_SwapStreamLinkToTimeshift(swigCPtr, inUseIpc);
   }
 
   public void SwapStreamLinkToPreview(bool inUseIpc) {
-    Sugar.RENVIRELManager_SwapStreamLinkToPreview(swigCPtr, inUseIpc);
+    TorraRiaPINVOKE.RENVIRELManager_SwapStreamLinkToPreview(swigCPtr, inUseIpc);
   }
 
   public void UpdateAudioRouting(string inPipelineID) {
-    Sugar.RENVIRELManager_UpdateAudioRouting(swigCPtr, inPipelineID);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_UpdateAudioRouting(swigCPtr, inPipelineID);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public EGAVUTF8StringList GetSupportedVideoFormatsOnPreviewPipelineMainSource() {
-    EGAVUTF8StringList ret = new EGAVUTF8StringList(Sugar.RENVIRELManager_GetSupportedVideoFormatsOnPreviewPipelineMainSource(swigCPtr), true);
+    EGAVUTF8StringList ret = new EGAVUTF8StringList(TorraRiaPINVOKE.RENVIRELManager_GetSupportedVideoFormatsOnPreviewPipelineMainSource(swigCPtr), true);
     return ret;
   }
 
@@ -838,24 +838,24 @@ public class EGAVManager : IDisposable {
   /// The index is a plain int passed without bounds checks, and no pending-exception check follows.
   /// </summary>
   public void SetVideoFormatOnPreviewPipelineMainSource(int inVideoFormatListIndex) {
-    Sugar.RENVIRELManager_SetVideoFormatOnPreviewPipelineMainSource__SWIG_0(swigCPtr, inVideoFormatListIndex);
+    TorraRiaPINVOKE.RENVIRELManager_SetVideoFormatOnPreviewPipelineMainSource__SWIG_0(swigCPtr, inVideoFormatListIndex);
   }
 
   /// <summary>
   /// colorString is forwarded unchanged. The format-only overload leaves it to the native default.
   /// </summary>
   public void SetVideoFormatOnPreviewPipelineMainSource(RENVIRELVideoFormat format, string colorString) {
-    Sugar.RENVIRELManager_SetVideoFormatOnPreviewPipelineMainSource__SWIG_1(swigCPtr, RENVIRELVideoFormat.getCPtr(format), colorString);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_SetVideoFormatOnPreviewPipelineMainSource__SWIG_1(swigCPtr, RENVIRELVideoFormat.getCPtr(format), colorString);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetVideoFormatOnPreviewPipelineMainSource(RENVIRELVideoFormat format) {
-    Sugar.RENVIRELManager_SetVideoFormatOnPreviewPipelineMainSource__SWIG_2(swigCPtr, RENVIRELVideoFormat.getCPtr(format));
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_SetVideoFormatOnPreviewPipelineMainSource__SWIG_2(swigCPtr, RENVIRELVideoFormat.getCPtr(format));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public string GetCurrentVideoFormat() {
-    string ret = Sugar.RENVIRELManager_GetCurrentVideoFormat(swigCPtr);
+    string ret = TorraRiaPINVOKE.RENVIRELManager_GetCurrentVideoFormat(swigCPtr);
     return ret;
   }
 
@@ -864,20 +864,20 @@ public class EGAVManager : IDisposable {
   /// flags to native defaults.
   /// </summary>
   public RENVIRELResult StartPlayback(string inFilePath, IntPtr inWindowHandle, bool inForTimeshift, bool inVideoOnly) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartPlayback__SWIG_0(swigCPtr, inFilePath, inWindowHandle, inForTimeshift, inVideoOnly), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_StartPlayback__SWIG_0(swigCPtr, inFilePath, inWindowHandle, inForTimeshift, inVideoOnly), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELResult StartPlayback(string inFilePath, IntPtr inWindowHandle, bool inForTimeshift) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartPlayback__SWIG_1(swigCPtr, inFilePath, inWindowHandle, inForTimeshift), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_StartPlayback__SWIG_1(swigCPtr, inFilePath, inWindowHandle, inForTimeshift), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELResult StartPlayback(string inFilePath, IntPtr inWindowHandle) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartPlayback__SWIG_2(swigCPtr, inFilePath, inWindowHandle), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_StartPlayback__SWIG_2(swigCPtr, inFilePath, inWindowHandle), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -885,23 +885,23 @@ public class EGAVManager : IDisposable {
   /// The parameterless overload leaves inForTimeshift to the native default.
   /// </summary>
   public void StopPlayback(bool inForTimeshift) {
-    Sugar.RENVIRELManager_StopPlayback__SWIG_0(swigCPtr, inForTimeshift);
+    TorraRiaPINVOKE.RENVIRELManager_StopPlayback__SWIG_0(swigCPtr, inForTimeshift);
   }
 
   public void StopPlayback() {
-    Sugar.RENVIRELManager_StopPlayback__SWIG_1(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELManager_StopPlayback__SWIG_1(swigCPtr);
   }
 
   public void StoreThumbnailForFile(string MP4FilePath, string ThumbnailPath) {
-    Sugar.RENVIRELManager_StoreThumbnailForFile(swigCPtr, MP4FilePath, ThumbnailPath);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_StoreThumbnailForFile(swigCPtr, MP4FilePath, ThumbnailPath);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// No pending-exception check follows, so failures appear only in the returned result.
   /// </summary>
   public RENVIRELResult StartTimeshift() {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_StartTimeshift(swigCPtr), true);
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_StartTimeshift(swigCPtr), true);
     return ret;
   }
 
@@ -910,17 +910,17 @@ public class EGAVManager : IDisposable {
   /// native default.
   /// </summary>
   public void StopTimeshift(string inCallerName, bool inForRestart) {
-    Sugar.RENVIRELManager_StopTimeshift__SWIG_0(swigCPtr, inCallerName, inForRestart);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_StopTimeshift__SWIG_0(swigCPtr, inCallerName, inForRestart);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void StopTimeshift(string inCallerName) {
-    Sugar.RENVIRELManager_StopTimeshift__SWIG_1(swigCPtr, inCallerName);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_StopTimeshift__SWIG_1(swigCPtr, inCallerName);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public RENVIRELResult PauseTimeshift(bool inPause) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_PauseTimeshift(swigCPtr, inPause), true);
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_PauseTimeshift(swigCPtr, inPause), true);
     return ret;
   }
 
@@ -928,14 +928,14 @@ public class EGAVManager : IDisposable {
   /// The timestamp is passed by pointer. Null becomes a zero pointer.
   /// </summary>
   public RENVIRELResult SetTimeshiftPosition(RENVIRELTimestamp inTimestamp) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_SetTimeshiftPosition(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestamp)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_SetTimeshiftPosition(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestamp)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RENVIRELRecordingState GetRecordingState() {
     // The cast does not validate the native integer against RENVIRELRecordingState.
-    RENVIRELRecordingState ret = (RENVIRELRecordingState)Sugar.RENVIRELManager_GetRecordingState(swigCPtr);
+    RENVIRELRecordingState ret = (RENVIRELRecordingState)TorraRiaPINVOKE.RENVIRELManager_GetRecordingState(swigCPtr);
     return ret;
   }
 
@@ -944,13 +944,13 @@ public class EGAVManager : IDisposable {
   /// 30000.
   /// </summary>
   public RENVIRELResult SetInstantReplayPositions(RENVIRELTimestamp inTimestampStart, long inDurationMS, bool inUseIpc) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_SetInstantReplayPositions(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestampStart), inDurationMS, inUseIpc), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_SetInstantReplayPositions(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestampStart), inDurationMS, inUseIpc), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void SetInstantReplayToLive() {
-    Sugar.RENVIRELManager_SetInstantReplayToLive(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELManager_SetInstantReplayToLive(swigCPtr);
   }
 
   /// <summary>
@@ -960,10 +960,10 @@ public class EGAVManager : IDisposable {
   /// </summary>
   public RENVIRELManager.Player mFilePlayerPipeline {
     set {
-      Sugar.RENVIRELManager_mFilePlayerPipeline_set(swigCPtr, RENVIRELManager.Player.getCPtr(value));
+      TorraRiaPINVOKE.RENVIRELManager_mFilePlayerPipeline_set(swigCPtr, RENVIRELManager.Player.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = Sugar.RENVIRELManager_mFilePlayerPipeline_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.RENVIRELManager_mFilePlayerPipeline_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new RENVIRELManager.Player(cPtr, false);
     } 
   }
@@ -974,10 +974,10 @@ public class EGAVManager : IDisposable {
   /// </summary>
   public RENVIRELManager.Player mTimeshiftPipeline {
     set {
-      Sugar.RENVIRELManager_mTimeshiftPipeline_set(swigCPtr, RENVIRELManager.Player.getCPtr(value));
+      TorraRiaPINVOKE.RENVIRELManager_mTimeshiftPipeline_set(swigCPtr, RENVIRELManager.Player.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = Sugar.RENVIRELManager_mTimeshiftPipeline_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.RENVIRELManager_mTimeshiftPipeline_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new RENVIRELManager.Player(cPtr, false);
     } 
   }
@@ -988,10 +988,10 @@ public class EGAVManager : IDisposable {
   /// </summary>
   public SWIGTYPE_p_std__shared_ptrT_RENVIRELTimeshiftInformation_t mTimeshiftInfo {
     set {
-      Sugar.RENVIRELManager_mTimeshiftInfo_set(swigCPtr, SWIGTYPE_p_std__shared_ptrT_RENVIRELTimeshiftInformation_t.getCPtr(value));
+      TorraRiaPINVOKE.RENVIRELManager_mTimeshiftInfo_set(swigCPtr, SWIGTYPE_p_std__shared_ptrT_RENVIRELTimeshiftInformation_t.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = Sugar.RENVIRELManager_mTimeshiftInfo_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.RENVIRELManager_mTimeshiftInfo_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_std__shared_ptrT_RENVIRELTimeshiftInformation_t(cPtr, false);
     } 
   }
@@ -1002,45 +1002,45 @@ public class EGAVManager : IDisposable {
   /// </summary>
   public bool mTimeshiftPositionChangedWhilePaused {
     set {
-      Sugar.RENVIRELManager_mTimeshiftPositionChangedWhilePaused_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELManager_mTimeshiftPositionChangedWhilePaused_set(swigCPtr, value);
     } 
     get {
-      bool ret = Sugar.RENVIRELManager_mTimeshiftPositionChangedWhilePaused_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.RENVIRELManager_mTimeshiftPositionChangedWhilePaused_get(swigCPtr);
       return ret;
     } 
   }
 
   public void StopCurrentPipelines() {
-    Sugar.RENVIRELManager_StopCurrentPipelines(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELManager_StopCurrentPipelines(swigCPtr);
   }
 
   public void RestartPreviousPipelines() {
-    Sugar.RENVIRELManager_RestartPreviousPipelines(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELManager_RestartPreviousPipelines(swigCPtr);
   }
 
   public void AddLiveCommentarySource() {
-    Sugar.RENVIRELManager_AddLiveCommentarySource(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELManager_AddLiveCommentarySource(swigCPtr);
   }
 
   public void RemoveLiveCommentarySource() {
-    Sugar.RENVIRELManager_RemoveLiveCommentarySource(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELManager_RemoveLiveCommentarySource(swigCPtr);
   }
 
   public RENVIRELPropertyDescriptorList GetObjectProperties(string inObjectID) {
-    RENVIRELPropertyDescriptorList ret = new RENVIRELPropertyDescriptorList(Sugar.RENVIRELManager_GetObjectProperties(swigCPtr, inObjectID), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELPropertyDescriptorList ret = new RENVIRELPropertyDescriptorList(TorraRiaPINVOKE.RENVIRELManager_GetObjectProperties(swigCPtr, inObjectID), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsReadOnlyProperty(string inObjectID, string inName) {
-    bool ret = Sugar.RENVIRELManager_IsReadOnlyProperty(swigCPtr, inObjectID, inName);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELManager_IsReadOnlyProperty(swigCPtr, inObjectID, inName);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool HasProperty(string inObjectID, string inName) {
-    bool ret = Sugar.RENVIRELManager_HasProperty(swigCPtr, inObjectID, inName);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELManager_HasProperty(swigCPtr, inObjectID, inName);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -1048,46 +1048,46 @@ public class EGAVManager : IDisposable {
   /// The value is a 64-bit long forwarded without range checks.
   /// </summary>
   public void SetIntProperty(string inObjectID, string inName, long inValue) {
-    Sugar.RENVIRELManager_SetIntProperty(swigCPtr, inObjectID, inName, inValue);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_SetIntProperty(swigCPtr, inObjectID, inName, inValue);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public long GetIntProperty(string inObjectID, string inName) {
-    long ret = Sugar.RENVIRELManager_GetIntProperty(swigCPtr, inObjectID, inName);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    long ret = TorraRiaPINVOKE.RENVIRELManager_GetIntProperty(swigCPtr, inObjectID, inName);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void SetDoubleProperty(string inObjectID, string inName, double inValue) {
-    Sugar.RENVIRELManager_SetDoubleProperty(swigCPtr, inObjectID, inName, inValue);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_SetDoubleProperty(swigCPtr, inObjectID, inName, inValue);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public double GetDoubleProperty(string inObjectID, string inName) {
-    double ret = Sugar.RENVIRELManager_GetDoubleProperty(swigCPtr, inObjectID, inName);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    double ret = TorraRiaPINVOKE.RENVIRELManager_GetDoubleProperty(swigCPtr, inObjectID, inName);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void SetStringProperty(string inObjectID, string inName, string inValue) {
-    Sugar.RENVIRELManager_SetStringProperty(swigCPtr, inObjectID, inName, inValue);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_SetStringProperty(swigCPtr, inObjectID, inName, inValue);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public string GetStringProperty(string inObjectID, string inName) {
-    string ret = Sugar.RENVIRELManager_GetStringProperty(swigCPtr, inObjectID, inName);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    string ret = TorraRiaPINVOKE.RENVIRELManager_GetStringProperty(swigCPtr, inObjectID, inName);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void SetJsonProperty(string inObjectID, string inName, string inValue) {
-    Sugar.RENVIRELManager_SetJsonProperty(swigCPtr, inObjectID, inName, inValue);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_SetJsonProperty(swigCPtr, inObjectID, inName, inValue);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public string GetJsonProperty(string inObjectID, string inName) {
-    string ret = Sugar.RENVIRELManager_GetJsonProperty(swigCPtr, inObjectID, inName);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    string ret = TorraRiaPINVOKE.RENVIRELManager_GetJsonProperty(swigCPtr, inObjectID, inName);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -1095,27 +1095,27 @@ public class EGAVManager : IDisposable {
   /// The size is passed by pointer. Null becomes a zero pointer.
   /// </summary>
   public void SetSizeProperty(string inObjectID, string inName, ALRAFENSizeInteger inSize) {
-    Sugar.RENVIRELManager_SetSizeProperty(swigCPtr, inObjectID, inName, ALRAFENSizeInteger.getCPtr(inSize));
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_SetSizeProperty(swigCPtr, inObjectID, inName, ALRAFENSizeInteger.getCPtr(inSize));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// The returned size owns its native object.
   /// </summary>
   public ALRAFENSizeInteger GetSizeProperty(string inObjectID, string inName) {
-    ALRAFENSizeInteger ret = new ALRAFENSizeInteger(Sugar.RENVIRELManager_GetSizeProperty(swigCPtr, inObjectID, inName), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    ALRAFENSizeInteger ret = new ALRAFENSizeInteger(TorraRiaPINVOKE.RENVIRELManager_GetSizeProperty(swigCPtr, inObjectID, inName), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void SetBoolProperty(string inObjectID, string inName, bool inValue) {
-    Sugar.RENVIRELManager_SetBoolProperty(swigCPtr, inObjectID, inName, inValue);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_SetBoolProperty(swigCPtr, inObjectID, inName, inValue);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public bool GetBoolProperty(string inObjectID, string inName) {
-    bool ret = Sugar.RENVIRELManager_GetBoolProperty(swigCPtr, inObjectID, inName);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELManager_GetBoolProperty(swigCPtr, inObjectID, inName);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -1123,22 +1123,22 @@ public class EGAVManager : IDisposable {
   /// The tri-state is sent as its integer value.
   /// </summary>
   public void SetTriStateProperty(string inObjectID, string inName, RENVIRELTriState inValue) {
-    Sugar.RENVIRELManager_SetTriStateProperty(swigCPtr, inObjectID, inName, (int)inValue);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_SetTriStateProperty(swigCPtr, inObjectID, inName, (int)inValue);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// The tri-state comes back as an integer and is cast without a range check.
   /// </summary>
   public RENVIRELTriState GetTriStateProperty(string inObjectID, string inName) {
-    int ret = Sugar.RENVIRELManager_GetTriStateProperty(swigCPtr, inObjectID, inName);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    int ret = TorraRiaPINVOKE.RENVIRELManager_GetTriStateProperty(swigCPtr, inObjectID, inName);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return (RENVIRELTriState)ret;
   }
 
   public void ExecuteCommandProperty(string inObjectID, string inName) {
-    Sugar.RENVIRELManager_ExecuteCommandProperty(swigCPtr, inObjectID, inName);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_ExecuteCommandProperty(swigCPtr, inObjectID, inName);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -1146,13 +1146,13 @@ public class EGAVManager : IDisposable {
   /// becomes a zero pointer through getCPtr.
   /// </summary>
   public void AddObserver(SWIGTYPE_p_std__shared_ptrT_KVObserver_t inObserver, string inPropertyName) {
-    Sugar.RENVIRELManager_AddObserver(swigCPtr, SWIGTYPE_p_std__shared_ptrT_KVObserver_t.getCPtr(inObserver), inPropertyName);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_AddObserver(swigCPtr, SWIGTYPE_p_std__shared_ptrT_KVObserver_t.getCPtr(inObserver), inPropertyName);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void RemoveObserver(SWIGTYPE_p_std__shared_ptrT_KVObserver_t inObserver, string inPropertyName) {
-    Sugar.RENVIRELManager_RemoveObserver(swigCPtr, SWIGTYPE_p_std__shared_ptrT_KVObserver_t.getCPtr(inObserver), inPropertyName);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_RemoveObserver(swigCPtr, SWIGTYPE_p_std__shared_ptrT_KVObserver_t.getCPtr(inObserver), inPropertyName);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -1161,11 +1161,11 @@ public class EGAVManager : IDisposable {
   /// follows.
   /// </summary>
   public void AddRawObserver(KVObserver inObserver, string inPropertyName) {
-    Sugar.RENVIRELManager_AddRawObserver(swigCPtr, KVObserver.getCPtr(inObserver), inPropertyName);
+    TorraRiaPINVOKE.RENVIRELManager_AddRawObserver(swigCPtr, KVObserver.getCPtr(inObserver), inPropertyName);
   }
 
   public void RemoveRawObserver(KVObserver inObserver, string inPropertyName) {
-    Sugar.RENVIRELManager_RemoveRawObserver(swigCPtr, KVObserver.getCPtr(inObserver), inPropertyName);
+    TorraRiaPINVOKE.RENVIRELManager_RemoveRawObserver(swigCPtr, KVObserver.getCPtr(inObserver), inPropertyName);
   }
 
   /// <summary>
@@ -1173,11 +1173,11 @@ public class EGAVManager : IDisposable {
   /// default. No pending-exception check follows either overload.
   /// </summary>
   public void AddDeviceChangeObserver(KVObserver inObserver, bool inInternal) {
-    Sugar.RENVIRELManager_AddDeviceChangeObserver__SWIG_0(swigCPtr, KVObserver.getCPtr(inObserver), inInternal);
+    TorraRiaPINVOKE.RENVIRELManager_AddDeviceChangeObserver__SWIG_0(swigCPtr, KVObserver.getCPtr(inObserver), inInternal);
   }
 
   public void AddDeviceChangeObserver(KVObserver inObserver) {
-    Sugar.RENVIRELManager_AddDeviceChangeObserver__SWIG_1(swigCPtr, KVObserver.getCPtr(inObserver));
+    TorraRiaPINVOKE.RENVIRELManager_AddDeviceChangeObserver__SWIG_1(swigCPtr, KVObserver.getCPtr(inObserver));
   }
 
   /// <summary>
@@ -1185,21 +1185,21 @@ public class EGAVManager : IDisposable {
   /// the same observer handle can refer to the same registration.
   /// </summary>
   public void RemoveDeviceChangeObserver(KVObserver inObserver, bool inInternal) {
-    Sugar.RENVIRELManager_RemoveDeviceChangeObserver__SWIG_0(swigCPtr, KVObserver.getCPtr(inObserver), inInternal);
+    TorraRiaPINVOKE.RENVIRELManager_RemoveDeviceChangeObserver__SWIG_0(swigCPtr, KVObserver.getCPtr(inObserver), inInternal);
   }
 
   public void RemoveDeviceChangeObserver(KVObserver inObserver) {
-    Sugar.RENVIRELManager_RemoveDeviceChangeObserver__SWIG_1(swigCPtr, KVObserver.getCPtr(inObserver));
+    TorraRiaPINVOKE.RENVIRELManager_RemoveDeviceChangeObserver__SWIG_1(swigCPtr, KVObserver.getCPtr(inObserver));
   }
 
   public bool IsBonjourInstalled() {
-    bool ret = Sugar.RENVIRELManager_IsBonjourInstalled(swigCPtr);
+    bool ret = TorraRiaPINVOKE.RENVIRELManager_IsBonjourInstalled(swigCPtr);
     return ret;
   }
 
   public RENVIRELUnitStatistics GetUnitStatistics(string inObjectID) {
-    RENVIRELUnitStatistics ret = new RENVIRELUnitStatistics(Sugar.RENVIRELManager_GetUnitStatistics(swigCPtr, inObjectID), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELUnitStatistics ret = new RENVIRELUnitStatistics(TorraRiaPINVOKE.RENVIRELManager_GetUnitStatistics(swigCPtr, inObjectID), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -1207,7 +1207,7 @@ public class EGAVManager : IDisposable {
   /// inCPU is forwarded as given. The returned statistics object owns its native object.
   /// </summary>
   public RENVIRELMemoryPoolStatistics GetMemoryPoolStatistics(bool inCPU) {
-    RENVIRELMemoryPoolStatistics ret = new RENVIRELMemoryPoolStatistics(Sugar.RENVIRELManager_GetMemoryPoolStatistics(swigCPtr, inCPU), true);
+    RENVIRELMemoryPoolStatistics ret = new RENVIRELMemoryPoolStatistics(TorraRiaPINVOKE.RENVIRELManager_GetMemoryPoolStatistics(swigCPtr, inCPU), true);
     return ret;
   }
 
@@ -1215,12 +1215,12 @@ public class EGAVManager : IDisposable {
   /// The returned logger wrapper owns its native shared_ptr object.
   /// </summary>
   public SWIGTYPE_p_std__shared_ptrT_RENVIRELFileLogger_t GetRecordingsLogger() {
-    SWIGTYPE_p_std__shared_ptrT_RENVIRELFileLogger_t ret = new SWIGTYPE_p_std__shared_ptrT_RENVIRELFileLogger_t(Sugar.RENVIRELManager_GetRecordingsLogger(swigCPtr), true);
+    SWIGTYPE_p_std__shared_ptrT_RENVIRELFileLogger_t ret = new SWIGTYPE_p_std__shared_ptrT_RENVIRELFileLogger_t(TorraRiaPINVOKE.RENVIRELManager_GetRecordingsLogger(swigCPtr), true);
     return ret;
   }
 
   public RENVIRELResult DeleteTempFiles() {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_DeleteTempFiles(swigCPtr), true);
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_DeleteTempFiles(swigCPtr), true);
     return ret;
   }
 
@@ -1230,8 +1230,8 @@ public class EGAVManager : IDisposable {
   /// value forwarded without checks.
   /// </summary>
   public RENVIRELResult GC4K60S_Plus_WriteCustomCommand(string inObjectID, long inCommandID, IntPtr pData, short inDataLen) {
-    RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_GC4K60S_Plus_WriteCustomCommand(swigCPtr, inObjectID, inCommandID, pData, inDataLen), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_GC4K60S_Plus_WriteCustomCommand(swigCPtr, inObjectID, inCommandID, pData, inDataLen), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -1240,8 +1240,8 @@ public class EGAVManager : IDisposable {
   /// The short return value is passed back exactly as the native call produced it.
   /// </summary>
   public short GC4K60S_Plus_ReadCustomCommand(string inObjectID, long inCommandID, IntPtr pData, short inMaxDataLen) {
-    short ret = Sugar.RENVIRELManager_GC4K60S_Plus_ReadCustomCommand(swigCPtr, inObjectID, inCommandID, pData, inMaxDataLen);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    short ret = TorraRiaPINVOKE.RENVIRELManager_GC4K60S_Plus_ReadCustomCommand(swigCPtr, inObjectID, inCommandID, pData, inMaxDataLen);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -1251,26 +1251,26 @@ public class EGAVManager : IDisposable {
   /// </summary>
   public ALRAFENPointInteger mTestRectanglePosition {
     set {
-      Sugar.RENVIRELManager_mTestRectanglePosition_set(swigCPtr, ALRAFENPointInteger.getCPtr(value));
+      TorraRiaPINVOKE.RENVIRELManager_mTestRectanglePosition_set(swigCPtr, ALRAFENPointInteger.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = Sugar.RENVIRELManager_mTestRectanglePosition_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.RENVIRELManager_mTestRectanglePosition_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new ALRAFENPointInteger(cPtr, false);
     } 
   }
 
   public void Test_SetRectanglePosition(ALRAFENPointInteger inPos) {
-    Sugar.RENVIRELManager_Test_SetRectanglePosition(swigCPtr, ALRAFENPointInteger.getCPtr(inPos));
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELManager_Test_SetRectanglePosition(swigCPtr, ALRAFENPointInteger.getCPtr(inPos));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public ALRAFENPointInteger Test_GetRectanglePosition() {
-    ALRAFENPointInteger ret = new ALRAFENPointInteger(Sugar.RENVIRELManager_Test_GetRectanglePosition(swigCPtr), true);
+    ALRAFENPointInteger ret = new ALRAFENPointInteger(TorraRiaPINVOKE.RENVIRELManager_Test_GetRectanglePosition(swigCPtr), true);
     return ret;
   }
 
   public SWIGTYPE_p_RENVIRELMemoryPoolRAMPtr GetMemoryPoolRAM() {
-    SWIGTYPE_p_RENVIRELMemoryPoolRAMPtr ret = new SWIGTYPE_p_RENVIRELMemoryPoolRAMPtr(Sugar.RENVIRELManager_GetMemoryPoolRAM(swigCPtr), true);
+    SWIGTYPE_p_RENVIRELMemoryPoolRAMPtr ret = new SWIGTYPE_p_RENVIRELMemoryPoolRAMPtr(TorraRiaPINVOKE.RENVIRELManager_GetMemoryPoolRAM(swigCPtr), true);
     return ret;
   }
 
@@ -1279,7 +1279,7 @@ public class EGAVManager : IDisposable {
   /// native object.
   /// </summary>
   public SWIGTYPE_p_RENVIRELMemoryPoolGPUPtr GetMemoryPoolGPU(ulong inGPUId) {
-    SWIGTYPE_p_RENVIRELMemoryPoolGPUPtr ret = new SWIGTYPE_p_RENVIRELMemoryPoolGPUPtr(Sugar.RENVIRELManager_GetMemoryPoolGPU(swigCPtr, inGPUId), true);
+    SWIGTYPE_p_RENVIRELMemoryPoolGPUPtr ret = new SWIGTYPE_p_RENVIRELMemoryPoolGPUPtr(TorraRiaPINVOKE.RENVIRELManager_GetMemoryPoolGPU(swigCPtr, inGPUId), true);
     return ret;
   }
 
@@ -1288,13 +1288,13 @@ public class EGAVManager : IDisposable {
   /// are exposed here.
   /// </summary>
   public SWIGTYPE_p_nlohmann__json GetUnitNameIDAsJson(string inUnitID) {
-    SWIGTYPE_p_nlohmann__json ret = new SWIGTYPE_p_nlohmann__json(Sugar.RENVIRELManager_GetUnitNameIDAsJson(swigCPtr, inUnitID), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    SWIGTYPE_p_nlohmann__json ret = new SWIGTYPE_p_nlohmann__json(TorraRiaPINVOKE.RENVIRELManager_GetUnitNameIDAsJson(swigCPtr, inUnitID), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public SWIGTYPE_p_nlohmann__json GetPreviewPipelineNameIDAsJson() {
-    SWIGTYPE_p_nlohmann__json ret = new SWIGTYPE_p_nlohmann__json(Sugar.RENVIRELManager_GetPreviewPipelineNameIDAsJson(swigCPtr), true);
+    SWIGTYPE_p_nlohmann__json ret = new SWIGTYPE_p_nlohmann__json(TorraRiaPINVOKE.RENVIRELManager_GetPreviewPipelineNameIDAsJson(swigCPtr), true);
     return ret;
   }
 
@@ -1302,19 +1302,19 @@ public class EGAVManager : IDisposable {
   /// The descriptor is passed by pointer. Null becomes a zero pointer.
   /// </summary>
   public SWIGTYPE_p_nlohmann__json GetUnitPropertiesAsJson(RENVIRELUnitDescriptor inUnitDescriptor) {
-    SWIGTYPE_p_nlohmann__json ret = new SWIGTYPE_p_nlohmann__json(Sugar.RENVIRELManager_GetUnitPropertiesAsJson(swigCPtr, RENVIRELUnitDescriptor.getCPtr(inUnitDescriptor)), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    SWIGTYPE_p_nlohmann__json ret = new SWIGTYPE_p_nlohmann__json(TorraRiaPINVOKE.RENVIRELManager_GetUnitPropertiesAsJson(swigCPtr, RENVIRELUnitDescriptor.getCPtr(inUnitDescriptor)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public SWIGTYPE_p_nlohmann__json GetUnitPropertyiesAsJson(string inUnitID) {
-    SWIGTYPE_p_nlohmann__json ret = new SWIGTYPE_p_nlohmann__json(Sugar.RENVIRELManager_GetUnitPropertyiesAsJson(swigCPtr, inUnitID), true);
-    if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+    SWIGTYPE_p_nlohmann__json ret = new SWIGTYPE_p_nlohmann__json(TorraRiaPINVOKE.RENVIRELManager_GetUnitPropertyiesAsJson(swigCPtr, inUnitID), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public SWIGTYPE_p_nlohmann__json GetPreviewPipelinePropertiesAsJson() {
-    SWIGTYPE_p_nlohmann__json ret = new SWIGTYPE_p_nlohmann__json(Sugar.RENVIRELManager_GetPreviewPipelinePropertiesAsJson(swigCPtr), true);
+    SWIGTYPE_p_nlohmann__json ret = new SWIGTYPE_p_nlohmann__json(TorraRiaPINVOKE.RENVIRELManager_GetPreviewPipelinePropertiesAsJson(swigCPtr), true);
     return ret;
   }
 
@@ -1323,7 +1323,7 @@ public class EGAVManager : IDisposable {
   /// leaves the native handler alone.
   /// </summary>
   public RENVIRELManagerDeviceChangeHandler GetDeviceChangeHandler() {
-    IntPtr cPtr = Sugar.RENVIRELManager_GetDeviceChangeHandler(swigCPtr);
+    IntPtr cPtr = TorraRiaPINVOKE.RENVIRELManager_GetDeviceChangeHandler(swigCPtr);
     return (cPtr == IntPtr.Zero) ? null : new RENVIRELManagerDeviceChangeHandler(cPtr, false);
   }
 
@@ -1333,10 +1333,10 @@ public class EGAVManager : IDisposable {
   /// </summary>
   public SWIGTYPE_p_std__mapT_unsigned_long_long_RENVIRELMemoryPoolGPUPtr_std__lessT_unsigned_long_long_t_t mMemoryPoolGPU {
     set {
-      Sugar.RENVIRELManager_mMemoryPoolGPU_set(swigCPtr, SWIGTYPE_p_std__mapT_unsigned_long_long_RENVIRELMemoryPoolGPUPtr_std__lessT_unsigned_long_long_t_t.getCPtr(value));
+      TorraRiaPINVOKE.RENVIRELManager_mMemoryPoolGPU_set(swigCPtr, SWIGTYPE_p_std__mapT_unsigned_long_long_RENVIRELMemoryPoolGPUPtr_std__lessT_unsigned_long_long_t_t.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = Sugar.RENVIRELManager_mMemoryPoolGPU_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.RENVIRELManager_mMemoryPoolGPU_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_std__mapT_unsigned_long_long_RENVIRELMemoryPoolGPUPtr_std__lessT_unsigned_long_long_t_t(cPtr, false);
     } 
   }
@@ -1379,7 +1379,7 @@ public class EGAVManager : IDisposable {
             swigCMemOwn = false;
             // The flag is cleared before the delete. Together with the zeroed handle, this means
             // the native delete runs at most once per wrapper.
-            Sugar.delete_RENVIRELManager_Player(swigCPtr);
+            TorraRiaPINVOKE.delete_RENVIRELManager_Player(swigCPtr);
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
@@ -1392,7 +1392,7 @@ public class EGAVManager : IDisposable {
     /// </summary>
     public static RENVIRELDuration kMinimalAllowedPositionChange {
       get {
-        IntPtr cPtr = Sugar.RENVIRELManager_Player_kMinimalAllowedPositionChange_get();
+        IntPtr cPtr = TorraRiaPINVOKE.RENVIRELManager_Player_kMinimalAllowedPositionChange_get();
         return (cPtr == IntPtr.Zero) ? null : new RENVIRELDuration(cPtr, false);
       }
     }
@@ -1403,48 +1403,48 @@ public class EGAVManager : IDisposable {
     /// default.
     /// </summary>
     public RENVIRELResult Init(string inFilePath, IntPtr inWindowHandle, bool inForTimeshift, SWIGTYPE_p_RENVIRELPipelinePtr outPlayerPipeline, bool inVideoOnly) {
-      RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_Player_Init__SWIG_0(swigCPtr, inFilePath, inWindowHandle, inForTimeshift, SWIGTYPE_p_RENVIRELPipelinePtr.getCPtr(outPlayerPipeline), inVideoOnly), true);
-      if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+      RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_Player_Init__SWIG_0(swigCPtr, inFilePath, inWindowHandle, inForTimeshift, SWIGTYPE_p_RENVIRELPipelinePtr.getCPtr(outPlayerPipeline), inVideoOnly), true);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public RENVIRELResult Init(string inFilePath, IntPtr inWindowHandle, bool inForTimeshift, SWIGTYPE_p_RENVIRELPipelinePtr outPlayerPipeline) {
-      RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_Player_Init__SWIG_1(swigCPtr, inFilePath, inWindowHandle, inForTimeshift, SWIGTYPE_p_RENVIRELPipelinePtr.getCPtr(outPlayerPipeline)), true);
-      if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+      RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_Player_Init__SWIG_1(swigCPtr, inFilePath, inWindowHandle, inForTimeshift, SWIGTYPE_p_RENVIRELPipelinePtr.getCPtr(outPlayerPipeline)), true);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public void DeInit() {
-      Sugar.RENVIRELManager_Player_DeInit(swigCPtr);
+      TorraRiaPINVOKE.RENVIRELManager_Player_DeInit(swigCPtr);
     }
 
     public bool IsInitialized() {
-      bool ret = Sugar.RENVIRELManager_Player_IsInitialized(swigCPtr);
+      bool ret = TorraRiaPINVOKE.RENVIRELManager_Player_IsInitialized(swigCPtr);
       return ret;
     }
 
     public RENVIRELResult Play() {
-      RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_Player_Play(swigCPtr), true);
+      RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_Player_Play(swigCPtr), true);
       return ret;
     }
 
     public RENVIRELResult Pause() {
-      RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_Player_Pause(swigCPtr), true);
+      RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_Player_Pause(swigCPtr), true);
       return ret;
     }
 
     public bool GetAudioMute() {
-      bool ret = Sugar.RENVIRELManager_Player_GetAudioMute(swigCPtr);
+      bool ret = TorraRiaPINVOKE.RENVIRELManager_Player_GetAudioMute(swigCPtr);
       return ret;
     }
 
     public RENVIRELResult SetAudioMute(bool inMuteAudio) {
-      RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_Player_SetAudioMute(swigCPtr, inMuteAudio), true);
+      RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_Player_SetAudioMute(swigCPtr, inMuteAudio), true);
       return ret;
     }
 
     public void SetLive(bool inIsLive) {
-      Sugar.RENVIRELManager_Player_SetLive(swigCPtr, inIsLive);
+      TorraRiaPINVOKE.RENVIRELManager_Player_SetLive(swigCPtr, inIsLive);
     }
 
     /// <summary>
@@ -1452,7 +1452,7 @@ public class EGAVManager : IDisposable {
     /// matching the native enum.
     /// </summary>
     public void SetScrubbing(RENVIRELManager.Player.ScrubbingMode inMode) {
-      Sugar.RENVIRELManager_Player_SetScrubbing(swigCPtr, (int)inMode);
+      TorraRiaPINVOKE.RENVIRELManager_Player_SetScrubbing(swigCPtr, (int)inMode);
     }
 
     /// <summary>
@@ -1460,29 +1460,29 @@ public class EGAVManager : IDisposable {
     /// non-owning views into that object, so read them before disposing the status.
     /// </summary>
     public RENVIRELManager.Player.PlayerStatus GetPlayerStatus() {
-      RENVIRELManager.Player.PlayerStatus ret = new RENVIRELManager.Player.PlayerStatus(Sugar.RENVIRELManager_Player_GetPlayerStatus(swigCPtr), true);
+      RENVIRELManager.Player.PlayerStatus ret = new RENVIRELManager.Player.PlayerStatus(TorraRiaPINVOKE.RENVIRELManager_Player_GetPlayerStatus(swigCPtr), true);
       return ret;
     }
 
     public RENVIRELResult SetCurrentPosition(RENVIRELTimestamp inTimestamp, bool inForScrubbing) {
-      RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_Player_SetCurrentPosition__SWIG_0(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestamp), inForScrubbing), true);
-      if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+      RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_Player_SetCurrentPosition__SWIG_0(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestamp), inForScrubbing), true);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public RENVIRELResult SetCurrentPosition(RENVIRELTimestamp inTimestamp) {
-      RENVIRELResult ret = new RENVIRELResult(Sugar.RENVIRELManager_Player_SetCurrentPosition__SWIG_1(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestamp)), true);
-      if (Sugar.SWIGPendingException.Pending) throw Sugar.SWIGPendingException.Retrieve();
+      RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELManager_Player_SetCurrentPosition__SWIG_1(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestamp)), true);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public string GetPipelineID() {
-      string ret = Sugar.RENVIRELManager_Player_GetPipelineID(swigCPtr);
+      string ret = TorraRiaPINVOKE.RENVIRELManager_Player_GetPipelineID(swigCPtr);
       return ret;
     }
 
     public void SetDecodingSettings() {
-      Sugar.RENVIRELManager_Player_SetDecodingSettings(swigCPtr);
+      TorraRiaPINVOKE.RENVIRELManager_Player_SetDecodingSettings(swigCPtr);
     }
 
     /// <summary>
@@ -1491,10 +1491,10 @@ public class EGAVManager : IDisposable {
     /// </summary>
     public RENVIRELTimestamp mPositionWhenPaused {
       set {
-        Sugar.RENVIRELManager_Player_mPositionWhenPaused_set(swigCPtr, RENVIRELTimestamp.getCPtr(value));
+        TorraRiaPINVOKE.RENVIRELManager_Player_mPositionWhenPaused_set(swigCPtr, RENVIRELTimestamp.getCPtr(value));
       } 
       get {
-        IntPtr cPtr = Sugar.RENVIRELManager_Player_mPositionWhenPaused_get(swigCPtr);
+        IntPtr cPtr = TorraRiaPINVOKE.RENVIRELManager_Player_mPositionWhenPaused_get(swigCPtr);
         return (cPtr == IntPtr.Zero) ? null : new RENVIRELTimestamp(cPtr, false);
       } 
     }
@@ -1503,7 +1503,7 @@ public class EGAVManager : IDisposable {
     /// The only constructor that creates an owning Player, and so the only path whose Dispose runs
     /// the native delete.
     /// </summary>
-    public Player() : this(Sugar.new_RENVIRELManager_Player(), true) {
+    public Player() : this(TorraRiaPINVOKE.new_RENVIRELManager_Player(), true) {
     }
 
     /// <summary>
@@ -1537,7 +1537,7 @@ public class EGAVManager : IDisposable {
           if (swigCPtr.Handle != IntPtr.Zero) {
             if (swigCMemOwn) {
               swigCMemOwn = false;
-              Sugar.delete_RENVIRELManager_Player_PlayerStatus(swigCPtr);
+              TorraRiaPINVOKE.delete_RENVIRELManager_Player_PlayerStatus(swigCPtr);
             }
             swigCPtr = new HandleRef(null, IntPtr.Zero);
           }
@@ -1546,10 +1546,10 @@ public class EGAVManager : IDisposable {
 
       public RENVIRELUnitState State {
         set {
-          Sugar.RENVIRELManager_Player_PlayerStatus_State_set(swigCPtr, (int)value);
+          TorraRiaPINVOKE.RENVIRELManager_Player_PlayerStatus_State_set(swigCPtr, (int)value);
         } 
         get {
-          RENVIRELUnitState ret = (RENVIRELUnitState)Sugar.RENVIRELManager_Player_PlayerStatus_State_get(swigCPtr);
+          RENVIRELUnitState ret = (RENVIRELUnitState)TorraRiaPINVOKE.RENVIRELManager_Player_PlayerStatus_State_get(swigCPtr);
           return ret;
         } 
       }
@@ -1560,10 +1560,10 @@ public class EGAVManager : IDisposable {
       /// </summary>
       public RENVIRELTimestamp MinimumPosition {
         set {
-          Sugar.RENVIRELManager_Player_PlayerStatus_MinimumPosition_set(swigCPtr, RENVIRELTimestamp.getCPtr(value));
+          TorraRiaPINVOKE.RENVIRELManager_Player_PlayerStatus_MinimumPosition_set(swigCPtr, RENVIRELTimestamp.getCPtr(value));
         } 
         get {
-          IntPtr cPtr = Sugar.RENVIRELManager_Player_PlayerStatus_MinimumPosition_get(swigCPtr);
+          IntPtr cPtr = TorraRiaPINVOKE.RENVIRELManager_Player_PlayerStatus_MinimumPosition_get(swigCPtr);
           return (cPtr == IntPtr.Zero) ? null : new RENVIRELTimestamp(cPtr, false);
         } 
       }
@@ -1573,10 +1573,10 @@ public class EGAVManager : IDisposable {
       /// </summary>
       public RENVIRELTimestamp CurrentPosition {
         set {
-          Sugar.RENVIRELManager_Player_PlayerStatus_CurrentPosition_set(swigCPtr, RENVIRELTimestamp.getCPtr(value));
+          TorraRiaPINVOKE.RENVIRELManager_Player_PlayerStatus_CurrentPosition_set(swigCPtr, RENVIRELTimestamp.getCPtr(value));
         } 
         get {
-          IntPtr cPtr = Sugar.RENVIRELManager_Player_PlayerStatus_CurrentPosition_get(swigCPtr);
+          IntPtr cPtr = TorraRiaPINVOKE.RENVIRELManager_Player_PlayerStatus_CurrentPosition_get(swigCPtr);
           return (cPtr == IntPtr.Zero) ? null : new RENVIRELTimestamp(cPtr, false);
         } 
       }
@@ -1586,20 +1586,20 @@ public class EGAVManager : IDisposable {
       /// </summary>
       public RENVIRELTimestamp MaximumPosition {
         set {
-          Sugar.RENVIRELManager_Player_PlayerStatus_MaximumPosition_set(swigCPtr, RENVIRELTimestamp.getCPtr(value));
+          TorraRiaPINVOKE.RENVIRELManager_Player_PlayerStatus_MaximumPosition_set(swigCPtr, RENVIRELTimestamp.getCPtr(value));
         } 
         get {
-          IntPtr cPtr = Sugar.RENVIRELManager_Player_PlayerStatus_MaximumPosition_get(swigCPtr);
+          IntPtr cPtr = TorraRiaPINVOKE.RENVIRELManager_Player_PlayerStatus_MaximumPosition_get(swigCPtr);
           return (cPtr == IntPtr.Zero) ? null : new RENVIRELTimestamp(cPtr, false);
         } 
       }
 
       public bool IsLive {
         set {
-          Sugar.RENVIRELManager_Player_PlayerStatus_IsLive_set(swigCPtr, value);
+          TorraRiaPINVOKE.RENVIRELManager_Player_PlayerStatus_IsLive_set(swigCPtr, value);
         } 
         get {
-          bool ret = Sugar.RENVIRELManager_Player_PlayerStatus_IsLive_get(swigCPtr);
+          bool ret = TorraRiaPINVOKE.RENVIRELManager_Player_PlayerStatus_IsLive_get(swigCPtr);
           return ret;
         } 
       }
@@ -1610,16 +1610,16 @@ public class EGAVManager : IDisposable {
       /// </summary>
       public RENVIRELDuration OffsetFromLive {
         set {
-          Sugar.RENVIRELManager_Player_PlayerStatus_OffsetFromLive_set(swigCPtr, RENVIRELDuration.getCPtr(value));
+          TorraRiaPINVOKE.RENVIRELManager_Player_PlayerStatus_OffsetFromLive_set(swigCPtr, RENVIRELDuration.getCPtr(value));
         } 
         get {
-          IntPtr cPtr = Sugar.RENVIRELManager_Player_PlayerStatus_OffsetFromLive_get(swigCPtr);
+          IntPtr cPtr = TorraRiaPINVOKE.RENVIRELManager_Player_PlayerStatus_OffsetFromLive_get(swigCPtr);
           return (cPtr == IntPtr.Zero) ? null : new RENVIRELDuration(cPtr, false);
         } 
       }
 
       public bool IsValid() {
-        bool ret = Sugar.RENVIRELManager_Player_PlayerStatus_IsValid(swigCPtr);
+        bool ret = TorraRiaPINVOKE.RENVIRELManager_Player_PlayerStatus_IsValid(swigCPtr);
         return ret;
       }
 
@@ -1628,11 +1628,11 @@ public class EGAVManager : IDisposable {
       /// interpolation and the debugger will not call it.
       /// </summary>
       public string toString() {
-        string ret = Sugar.RENVIRELManager_Player_PlayerStatus_toString(swigCPtr);
+        string ret = TorraRiaPINVOKE.RENVIRELManager_Player_PlayerStatus_toString(swigCPtr);
         return ret;
       }
 
-      public PlayerStatus() : this(Sugar.new_RENVIRELManager_Player_PlayerStatus(), true) {
+      public PlayerStatus() : this(TorraRiaPINVOKE.new_RENVIRELManager_Player_PlayerStatus(), true) {
       }
 
     }

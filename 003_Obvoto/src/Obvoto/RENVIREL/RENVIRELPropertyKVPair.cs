@@ -40,7 +40,7 @@ public class RENVIRELPropertyKVPair : IDisposable {
       if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if(swigCMemOwn) {
           swigCMemOwn = false;
-          vodkachPINVOKE.delete_RENVIRELPropertyKVPair(swigCPtr);
+          TorraRiaPINVOKE.delete_RENVIRELPropertyKVPair(swigCPtr);
         }
         swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
       }
@@ -49,36 +49,36 @@ public class RENVIRELPropertyKVPair : IDisposable {
 
   public RENVIRELPropertyType type {
     set {
-      vodkachPINVOKE.RENVIRELPropertyKVPair_type_set(swigCPtr, (int)value);
+      TorraRiaPINVOKE.RENVIRELPropertyKVPair_type_set(swigCPtr, (int)value);
     } 
     get {
       // The cast does no validation; an integer with no matching member comes back as an unnamed
       // enum value.
-      RENVIRELPropertyType ret = (RENVIRELPropertyType)vodkachPINVOKE.RENVIRELPropertyKVPair_type_get(swigCPtr);
+      RENVIRELPropertyType ret = (RENVIRELPropertyType)TorraRiaPINVOKE.RENVIRELPropertyKVPair_type_get(swigCPtr);
       return ret;
     } 
   }
 
   public string key {
     set {
-      vodkachPINVOKE.RENVIRELPropertyKVPair_key_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELPropertyKVPair_key_set(swigCPtr, value);
       // Native errors are held as a pending exception and rethrown here, so this check has to stay
       // directly after the call it belongs to.
-      if (vodkachPINVOKE.SWIGPendingException.Pending) throw vodkachPINVOKE.SWIGPendingException.Retrieve();
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = vodkachPINVOKE.RENVIRELPropertyKVPair_key_get(swigCPtr);
-      if (vodkachPINVOKE.SWIGPendingException.Pending) throw vodkachPINVOKE.SWIGPendingException.Retrieve();
+      string ret = TorraRiaPINVOKE.RENVIRELPropertyKVPair_key_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public RENVIRELPropertyValue value {
     set {
-      vodkachPINVOKE.RENVIRELPropertyKVPair_value_set(swigCPtr, RENVIRELPropertyKVPair.RENVIRELPropertyValue.getCPtr(value));
+      TorraRiaPINVOKE.RENVIRELPropertyKVPair_value_set(swigCPtr, RENVIRELPropertyKVPair.RENVIRELPropertyValue.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = vodkachPINVOKE.RENVIRELPropertyKVPair_value_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.RENVIRELPropertyKVPair_value_get(swigCPtr);
       // The returned wrapper does not own its memory. It addresses storage inside this pair, so it
       // must not outlive the pair, and disposing it frees nothing.
       return (cPtr == IntPtr.Zero) ? null : new RENVIRELPropertyKVPair.RENVIRELPropertyValue(cPtr, false);
@@ -87,10 +87,10 @@ public class RENVIRELPropertyKVPair : IDisposable {
 
   public ALRAFENSizeInteger sizeValue {
     set {
-      vodkachPINVOKE.RENVIRELPropertyKVPair_sizeValue_set(swigCPtr, ALRAFENSizeInteger.getCPtr(value));
+      TorraRiaPINVOKE.RENVIRELPropertyKVPair_sizeValue_set(swigCPtr, ALRAFENSizeInteger.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = vodkachPINVOKE.RENVIRELPropertyKVPair_sizeValue_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.RENVIRELPropertyKVPair_sizeValue_get(swigCPtr);
       // Same non-owning view as value; every get builds a fresh wrapper over the same native
       // storage.
       return (cPtr == IntPtr.Zero) ? null : new ALRAFENSizeInteger(cPtr, false);
@@ -99,22 +99,22 @@ public class RENVIRELPropertyKVPair : IDisposable {
 
   public ALRAFENRectInteger rectValue {
     set {
-      vodkachPINVOKE.RENVIRELPropertyKVPair_rectValue_set(swigCPtr, ALRAFENRectInteger.getCPtr(value));
+      TorraRiaPINVOKE.RENVIRELPropertyKVPair_rectValue_set(swigCPtr, ALRAFENRectInteger.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = vodkachPINVOKE.RENVIRELPropertyKVPair_rectValue_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.RENVIRELPropertyKVPair_rectValue_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new ALRAFENRectInteger(cPtr, false);
     } 
   }
 
   public string stringOrJSONValue {
     set {
-      vodkachPINVOKE.RENVIRELPropertyKVPair_stringOrJSONValue_set(swigCPtr, value);
-      if (vodkachPINVOKE.SWIGPendingException.Pending) throw vodkachPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.RENVIRELPropertyKVPair_stringOrJSONValue_set(swigCPtr, value);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = vodkachPINVOKE.RENVIRELPropertyKVPair_stringOrJSONValue_get(swigCPtr);
-      if (vodkachPINVOKE.SWIGPendingException.Pending) throw vodkachPINVOKE.SWIGPendingException.Retrieve();
+      string ret = TorraRiaPINVOKE.RENVIRELPropertyKVPair_stringOrJSONValue_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -122,7 +122,7 @@ public class RENVIRELPropertyKVPair : IDisposable {
   /// <summary>
   /// The new native pair is owned here and freed on Dispose or finalization.
   /// </summary>
-  public RENVIRELPropertyKVPair() : this(vodkachPINVOKE.new_RENVIRELPropertyKVPair(), true) {
+  public RENVIRELPropertyKVPair() : this(TorraRiaPINVOKE.new_RENVIRELPropertyKVPair(), true) {
   }
 
   /// <summary>
@@ -156,7 +156,7 @@ public class RENVIRELPropertyKVPair : IDisposable {
         if(swigCPtr.Handle != global::System.IntPtr.Zero) {
           if(swigCMemOwn) {
             swigCMemOwn = false;
-            vodkachPINVOKE.delete_RENVIRELPropertyKVPair_RENVIRELPropertyValue(swigCPtr);
+            TorraRiaPINVOKE.delete_RENVIRELPropertyKVPair_RENVIRELPropertyValue(swigCPtr);
           }
           swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
         }
@@ -165,45 +165,45 @@ public class RENVIRELPropertyKVPair : IDisposable {
 
     public long intValue {
       set {
-        vodkachPINVOKE.RENVIRELPropertyKVPair_RENVIRELPropertyValue_intValue_set(swigCPtr, value);
+        TorraRiaPINVOKE.RENVIRELPropertyKVPair_RENVIRELPropertyValue_intValue_set(swigCPtr, value);
       } 
       get {
-        long ret = vodkachPINVOKE.RENVIRELPropertyKVPair_RENVIRELPropertyValue_intValue_get(swigCPtr);
+        long ret = TorraRiaPINVOKE.RENVIRELPropertyKVPair_RENVIRELPropertyValue_intValue_get(swigCPtr);
         return ret;
       } 
     }
 
     public double doubleValue {
       set {
-        vodkachPINVOKE.RENVIRELPropertyKVPair_RENVIRELPropertyValue_doubleValue_set(swigCPtr, value);
+        TorraRiaPINVOKE.RENVIRELPropertyKVPair_RENVIRELPropertyValue_doubleValue_set(swigCPtr, value);
       } 
       get {
-        double ret = vodkachPINVOKE.RENVIRELPropertyKVPair_RENVIRELPropertyValue_doubleValue_get(swigCPtr);
+        double ret = TorraRiaPINVOKE.RENVIRELPropertyKVPair_RENVIRELPropertyValue_doubleValue_get(swigCPtr);
         return ret;
       } 
     }
 
     public bool boolValue {
       set {
-        vodkachPINVOKE.RENVIRELPropertyKVPair_RENVIRELPropertyValue_boolValue_set(swigCPtr, value);
+        TorraRiaPINVOKE.RENVIRELPropertyKVPair_RENVIRELPropertyValue_boolValue_set(swigCPtr, value);
       } 
       get {
-        bool ret = vodkachPINVOKE.RENVIRELPropertyKVPair_RENVIRELPropertyValue_boolValue_get(swigCPtr);
+        bool ret = TorraRiaPINVOKE.RENVIRELPropertyKVPair_RENVIRELPropertyValue_boolValue_get(swigCPtr);
         return ret;
       } 
     }
 
     public RENVIRELTriState triStateValue {
       set {
-        vodkachPINVOKE.RENVIRELPropertyKVPair_RENVIRELPropertyValue_triStateValue_set(swigCPtr, (int)value);
+        TorraRiaPINVOKE.RENVIRELPropertyKVPair_RENVIRELPropertyValue_triStateValue_set(swigCPtr, (int)value);
       } 
       get {
-        RENVIRELTriState ret = (RENVIRELTriState)vodkachPINVOKE.RENVIRELPropertyKVPair_RENVIRELPropertyValue_triStateValue_get(swigCPtr);
+        RENVIRELTriState ret = (RENVIRELTriState)TorraRiaPINVOKE.RENVIRELPropertyKVPair_RENVIRELPropertyValue_triStateValue_get(swigCPtr);
         return ret;
       } 
     }
 
-    public RENVIRELPropertyValue() : this(vodkachPINVOKE.new_RENVIRELPropertyKVPair_RENVIRELPropertyValue(), true) {
+    public RENVIRELPropertyValue() : this(TorraRiaPINVOKE.new_RENVIRELPropertyKVPair_RENVIRELPropertyValue(), true) {
     }
   }
 }

@@ -28,7 +28,7 @@ public class RENVIRELQueueInterface : IDisposable {
       if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if(swigCMemOwn) {
           swigCMemOwn = false;
-          vodkachPINVOKE.delete_RENVIRELQueueInterface(swigCPtr);
+          TorraRiaPINVOKE.delete_RENVIRELQueueInterface(swigCPtr);
         }
         swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
       }
@@ -36,27 +36,27 @@ public class RENVIRELQueueInterface : IDisposable {
   }
 
   public virtual void Deinit() {
-    vodkachPINVOKE.RENVIRELQueueInterface_Deinit(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELQueueInterface_Deinit(swigCPtr);
   }
 
   public virtual void Stop() {
-    vodkachPINVOKE.RENVIRELQueueInterface_Stop(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELQueueInterface_Stop(swigCPtr);
   }
 
   public virtual void Flush() {
-    vodkachPINVOKE.RENVIRELQueueInterface_Flush(swigCPtr);
+    TorraRiaPINVOKE.RENVIRELQueueInterface_Flush(swigCPtr);
   }
 
   public virtual void SetMaxNumItems(int inMaxNumItems) {
-    vodkachPINVOKE.RENVIRELQueueInterface_SetMaxNumItems(swigCPtr, inMaxNumItems);
+    TorraRiaPINVOKE.RENVIRELQueueInterface_SetMaxNumItems(swigCPtr, inMaxNumItems);
   }
 
   public virtual int GetMaxNumItems() {
-    return vodkachPINVOKE.RENVIRELQueueInterface_GetMaxNumItems(swigCPtr);
+    return TorraRiaPINVOKE.RENVIRELQueueInterface_GetMaxNumItems(swigCPtr);
   }
 
   public virtual int GetCurrentNumItems() {
-    return vodkachPINVOKE.RENVIRELQueueInterface_GetCurrentNumItems(swigCPtr);
+    return TorraRiaPINVOKE.RENVIRELQueueInterface_GetCurrentNumItems(swigCPtr);
   }
 
   /// <summary>
@@ -64,34 +64,34 @@ public class RENVIRELQueueInterface : IDisposable {
   /// which differ for compressed video, raw video and raw audio.
   /// </summary>
   public virtual void SetMaxTotalSizeMB(int inMaxTotalPoolSizeMB) {
-    vodkachPINVOKE.RENVIRELQueueInterface_SetMaxTotalSizeMB(swigCPtr, inMaxTotalPoolSizeMB);
+    TorraRiaPINVOKE.RENVIRELQueueInterface_SetMaxTotalSizeMB(swigCPtr, inMaxTotalPoolSizeMB);
   }
 
   public virtual int GetMaxTotalSizeMB() {
-    return vodkachPINVOKE.RENVIRELQueueInterface_GetMaxTotalSizeMB(swigCPtr);
+    return TorraRiaPINVOKE.RENVIRELQueueInterface_GetMaxTotalSizeMB(swigCPtr);
   }
 
   public virtual int GetAvailableItemsAt(RENVIRELTimestamp inTimestamp) {
     // A null timestamp is sent as a zero handle. Native errors surface as the pending exception
     // thrown here, not through the return value.
-    int ret = vodkachPINVOKE.RENVIRELQueueInterface_GetAvailableItemsAt(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestamp));
-    if (vodkachPINVOKE.SWIGPendingException.Pending) throw vodkachPINVOKE.SWIGPendingException.Retrieve();
+    int ret = TorraRiaPINVOKE.RENVIRELQueueInterface_GetAvailableItemsAt(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestamp));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual RENVIRELDuration GetAvailableDurationAt(RENVIRELTimestamp inTimestamp) {
     // The duration wrapper owns its native object (true). The caller should dispose it, or the
     // finalizer frees it later.
-    RENVIRELDuration ret = new RENVIRELDuration(vodkachPINVOKE.RENVIRELQueueInterface_GetAvailableDurationAt(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestamp)), true);
-    if (vodkachPINVOKE.SWIGPendingException.Pending) throw vodkachPINVOKE.SWIGPendingException.Retrieve();
+    RENVIRELDuration ret = new RENVIRELDuration(TorraRiaPINVOKE.RENVIRELQueueInterface_GetAvailableDurationAt(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestamp)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual RENVIRELResult AddBuffer(SWIGTYPE_p_RENVIRELMediaBufferPtr inMediaBuffer) {
     // The result wrapper is created before the pending-exception check, so when that check throws,
     // the owned result is left for the finalizer.
-    RENVIRELResult ret = new RENVIRELResult(vodkachPINVOKE.RENVIRELQueueInterface_AddBuffer(swigCPtr, SWIGTYPE_p_RENVIRELMediaBufferPtr.getCPtr(inMediaBuffer)), true);
-    if (vodkachPINVOKE.SWIGPendingException.Pending) throw vodkachPINVOKE.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELQueueInterface_AddBuffer(swigCPtr, SWIGTYPE_p_RENVIRELMediaBufferPtr.getCPtr(inMediaBuffer)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -100,8 +100,8 @@ public class RENVIRELQueueInterface : IDisposable {
   /// buffer stays in the queue.
   /// </summary>
   public virtual RENVIRELResult PullBuffer(RENVIRELTimestamp inRequestedTimestamp, SWIGTYPE_p_RENVIRELMediaBufferPtr outMediaBuffer, bool removeFromQueue) {
-    RENVIRELResult ret = new RENVIRELResult(vodkachPINVOKE.RENVIRELQueueInterface_PullBuffer__SWIG_0(swigCPtr, RENVIRELTimestamp.getCPtr(inRequestedTimestamp), SWIGTYPE_p_RENVIRELMediaBufferPtr.getCPtr(outMediaBuffer), removeFromQueue), true);
-    if (vodkachPINVOKE.SWIGPendingException.Pending) throw vodkachPINVOKE.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELQueueInterface_PullBuffer__SWIG_0(swigCPtr, RENVIRELTimestamp.getCPtr(inRequestedTimestamp), SWIGTYPE_p_RENVIRELMediaBufferPtr.getCPtr(outMediaBuffer), removeFromQueue), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -109,14 +109,14 @@ public class RENVIRELQueueInterface : IDisposable {
   /// This calls a separate native overload, so the removal behaviour is decided on the native side.
   /// </summary>
   public virtual RENVIRELResult PullBuffer(RENVIRELTimestamp inRequestedTimestamp, SWIGTYPE_p_RENVIRELMediaBufferPtr outMediaBuffer) {
-    RENVIRELResult ret = new RENVIRELResult(vodkachPINVOKE.RENVIRELQueueInterface_PullBuffer__SWIG_1(swigCPtr, RENVIRELTimestamp.getCPtr(inRequestedTimestamp), SWIGTYPE_p_RENVIRELMediaBufferPtr.getCPtr(outMediaBuffer)), true);
-    if (vodkachPINVOKE.SWIGPendingException.Pending) throw vodkachPINVOKE.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELQueueInterface_PullBuffer__SWIG_1(swigCPtr, RENVIRELTimestamp.getCPtr(inRequestedTimestamp), SWIGTYPE_p_RENVIRELMediaBufferPtr.getCPtr(outMediaBuffer)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual RENVIRELResult PullVideoBuffer(RENVIRELTimestamp inRequestedTimestamp, SWIGTYPE_p_RENVIRELVideoBufferPtr outVideoBuffer) {
-    RENVIRELResult ret = new RENVIRELResult(vodkachPINVOKE.RENVIRELQueueInterface_PullVideoBuffer(swigCPtr, RENVIRELTimestamp.getCPtr(inRequestedTimestamp), SWIGTYPE_p_RENVIRELVideoBufferPtr.getCPtr(outVideoBuffer)), true);
-    if (vodkachPINVOKE.SWIGPendingException.Pending) throw vodkachPINVOKE.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELQueueInterface_PullVideoBuffer(swigCPtr, RENVIRELTimestamp.getCPtr(inRequestedTimestamp), SWIGTYPE_p_RENVIRELVideoBufferPtr.getCPtr(outVideoBuffer)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -124,62 +124,62 @@ public class RENVIRELQueueInterface : IDisposable {
   /// An audio pull is sized either by a duration here or by a frame count in the overload below.
   /// </summary>
   public virtual RENVIRELResult PullAudioBuffer(RENVIRELTimestamp inRequestedTimestamp, SWIGTYPE_p_RENVIRELAudioBufferPtr outAudioBuffer, RENVIRELDuration inDuration) {
-    RENVIRELResult ret = new RENVIRELResult(vodkachPINVOKE.RENVIRELQueueInterface_PullAudioBuffer__SWIG_0(swigCPtr, RENVIRELTimestamp.getCPtr(inRequestedTimestamp), SWIGTYPE_p_RENVIRELAudioBufferPtr.getCPtr(outAudioBuffer), RENVIRELDuration.getCPtr(inDuration)), true);
-    if (vodkachPINVOKE.SWIGPendingException.Pending) throw vodkachPINVOKE.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELQueueInterface_PullAudioBuffer__SWIG_0(swigCPtr, RENVIRELTimestamp.getCPtr(inRequestedTimestamp), SWIGTYPE_p_RENVIRELAudioBufferPtr.getCPtr(outAudioBuffer), RENVIRELDuration.getCPtr(inDuration)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual RENVIRELResult PullAudioBuffer(RENVIRELTimestamp inRequestedTimestamp, SWIGTYPE_p_RENVIRELAudioBufferPtr outAudioBuffer, long inFrames) {
-    RENVIRELResult ret = new RENVIRELResult(vodkachPINVOKE.RENVIRELQueueInterface_PullAudioBuffer__SWIG_1(swigCPtr, RENVIRELTimestamp.getCPtr(inRequestedTimestamp), SWIGTYPE_p_RENVIRELAudioBufferPtr.getCPtr(outAudioBuffer), inFrames), true);
-    if (vodkachPINVOKE.SWIGPendingException.Pending) throw vodkachPINVOKE.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELQueueInterface_PullAudioBuffer__SWIG_1(swigCPtr, RENVIRELTimestamp.getCPtr(inRequestedTimestamp), SWIGTYPE_p_RENVIRELAudioBufferPtr.getCPtr(outAudioBuffer), inFrames), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual RENVIRELResult DropBuffersBefore(RENVIRELTimestamp inTimestamp) {
-    RENVIRELResult ret = new RENVIRELResult(vodkachPINVOKE.RENVIRELQueueInterface_DropBuffersBefore(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestamp)), true);
-    if (vodkachPINVOKE.SWIGPendingException.Pending) throw vodkachPINVOKE.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELQueueInterface_DropBuffersBefore(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestamp)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual RENVIRELResult DropBuffersBetween(RENVIRELTimestamp inTimestampFrom, RENVIRELTimestamp inTimestampTo) {
-    RENVIRELResult ret = new RENVIRELResult(vodkachPINVOKE.RENVIRELQueueInterface_DropBuffersBetween(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestampFrom), RENVIRELTimestamp.getCPtr(inTimestampTo)), true);
-    if (vodkachPINVOKE.SWIGPendingException.Pending) throw vodkachPINVOKE.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELQueueInterface_DropBuffersBetween(swigCPtr, RENVIRELTimestamp.getCPtr(inTimestampFrom), RENVIRELTimestamp.getCPtr(inTimestampTo)), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual RENVIRELResult GetStatistics(RENVIRELQueueStatistics statistics) {
     // Fills the caller's statistics object in place; its fields are read after the call returns.
-    RENVIRELResult ret = new RENVIRELResult(vodkachPINVOKE.RENVIRELQueueInterface_GetStatistics(swigCPtr, RENVIRELQueueStatistics.getCPtr(statistics)), true);
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELQueueInterface_GetStatistics(swigCPtr, RENVIRELQueueStatistics.getCPtr(statistics)), true);
     return ret;
   }
 
   public virtual void SetFormatChangeDelegate(SWIGTYPE_p_RENVIRELMediaFormatChangeDelegatePtr inDelegate) {
     // The delegate and strategy are passed as opaque native pointer holders; this wrapper keeps no
     // managed reference to either.
-    vodkachPINVOKE.RENVIRELQueueInterface_SetFormatChangeDelegate(swigCPtr, SWIGTYPE_p_RENVIRELMediaFormatChangeDelegatePtr.getCPtr(inDelegate));
-    if (vodkachPINVOKE.SWIGPendingException.Pending) throw vodkachPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELQueueInterface_SetFormatChangeDelegate(swigCPtr, SWIGTYPE_p_RENVIRELMediaFormatChangeDelegatePtr.getCPtr(inDelegate));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void AddQueueStrategy(SWIGTYPE_p_RENVIRELQueueStrategyInterfacePtr inStrategyInterface) {
-    vodkachPINVOKE.RENVIRELQueueInterface_AddQueueStrategy(swigCPtr, SWIGTYPE_p_RENVIRELQueueStrategyInterfacePtr.getCPtr(inStrategyInterface));
-    if (vodkachPINVOKE.SWIGPendingException.Pending) throw vodkachPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.RENVIRELQueueInterface_AddQueueStrategy(swigCPtr, SWIGTYPE_p_RENVIRELQueueStrategyInterfacePtr.getCPtr(inStrategyInterface));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetVerboseLogging(bool inVerbose) {
-    vodkachPINVOKE.RENVIRELQueueInterface_SetVerboseLogging(swigCPtr, inVerbose);
+    TorraRiaPINVOKE.RENVIRELQueueInterface_SetVerboseLogging(swigCPtr, inVerbose);
   }
 
   public virtual void SetPreserveBuffer(bool inPreserve) {
-    vodkachPINVOKE.RENVIRELQueueInterface_SetPreserveBuffer(swigCPtr, inPreserve);
+    TorraRiaPINVOKE.RENVIRELQueueInterface_SetPreserveBuffer(swigCPtr, inPreserve);
   }
 
   /// <summary>
   /// These are read once from the native library during type initialization. If that read fails,
   /// the first use of the type throws TypeInitializationException.
   /// </summary>
-  public static readonly int kDefaultMaxNumItems = vodkachPINVOKE.RENVIRELQueueInterface_kDefaultMaxNumItems_get();
-  public static readonly int kDefaultMaxTotalSizeCompressedVideoMB = vodkachPINVOKE.RENVIRELQueueInterface_kDefaultMaxTotalSizeCompressedVideoMB_get();
-  public static readonly int kDefaultMaxTotalSizeRawVideoMB = vodkachPINVOKE.RENVIRELQueueInterface_kDefaultMaxTotalSizeRawVideoMB_get();
-  public static readonly int kDefaultMaxTotalSizeRawAudioMB = vodkachPINVOKE.RENVIRELQueueInterface_kDefaultMaxTotalSizeRawAudioMB_get();
+  public static readonly int kDefaultMaxNumItems = TorraRiaPINVOKE.RENVIRELQueueInterface_kDefaultMaxNumItems_get();
+  public static readonly int kDefaultMaxTotalSizeCompressedVideoMB = TorraRiaPINVOKE.RENVIRELQueueInterface_kDefaultMaxTotalSizeCompressedVideoMB_get();
+  public static readonly int kDefaultMaxTotalSizeRawVideoMB = TorraRiaPINVOKE.RENVIRELQueueInterface_kDefaultMaxTotalSizeRawVideoMB_get();
+  public static readonly int kDefaultMaxTotalSizeRawAudioMB = TorraRiaPINVOKE.RENVIRELQueueInterface_kDefaultMaxTotalSizeRawAudioMB_get();
 }
 }

@@ -35,7 +35,7 @@ public class RENVIRELQueueStatistics : IDisposable {
       if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if(swigCMemOwn) {
           swigCMemOwn = false;
-          vodkachPINVOKE.delete_RENVIRELQueueStatistics(swigCPtr);
+          TorraRiaPINVOKE.delete_RENVIRELQueueStatistics(swigCPtr);
         }
         swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
       }
@@ -44,61 +44,61 @@ public class RENVIRELQueueStatistics : IDisposable {
 
   public RENVIRELPinType mPinType {
     set {
-      vodkachPINVOKE.RENVIRELQueueStatistics_mPinType_set(swigCPtr, (int)value);
+      TorraRiaPINVOKE.RENVIRELQueueStatistics_mPinType_set(swigCPtr, (int)value);
     } 
     get {
       // The cast does no validation; unknown native values come back as unnamed enum members.
-      RENVIRELPinType ret = (RENVIRELPinType)vodkachPINVOKE.RENVIRELQueueStatistics_mPinType_get(swigCPtr);
+      RENVIRELPinType ret = (RENVIRELPinType)TorraRiaPINVOKE.RENVIRELQueueStatistics_mPinType_get(swigCPtr);
       return ret;
     } 
   }
 
   public bool mIsInput {
     set {
-      vodkachPINVOKE.RENVIRELQueueStatistics_mIsInput_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELQueueStatistics_mIsInput_set(swigCPtr, value);
     } 
     get {
-      bool ret = vodkachPINVOKE.RENVIRELQueueStatistics_mIsInput_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.RENVIRELQueueStatistics_mIsInput_get(swigCPtr);
       return ret;
     } 
   }
 
   public int mPinIndex {
     set {
-      vodkachPINVOKE.RENVIRELQueueStatistics_mPinIndex_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELQueueStatistics_mPinIndex_set(swigCPtr, value);
     } 
     get {
-      int ret = vodkachPINVOKE.RENVIRELQueueStatistics_mPinIndex_get(swigCPtr);
+      int ret = TorraRiaPINVOKE.RENVIRELQueueStatistics_mPinIndex_get(swigCPtr);
       return ret;
     } 
   }
 
   public double mFrameRateFps {
     set {
-      vodkachPINVOKE.RENVIRELQueueStatistics_mFrameRateFps_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELQueueStatistics_mFrameRateFps_set(swigCPtr, value);
     } 
     get {
-      double ret = vodkachPINVOKE.RENVIRELQueueStatistics_mFrameRateFps_get(swigCPtr);
+      double ret = TorraRiaPINVOKE.RENVIRELQueueStatistics_mFrameRateFps_get(swigCPtr);
       return ret;
     } 
   }
 
   public long mNumBuffers {
     set {
-      vodkachPINVOKE.RENVIRELQueueStatistics_mNumBuffers_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELQueueStatistics_mNumBuffers_set(swigCPtr, value);
     } 
     get {
-      long ret = vodkachPINVOKE.RENVIRELQueueStatistics_mNumBuffers_get(swigCPtr);
+      long ret = TorraRiaPINVOKE.RENVIRELQueueStatistics_mNumBuffers_get(swigCPtr);
       return ret;
     } 
   }
 
   public long mTotalBufferSize {
     set {
-      vodkachPINVOKE.RENVIRELQueueStatistics_mTotalBufferSize_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELQueueStatistics_mTotalBufferSize_set(swigCPtr, value);
     } 
     get {
-      long ret = vodkachPINVOKE.RENVIRELQueueStatistics_mTotalBufferSize_get(swigCPtr);
+      long ret = TorraRiaPINVOKE.RENVIRELQueueStatistics_mTotalBufferSize_get(swigCPtr);
       return ret;
     } 
   }
@@ -109,30 +109,30 @@ public class RENVIRELQueueStatistics : IDisposable {
   /// </summary>
   public long mMaxNumBuffers {
     set {
-      vodkachPINVOKE.RENVIRELQueueStatistics_mMaxNumBuffers_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELQueueStatistics_mMaxNumBuffers_set(swigCPtr, value);
     } 
     get {
-      long ret = vodkachPINVOKE.RENVIRELQueueStatistics_mMaxNumBuffers_get(swigCPtr);
+      long ret = TorraRiaPINVOKE.RENVIRELQueueStatistics_mMaxNumBuffers_get(swigCPtr);
       return ret;
     } 
   }
 
   public long mMaxTotalBufferSize {
     set {
-      vodkachPINVOKE.RENVIRELQueueStatistics_mMaxTotalBufferSize_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELQueueStatistics_mMaxTotalBufferSize_set(swigCPtr, value);
     } 
     get {
-      long ret = vodkachPINVOKE.RENVIRELQueueStatistics_mMaxTotalBufferSize_get(swigCPtr);
+      long ret = TorraRiaPINVOKE.RENVIRELQueueStatistics_mMaxTotalBufferSize_get(swigCPtr);
       return ret;
     } 
   }
 
   public RENVIRELDuration mTotalDuration {
     set {
-      vodkachPINVOKE.RENVIRELQueueStatistics_mTotalDuration_set(swigCPtr, RENVIRELDuration.getCPtr(value));
+      TorraRiaPINVOKE.RENVIRELQueueStatistics_mTotalDuration_set(swigCPtr, RENVIRELDuration.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = vodkachPINVOKE.RENVIRELQueueStatistics_mTotalDuration_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.RENVIRELQueueStatistics_mTotalDuration_get(swigCPtr);
       // Non-owning views into this struct. They become invalid once the statistics object is
       // disposed, and every get wraps the same storage anew.
       return (cPtr == IntPtr.Zero) ? null : new RENVIRELDuration(cPtr, false);
@@ -141,30 +141,30 @@ public class RENVIRELQueueStatistics : IDisposable {
 
   public RENVIRELTimestamp mFirstTimestamp {
     set {
-      vodkachPINVOKE.RENVIRELQueueStatistics_mFirstTimestamp_set(swigCPtr, RENVIRELTimestamp.getCPtr(value));
+      TorraRiaPINVOKE.RENVIRELQueueStatistics_mFirstTimestamp_set(swigCPtr, RENVIRELTimestamp.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = vodkachPINVOKE.RENVIRELQueueStatistics_mFirstTimestamp_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.RENVIRELQueueStatistics_mFirstTimestamp_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new RENVIRELTimestamp(cPtr, false);
     } 
   }
 
   public RENVIRELTimestamp mLastTimestamp {
     set {
-      vodkachPINVOKE.RENVIRELQueueStatistics_mLastTimestamp_set(swigCPtr, RENVIRELTimestamp.getCPtr(value));
+      TorraRiaPINVOKE.RENVIRELQueueStatistics_mLastTimestamp_set(swigCPtr, RENVIRELTimestamp.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = vodkachPINVOKE.RENVIRELQueueStatistics_mLastTimestamp_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.RENVIRELQueueStatistics_mLastTimestamp_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new RENVIRELTimestamp(cPtr, false);
     } 
   }
 
   public ALRAFENSizeInteger mLastVideoResolution {
     set {
-      vodkachPINVOKE.RENVIRELQueueStatistics_mLastVideoResolution_set(swigCPtr, ALRAFENSizeInteger.getCPtr(value));
+      TorraRiaPINVOKE.RENVIRELQueueStatistics_mLastVideoResolution_set(swigCPtr, ALRAFENSizeInteger.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = vodkachPINVOKE.RENVIRELQueueStatistics_mLastVideoResolution_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.RENVIRELQueueStatistics_mLastVideoResolution_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new ALRAFENSizeInteger(cPtr, false);
     } 
   }
@@ -172,22 +172,22 @@ public class RENVIRELQueueStatistics : IDisposable {
   /// <summary>
   /// The new native struct is owned and freed on Dispose or finalization.
   /// </summary>
-  public RENVIRELQueueStatistics() : this(vodkachPINVOKE.new_RENVIRELQueueStatistics__SWIG_0(), true) {
+  public RENVIRELQueueStatistics() : this(TorraRiaPINVOKE.new_RENVIRELQueueStatistics__SWIG_0(), true) {
   }
 
   /// <summary>
   /// Copy constructor whose native copy is owned by the new wrapper. A native error is thrown only
   /// after the wrapper exists, so the finalizer still frees the copy.
   /// </summary>
-  public RENVIRELQueueStatistics(RENVIRELQueueStatistics inStats) : this(vodkachPINVOKE.new_RENVIRELQueueStatistics__SWIG_1(RENVIRELQueueStatistics.getCPtr(inStats)), true) {
-    if (vodkachPINVOKE.SWIGPendingException.Pending) throw vodkachPINVOKE.SWIGPendingException.Retrieve();
+  public RENVIRELQueueStatistics(RENVIRELQueueStatistics inStats) : this(TorraRiaPINVOKE.new_RENVIRELQueueStatistics__SWIG_1(RENVIRELQueueStatistics.getCPtr(inStats)), true) {
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public string GetContentString(string indent) {
     // Formatting happens natively; errors raised while marshalling indent or the result are
     // rethrown here.
-    string ret = vodkachPINVOKE.RENVIRELQueueStatistics_GetContentString(swigCPtr, indent);
-    if (vodkachPINVOKE.SWIGPendingException.Pending) throw vodkachPINVOKE.SWIGPendingException.Retrieve();
+    string ret = TorraRiaPINVOKE.RENVIRELQueueStatistics_GetContentString(swigCPtr, indent);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -10,7 +10,7 @@ public class RENVIRELRecordingMetaDataLight : RENVIRELRecordingMetaData {
   /// The base receives the upcast pointer while swigCPtr keeps this type's pointer; both refer to
   /// one native object.
   /// </summary>
-  internal RENVIRELRecordingMetaDataLight(IntPtr cPtr, bool cMemoryOwn) : base(u.RENVIRELRecordingMetaDataLight_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal RENVIRELRecordingMetaDataLight(IntPtr cPtr, bool cMemoryOwn) : base(TorraRiaPINVOKE.RENVIRELRecordingMetaDataLight_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -24,7 +24,7 @@ public class RENVIRELRecordingMetaDataLight : RENVIRELRecordingMetaData {
         if (swigCMemOwn) {
           // Cleared before the delete so a repeated Dispose cannot free the object twice.
           swigCMemOwn = false;
-          u.delete_RENVIRELRecordingMetaDataLight(swigCPtr);
+          TorraRiaPINVOKE.delete_RENVIRELRecordingMetaDataLight(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -34,12 +34,12 @@ public class RENVIRELRecordingMetaDataLight : RENVIRELRecordingMetaData {
 
   public virtual RENVIRELRecordingMetaDataLight AssignFrom(RENVIRELRecordingMetaDataLight inMetaData) {
     // The returned wrapper does not own its pointer, so disposing it never frees native memory.
-    RENVIRELRecordingMetaDataLight ret = new RENVIRELRecordingMetaDataLight(u.RENVIRELRecordingMetaDataLight_AssignFrom(swigCPtr, RENVIRELRecordingMetaDataLight.getCPtr(inMetaData)), false);
-    if (u.aa.ta) {  throw u.aa.Retrieve(); }
+    RENVIRELRecordingMetaDataLight ret = new RENVIRELRecordingMetaDataLight(TorraRiaPINVOKE.RENVIRELRecordingMetaDataLight_AssignFrom(swigCPtr, RENVIRELRecordingMetaDataLight.getCPtr(inMetaData)), false);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) {  throw TorraRiaPINVOKE.SWIGPendingException.Retrieve(); }
     return ret;
   }
 
-  public RENVIRELRecordingMetaDataLight() : this(u.new_RENVIRELRecordingMetaDataLight(), true) {
+  public RENVIRELRecordingMetaDataLight() : this(TorraRiaPINVOKE.new_RENVIRELRecordingMetaDataLight(), true) {
   }
 
 }

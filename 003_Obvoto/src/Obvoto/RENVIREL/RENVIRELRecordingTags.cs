@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 public class RENVIRELRecordingTags : EGAVUTF8StringList {
   private HandleRef swigCPtr;
 
-  internal RENVIRELRecordingTags(IntPtr cPtr, bool cMemoryOwn) : base(u.RENVIRELRecordingTags_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal RENVIRELRecordingTags(IntPtr cPtr, bool cMemoryOwn) : base(TorraRiaPINVOKE.RENVIRELRecordingTags_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -21,7 +21,7 @@ public class RENVIRELRecordingTags : EGAVUTF8StringList {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          u.delete_RENVIRELRecordingTags(swigCPtr);
+          TorraRiaPINVOKE.delete_RENVIRELRecordingTags(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -30,28 +30,28 @@ public class RENVIRELRecordingTags : EGAVUTF8StringList {
   }
 
   public bool IsTagContained(string inTag) {
-    bool ret = u.RENVIRELRecordingTags_IsTagContained(swigCPtr, inTag);
-    if (u.aa.ta) {  throw u.aa.Retrieve(); }
+    bool ret = TorraRiaPINVOKE.RENVIRELRecordingTags_IsTagContained(swigCPtr, inTag);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) {  throw TorraRiaPINVOKE.SWIGPendingException.Retrieve(); }
     return ret;
   }
 
   public RENVIRELResult AddTag(string inTag) {
     // The returned result owns its native object and frees it when disposed.
-    RENVIRELResult ret = new RENVIRELResult(u.RENVIRELRecordingTags_AddTag(swigCPtr, inTag), true);
-    if (u.aa.ta) {  throw u.aa.Retrieve(); }
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELRecordingTags_AddTag(swigCPtr, inTag), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) {  throw TorraRiaPINVOKE.SWIGPendingException.Retrieve(); }
     return ret;
   }
 
   public RENVIRELResult RemoveTag(string inTag) {
-    RENVIRELResult ret = new RENVIRELResult(u.RENVIRELRecordingTags_RemoveTag(swigCPtr, inTag), true);
-    if (u.aa.ta) {  throw u.aa.Retrieve(); }
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELRecordingTags_RemoveTag(swigCPtr, inTag), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) {  throw TorraRiaPINVOKE.SWIGPendingException.Retrieve(); }
     return ret;
   }
 
   /// <summary>
   /// Lists created here own their native object.
   /// </summary>
-  public RENVIRELRecordingTags() : this(u.new_RENVIRELRecordingTags(), true) {
+  public RENVIRELRecordingTags() : this(TorraRiaPINVOKE.new_RENVIRELRecordingTags(), true) {
   }
 
 }

@@ -10,7 +10,7 @@ public class RENVIRELSettingsNotificationChangeHandler : RENVIRELSettingsNotific
   /// Both pointers name the same native object; the base keeps its interface view for its own
   /// calls.
   /// </summary>
-  internal RENVIRELSettingsNotificationChangeHandler(IntPtr cPtr, bool cMemoryOwn) : base(u.RENVIRELSettingsNotificationChangeHandler_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal RENVIRELSettingsNotificationChangeHandler(IntPtr cPtr, bool cMemoryOwn) : base(TorraRiaPINVOKE.RENVIRELSettingsNotificationChangeHandler_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -19,7 +19,7 @@ public class RENVIRELSettingsNotificationChangeHandler : RENVIRELSettingsNotific
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          u.delete_RENVIRELSettingsNotificationChangeHandler(swigCPtr);
+          TorraRiaPINVOKE.delete_RENVIRELSettingsNotificationChangeHandler(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -28,22 +28,22 @@ public class RENVIRELSettingsNotificationChangeHandler : RENVIRELSettingsNotific
   }
 
   public void InitWithLambda(SWIGTYPE_p_std__functionT_void_fF_t inLambda) {
-    u.RENVIRELSettingsNotificationChangeHandler_InitWithLambda(swigCPtr, SWIGTYPE_p_std__functionT_void_fF_t.getCPtr(inLambda));
-    if (u.aa.ta) {  throw u.aa.Retrieve(); }
+    TorraRiaPINVOKE.RENVIRELSettingsNotificationChangeHandler_InitWithLambda(swigCPtr, SWIGTYPE_p_std__functionT_void_fF_t.getCPtr(inLambda));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) {  throw TorraRiaPINVOKE.SWIGPendingException.Retrieve(); }
   }
 
   /// <summary>
   /// Sends the notice through this handler's native entry point instead of the base one.
   /// </summary>
   public override void NotifySettingsChanged(RENVIRELEngineSettings arg0) {
-    u.RENVIRELSettingsNotificationChangeHandler_NotifySettingsChanged(swigCPtr, RENVIRELEngineSettings.getCPtr(arg0));
-    if (u.aa.ta) {  throw u.aa.Retrieve(); }
+    TorraRiaPINVOKE.RENVIRELSettingsNotificationChangeHandler_NotifySettingsChanged(swigCPtr, RENVIRELEngineSettings.getCPtr(arg0));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) {  throw TorraRiaPINVOKE.SWIGPendingException.Retrieve(); }
   }
 
   /// <summary>
   /// A handler created here owns its native object and deletes it on Dispose.
   /// </summary>
-  public RENVIRELSettingsNotificationChangeHandler() : this(u.new_RENVIRELSettingsNotificationChangeHandler(), true) {
+  public RENVIRELSettingsNotificationChangeHandler() : this(TorraRiaPINVOKE.new_RENVIRELSettingsNotificationChangeHandler(), true) {
   }
 
 }

@@ -30,7 +30,7 @@ public class RENVIRELSettingsNotificationInterface : IDisposable {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          u.delete_RENVIRELSettingsNotificationInterface(swigCPtr);
+          TorraRiaPINVOKE.delete_RENVIRELSettingsNotificationInterface(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -38,8 +38,8 @@ public class RENVIRELSettingsNotificationInterface : IDisposable {
   }
 
   public virtual void NotifySettingsChanged(RENVIRELEngineSettings inNewSettings) {
-    u.RENVIRELSettingsNotificationInterface_NotifySettingsChanged(swigCPtr, RENVIRELEngineSettings.getCPtr(inNewSettings));
-    if (u.aa.ta) {  throw u.aa.Retrieve(); }
+    TorraRiaPINVOKE.RENVIRELSettingsNotificationInterface_NotifySettingsChanged(swigCPtr, RENVIRELEngineSettings.getCPtr(inNewSettings));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) {  throw TorraRiaPINVOKE.SWIGPendingException.Retrieve(); }
   }
 
 }

@@ -9,7 +9,7 @@ public class RENVIRELSmartFolderAtomicFilter : RENVIRELSmartFolderFilterBase {
   /// The base class gets the pointer converted by the upcast call, while this class keeps the raw
   /// pointer; both wrap the same native object, and cMemoryOwn decides whether disposal frees it.
   /// </summary>
-  internal RENVIRELSmartFolderAtomicFilter(IntPtr cPtr, bool cMemoryOwn) : base(TorraRiaJunctionsPINVOKE.RENVIRELSmartFolderAtomicFilter_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal RENVIRELSmartFolderAtomicFilter(IntPtr cPtr, bool cMemoryOwn) : base(TorraRiaPINVOKE.RENVIRELSmartFolderAtomicFilter_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -21,7 +21,7 @@ public class RENVIRELSmartFolderAtomicFilter : RENVIRELSmartFolderFilterBase {
           // The flag is cleared before the delete so a second pass can never free the same object
           // again.
           swigCMemOwn = false;
-          TorraRiaJunctionsPINVOKE.delete_RENVIRELSmartFolderAtomicFilter(swigCPtr);
+          TorraRiaPINVOKE.delete_RENVIRELSmartFolderAtomicFilter(swigCPtr);
         }
         // The handle is zeroed even when not owned, so later disposal skips the native delete.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
@@ -31,43 +31,43 @@ public class RENVIRELSmartFolderAtomicFilter : RENVIRELSmartFolderFilterBase {
     }
   }
 
-  public RENVIRELSmartFolderAtomicFilter() : this(TorraRiaJunctionsPINVOKE.new_RENVIRELSmartFolderAtomicFilter(), true) {
+  public RENVIRELSmartFolderAtomicFilter() : this(TorraRiaPINVOKE.new_RENVIRELSmartFolderAtomicFilter(), true) {
   }
 
   public string mTargetProperty {
     set {
-      TorraRiaJunctionsPINVOKE.RENVIRELSmartFolderAtomicFilter_mTargetProperty_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELSmartFolderAtomicFilter_mTargetProperty_set(swigCPtr, value);
       // A native error is recorded as pending rather than thrown; checking right after the call
       // rethrows it here as a managed exception.
-      if (TorraRiaJunctionsPINVOKE.SWIGPendingException.Pending) throw TorraRiaJunctionsPINVOKE.SWIGPendingException.Retrieve();
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = TorraRiaJunctionsPINVOKE.RENVIRELSmartFolderAtomicFilter_mTargetProperty_get(swigCPtr);
-      if (TorraRiaJunctionsPINVOKE.SWIGPendingException.Pending) throw TorraRiaJunctionsPINVOKE.SWIGPendingException.Retrieve();
+      string ret = TorraRiaPINVOKE.RENVIRELSmartFolderAtomicFilter_mTargetProperty_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public string mOperation {
     set {
-      TorraRiaJunctionsPINVOKE.RENVIRELSmartFolderAtomicFilter_mOperation_set(swigCPtr, value);
-      if (TorraRiaJunctionsPINVOKE.SWIGPendingException.Pending) throw TorraRiaJunctionsPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.RENVIRELSmartFolderAtomicFilter_mOperation_set(swigCPtr, value);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = TorraRiaJunctionsPINVOKE.RENVIRELSmartFolderAtomicFilter_mOperation_get(swigCPtr);
-      if (TorraRiaJunctionsPINVOKE.SWIGPendingException.Pending) throw TorraRiaJunctionsPINVOKE.SWIGPendingException.Retrieve();
+      string ret = TorraRiaPINVOKE.RENVIRELSmartFolderAtomicFilter_mOperation_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public string mFilterValue {
     set {
-      TorraRiaJunctionsPINVOKE.RENVIRELSmartFolderAtomicFilter_mFilterValue_set(swigCPtr, value);
-      if (TorraRiaJunctionsPINVOKE.SWIGPendingException.Pending) throw TorraRiaJunctionsPINVOKE.SWIGPendingException.Retrieve();
+      TorraRiaPINVOKE.RENVIRELSmartFolderAtomicFilter_mFilterValue_set(swigCPtr, value);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = TorraRiaJunctionsPINVOKE.RENVIRELSmartFolderAtomicFilter_mFilterValue_get(swigCPtr);
-      if (TorraRiaJunctionsPINVOKE.SWIGPendingException.Pending) throw TorraRiaJunctionsPINVOKE.SWIGPendingException.Retrieve();
+      string ret = TorraRiaPINVOKE.RENVIRELSmartFolderAtomicFilter_mFilterValue_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }

@@ -12,7 +12,7 @@ public class RENVIRELVideoDecoderSelector : EGAVJSONSerializationInterface {
   /// <summary>
   /// Base keeps the upcast pointer and ownership flag; this class keeps the derived pointer.
   /// </summary>
-  internal RENVIRELVideoDecoderSelector(IntPtr cPtr, bool cMemoryOwn) : base(RENVIRELNativeStaticPINVOKE.RENVIRELVideoDecoderSelector_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal RENVIRELVideoDecoderSelector(IntPtr cPtr, bool cMemoryOwn) : base(TorraRiaPINVOKE.RENVIRELVideoDecoderSelector_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -27,7 +27,7 @@ public class RENVIRELVideoDecoderSelector : EGAVJSONSerializationInterface {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
         swigCMemOwn = false;
-        RENVIRELNativeStaticPINVOKE.delete_RENVIRELVideoDecoderSelector(swigCPtr);
+        TorraRiaPINVOKE.delete_RENVIRELVideoDecoderSelector(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
@@ -37,27 +37,27 @@ public class RENVIRELVideoDecoderSelector : EGAVJSONSerializationInterface {
   /// <summary>
   /// Enum values cross the boundary as int, so their numbering must match the native enum.
   /// </summary>
-  public RENVIRELVideoDecoderSelector(RENVIRELVideoDecoderType inType264, RENVIRELVideoDecoderType inType265) : this(RENVIRELNativeStaticPINVOKE.new_RENVIRELVideoDecoderSelector__SWIG_0((int)inType264, (int)inType265), true) {
+  public RENVIRELVideoDecoderSelector(RENVIRELVideoDecoderType inType264, RENVIRELVideoDecoderType inType265) : this(TorraRiaPINVOKE.new_RENVIRELVideoDecoderSelector__SWIG_0((int)inType264, (int)inType265), true) {
   }
 
   /// <summary>
   /// Only the H.264 choice is given; H.265 takes whatever the native constructor sets.
   /// </summary>
-  public RENVIRELVideoDecoderSelector(RENVIRELVideoDecoderType inType264) : this(RENVIRELNativeStaticPINVOKE.new_RENVIRELVideoDecoderSelector__SWIG_1((int)inType264), true) {
+  public RENVIRELVideoDecoderSelector(RENVIRELVideoDecoderType inType264) : this(TorraRiaPINVOKE.new_RENVIRELVideoDecoderSelector__SWIG_1((int)inType264), true) {
   }
 
   /// <summary>
   /// Both choices come from the native constructor.
   /// </summary>
-  public RENVIRELVideoDecoderSelector() : this(RENVIRELNativeStaticPINVOKE.new_RENVIRELVideoDecoderSelector__SWIG_2(), true) {
+  public RENVIRELVideoDecoderSelector() : this(TorraRiaPINVOKE.new_RENVIRELVideoDecoderSelector__SWIG_2(), true) {
   }
 
   public RENVIRELVideoDecoderType mDecoderType264 {
     set {
-      RENVIRELNativeStaticPINVOKE.RENVIRELVideoDecoderSelector_mDecoderType264_set(swigCPtr, (int)value);
+      TorraRiaPINVOKE.RENVIRELVideoDecoderSelector_mDecoderType264_set(swigCPtr, (int)value);
     } 
     get {
-      RENVIRELVideoDecoderType ret = (RENVIRELVideoDecoderType)RENVIRELNativeStaticPINVOKE.RENVIRELVideoDecoderSelector_mDecoderType264_get(swigCPtr);
+      RENVIRELVideoDecoderType ret = (RENVIRELVideoDecoderType)TorraRiaPINVOKE.RENVIRELVideoDecoderSelector_mDecoderType264_get(swigCPtr);
       return ret;
     } 
   }
@@ -67,30 +67,30 @@ public class RENVIRELVideoDecoderSelector : EGAVJSONSerializationInterface {
   /// </summary>
   public bool mIsAutomaticSelection264 {
     set {
-      RENVIRELNativeStaticPINVOKE.RENVIRELVideoDecoderSelector_mIsAutomaticSelection264_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELVideoDecoderSelector_mIsAutomaticSelection264_set(swigCPtr, value);
     } 
     get {
-      bool ret = RENVIRELNativeStaticPINVOKE.RENVIRELVideoDecoderSelector_mIsAutomaticSelection264_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.RENVIRELVideoDecoderSelector_mIsAutomaticSelection264_get(swigCPtr);
       return ret;
     } 
   }
 
   public RENVIRELVideoDecoderType mDecoderType265 {
     set {
-      RENVIRELNativeStaticPINVOKE.RENVIRELVideoDecoderSelector_mDecoderType265_set(swigCPtr, (int)value);
+      TorraRiaPINVOKE.RENVIRELVideoDecoderSelector_mDecoderType265_set(swigCPtr, (int)value);
     } 
     get {
-      RENVIRELVideoDecoderType ret = (RENVIRELVideoDecoderType)RENVIRELNativeStaticPINVOKE.RENVIRELVideoDecoderSelector_mDecoderType265_get(swigCPtr);
+      RENVIRELVideoDecoderType ret = (RENVIRELVideoDecoderType)TorraRiaPINVOKE.RENVIRELVideoDecoderSelector_mDecoderType265_get(swigCPtr);
       return ret;
     } 
   }
 
   public bool mIsAutomaticSelection265 {
     set {
-      RENVIRELNativeStaticPINVOKE.RENVIRELVideoDecoderSelector_mIsAutomaticSelection265_set(swigCPtr, value);
+      TorraRiaPINVOKE.RENVIRELVideoDecoderSelector_mIsAutomaticSelection265_set(swigCPtr, value);
     } 
     get {
-      bool ret = RENVIRELNativeStaticPINVOKE.RENVIRELVideoDecoderSelector_mIsAutomaticSelection265_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.RENVIRELVideoDecoderSelector_mIsAutomaticSelection265_get(swigCPtr);
       return ret;
     } 
   }
@@ -99,19 +99,19 @@ public class RENVIRELVideoDecoderSelector : EGAVJSONSerializationInterface {
   /// A null argument is passed as a zero handle. Native errors come back as pending exceptions.
   /// </summary>
   public bool IsNotEqual(RENVIRELVideoDecoderSelector inDecoder) {
-    bool ret = RENVIRELNativeStaticPINVOKE.RENVIRELVideoDecoderSelector_IsNotEqual(swigCPtr, RENVIRELVideoDecoderSelector.getCPtr(inDecoder));
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELVideoDecoderSelector_IsNotEqual(swigCPtr, RENVIRELVideoDecoderSelector.getCPtr(inDecoder));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsEqual(RENVIRELVideoDecoderSelector inDecoder) {
-    bool ret = RENVIRELNativeStaticPINVOKE.RENVIRELVideoDecoderSelector_IsEqual(swigCPtr, RENVIRELVideoDecoderSelector.getCPtr(inDecoder));
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = TorraRiaPINVOKE.RENVIRELVideoDecoderSelector_IsEqual(swigCPtr, RENVIRELVideoDecoderSelector.getCPtr(inDecoder));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override string ToJSON() {
-    string ret = RENVIRELNativeStaticPINVOKE.RENVIRELVideoDecoderSelector_ToJSON(swigCPtr);
+    string ret = TorraRiaPINVOKE.RENVIRELVideoDecoderSelector_ToJSON(swigCPtr);
     return ret;
   }
 
@@ -120,8 +120,8 @@ public class RENVIRELVideoDecoderSelector : EGAVJSONSerializationInterface {
   /// made.
   /// </summary>
   public override RENVIRELResult FromJSON(string inJSONString) {
-    RENVIRELResult ret = new RENVIRELResult(RENVIRELNativeStaticPINVOKE.RENVIRELVideoDecoderSelector_FromJSON(swigCPtr, inJSONString), true);
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+    RENVIRELResult ret = new RENVIRELResult(TorraRiaPINVOKE.RENVIRELVideoDecoderSelector_FromJSON(swigCPtr, inJSONString), true);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

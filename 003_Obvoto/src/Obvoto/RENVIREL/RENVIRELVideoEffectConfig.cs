@@ -27,7 +27,7 @@ public class RENVIRELVideoEffectConfig : IDisposable {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
         swigCMemOwn = false;
-        RENVIRELNativeStaticPINVOKE.delete_RENVIRELVideoEffectConfig(swigCPtr);
+        TorraRiaPINVOKE.delete_RENVIRELVideoEffectConfig(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
@@ -36,12 +36,12 @@ public class RENVIRELVideoEffectConfig : IDisposable {
   /// <summary>
   /// A null inConfig is passed as a zero handle. Native errors are rethrown after construction.
   /// </summary>
-  public RENVIRELVideoEffectConfig(RENVIRELFlipConfig inConfig) : this(RENVIRELNativeStaticPINVOKE.new_RENVIRELVideoEffectConfig__SWIG_0(RENVIRELFlipConfig.getCPtr(inConfig)), true) {
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+  public RENVIRELVideoEffectConfig(RENVIRELFlipConfig inConfig) : this(TorraRiaPINVOKE.new_RENVIRELVideoEffectConfig__SWIG_0(RENVIRELFlipConfig.getCPtr(inConfig)), true) {
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public RENVIRELVideoEffectConfig(EGAVHDRToSDRConfig inConfig) : this(RENVIRELNativeStaticPINVOKE.new_RENVIRELVideoEffectConfig__SWIG_1(EGAVHDRToSDRConfig.getCPtr(inConfig)), true) {
-    if (RENVIRELNativeStaticPINVOKE.SWIGPendingException.Pending) throw RENVIRELNativeStaticPINVOKE.SWIGPendingException.Retrieve();
+  public RENVIRELVideoEffectConfig(EGAVHDRToSDRConfig inConfig) : this(TorraRiaPINVOKE.new_RENVIRELVideoEffectConfig__SWIG_1(EGAVHDRToSDRConfig.getCPtr(inConfig)), true) {
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -49,10 +49,10 @@ public class RENVIRELVideoEffectConfig : IDisposable {
   /// </summary>
   public RENVIRELVideoEffectType Type {
     set {
-      RENVIRELNativeStaticPINVOKE.RENVIRELVideoEffectConfig_Type_set(swigCPtr, (int)value);
+      TorraRiaPINVOKE.RENVIRELVideoEffectConfig_Type_set(swigCPtr, (int)value);
     } 
     get {
-      RENVIRELVideoEffectType ret = (RENVIRELVideoEffectType)RENVIRELNativeStaticPINVOKE.RENVIRELVideoEffectConfig_Type_get(swigCPtr);
+      RENVIRELVideoEffectType ret = (RENVIRELVideoEffectType)TorraRiaPINVOKE.RENVIRELVideoEffectConfig_Type_get(swigCPtr);
       return ret;
     } 
   }
@@ -60,10 +60,10 @@ public class RENVIRELVideoEffectConfig : IDisposable {
   public SWIGTYPE_p_std__variantT_RENVIRELVideoEffects__RENVIRELFlipConfig_EGAVHDRToSDRConfig_t Var {
     set {
       // Only the pointer of the given wrapper is passed; that wrapper keeps its own ownership.
-      RENVIRELNativeStaticPINVOKE.RENVIRELVideoEffectConfig_Var_set(swigCPtr, SWIGTYPE_p_std__variantT_RENVIRELVideoEffects__RENVIRELFlipConfig_EGAVHDRToSDRConfig_t.getCPtr(value));
+      TorraRiaPINVOKE.RENVIRELVideoEffectConfig_Var_set(swigCPtr, SWIGTYPE_p_std__variantT_RENVIRELVideoEffects__RENVIRELFlipConfig_EGAVHDRToSDRConfig_t.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = RENVIRELNativeStaticPINVOKE.RENVIRELVideoEffectConfig_Var_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.RENVIRELVideoEffectConfig_Var_get(swigCPtr);
       // The returned wrapper does not own the native memory, so it must not be used after this
       // config is disposed.
       SWIGTYPE_p_std__variantT_RENVIRELVideoEffects__RENVIRELFlipConfig_EGAVHDRToSDRConfig_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_std__variantT_RENVIRELVideoEffects__RENVIRELFlipConfig_EGAVHDRToSDRConfig_t(cPtr, false);

@@ -37,7 +37,7 @@ namespace Obvoto.RENVIREL
                     if (this.swigCMemOwn)
                     {
                         this.swigCMemOwn = false;
-                        u.delete_RecordingFilter(this.swigCPtr);
+                        TorraRiaPINVOKE.delete_RecordingFilter(this.swigCPtr);
                     }
                     this.swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
                 }
@@ -47,21 +47,21 @@ namespace Obvoto.RENVIREL
         /// Casting through int does not validate the enum, so an undefined FilterCategory value
         /// reaches native code unchanged.
         /// </summary>
-        public FilterCategory mCategory { get { return (FilterCategory)u.RecordingFilter_mCategory_get(this.swigCPtr); } set { u.RecordingFilter_mCategory_set(this.swigCPtr, (int)value); } }
-        public string mGame { get { string ret = u.RecordingFilter_mGame_get(this.swigCPtr); if (u.aa.ta) throw u.aa.Retrieve(); return ret; } set { u.RecordingFilter_mGame_set(this.swigCPtr, value); if (u.aa.ta) throw u.aa.Retrieve(); } }
-        public string mTag { get { string ret = u.RecordingFilter_mTag_get(this.swigCPtr); if (u.aa.ta) throw u.aa.Retrieve(); return ret; } set { u.RecordingFilter_mTag_set(this.swigCPtr, value); if (u.aa.ta) throw u.aa.Retrieve(); } }
-        public string mSmartFolder { get { string ret = u.RecordingFilter_mSmartFolder_get(this.swigCPtr); if (u.aa.ta) throw u.aa.Retrieve(); return ret; } set { u.RecordingFilter_mSmartFolder_set(this.swigCPtr, value); if (u.aa.ta) throw u.aa.Retrieve(); } }
+        public FilterCategory mCategory { get { return (FilterCategory)TorraRiaPINVOKE.RecordingFilter_mCategory_get(this.swigCPtr); } set { TorraRiaPINVOKE.RecordingFilter_mCategory_set(this.swigCPtr, (int)value); } }
+        public string mGame { get { string ret = TorraRiaPINVOKE.RecordingFilter_mGame_get(this.swigCPtr); if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve(); return ret; } set { TorraRiaPINVOKE.RecordingFilter_mGame_set(this.swigCPtr, value); if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve(); } }
+        public string mTag { get { string ret = TorraRiaPINVOKE.RecordingFilter_mTag_get(this.swigCPtr); if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve(); return ret; } set { TorraRiaPINVOKE.RecordingFilter_mTag_set(this.swigCPtr, value); if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve(); } }
+        public string mSmartFolder { get { string ret = TorraRiaPINVOKE.RecordingFilter_mSmartFolder_get(this.swigCPtr); if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve(); return ret; } set { TorraRiaPINVOKE.RecordingFilter_mSmartFolder_set(this.swigCPtr, value); if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve(); } }
         /// <summary>
         /// The category is cast to int without validation. The returned list owns its native
         /// memory; disposing it frees that memory at once, otherwise the finalizer frees it later.
         /// </summary>
         public static EGAVUTF8StringList GetFileExtensionsForCategory(FilterCategory inCategory)
         {
-            EGAVUTF8StringList ret = new EGAVUTF8StringList(u.RecordingFilter_GetFileExtensionsForCategory((int)inCategory), true);
+            EGAVUTF8StringList ret = new EGAVUTF8StringList(TorraRiaPINVOKE.RecordingFilter_GetFileExtensionsForCategory((int)inCategory), true);
             return ret;
         }
 
-        public RecordingFilter() : this(u.new_RecordingFilter(), true)
+        public RecordingFilter() : this(TorraRiaPINVOKE.new_RecordingFilter(), true)
         {
         }
 

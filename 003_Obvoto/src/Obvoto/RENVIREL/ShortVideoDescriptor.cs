@@ -40,29 +40,29 @@ namespace Obvoto.RENVIREL
                     if (this.swigCMemOwn)
                     {
                         this.swigCMemOwn = false;
-                        u.delete_ShortVideoDescriptor(this.swigCPtr);
+                        TorraRiaPINVOKE.delete_ShortVideoDescriptor(this.swigCPtr);
                     }
                     this.swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
                 }
             }
         }
-        public int videoIdentificationCode { get { return u.ShortVideoDescriptor_videoIdentificationCode_get(this.swigCPtr); } set { u.ShortVideoDescriptor_videoIdentificationCode_set(this.swigCPtr, value); } }
-        public bool isNative { get { return u.ShortVideoDescriptor_isNative_get(this.swigCPtr); } set { u.ShortVideoDescriptor_isNative_set(this.swigCPtr, value); } }
-        public int width { get { return u.ShortVideoDescriptor_width_get(this.swigCPtr); } set { u.ShortVideoDescriptor_width_set(this.swigCPtr, value); } }
-        public int height { get { return u.ShortVideoDescriptor_height_get(this.swigCPtr); } set { u.ShortVideoDescriptor_height_set(this.swigCPtr, value); } }
-        public bool isInterlaced { get { return u.ShortVideoDescriptor_isInterlaced_get(this.swigCPtr); } set { u.ShortVideoDescriptor_isInterlaced_set(this.swigCPtr, value); } }
-        public int framerate { get { return u.ShortVideoDescriptor_framerate_get(this.swigCPtr); } set { u.ShortVideoDescriptor_framerate_set(this.swigCPtr, value); } }
-        public bool alsoSupports1000_1001 { get { return u.ShortVideoDescriptor_alsoSupports1000_1001_get(this.swigCPtr); } set { u.ShortVideoDescriptor_alsoSupports1000_1001_set(this.swigCPtr, value); } }
+        public int videoIdentificationCode { get { return TorraRiaPINVOKE.ShortVideoDescriptor_videoIdentificationCode_get(this.swigCPtr); } set { TorraRiaPINVOKE.ShortVideoDescriptor_videoIdentificationCode_set(this.swigCPtr, value); } }
+        public bool isNative { get { return TorraRiaPINVOKE.ShortVideoDescriptor_isNative_get(this.swigCPtr); } set { TorraRiaPINVOKE.ShortVideoDescriptor_isNative_set(this.swigCPtr, value); } }
+        public int width { get { return TorraRiaPINVOKE.ShortVideoDescriptor_width_get(this.swigCPtr); } set { TorraRiaPINVOKE.ShortVideoDescriptor_width_set(this.swigCPtr, value); } }
+        public int height { get { return TorraRiaPINVOKE.ShortVideoDescriptor_height_get(this.swigCPtr); } set { TorraRiaPINVOKE.ShortVideoDescriptor_height_set(this.swigCPtr, value); } }
+        public bool isInterlaced { get { return TorraRiaPINVOKE.ShortVideoDescriptor_isInterlaced_get(this.swigCPtr); } set { TorraRiaPINVOKE.ShortVideoDescriptor_isInterlaced_set(this.swigCPtr, value); } }
+        public int framerate { get { return TorraRiaPINVOKE.ShortVideoDescriptor_framerate_get(this.swigCPtr); } set { TorraRiaPINVOKE.ShortVideoDescriptor_framerate_set(this.swigCPtr, value); } }
+        public bool alsoSupports1000_1001 { get { return TorraRiaPINVOKE.ShortVideoDescriptor_alsoSupports1000_1001_get(this.swigCPtr); } set { TorraRiaPINVOKE.ShortVideoDescriptor_alsoSupports1000_1001_set(this.swigCPtr, value); } }
         /// <summary>
         /// The cast through int does not validate the enum, so an undefined AspectRatioSVD value
         /// passes through in both directions.
         /// </summary>
-        public AspectRatioSVD aspectRatio { get { return (AspectRatioSVD)u.ShortVideoDescriptor_aspectRatio_get(this.swigCPtr); } set { u.ShortVideoDescriptor_aspectRatio_set(this.swigCPtr, (int)value); } }
-        public bool supportsYCBCR420 { get { return u.ShortVideoDescriptor_supportsYCBCR420_get(this.swigCPtr); } set { u.ShortVideoDescriptor_supportsYCBCR420_set(this.swigCPtr, value); } }
+        public AspectRatioSVD aspectRatio { get { return (AspectRatioSVD)TorraRiaPINVOKE.ShortVideoDescriptor_aspectRatio_get(this.swigCPtr); } set { TorraRiaPINVOKE.ShortVideoDescriptor_aspectRatio_set(this.swigCPtr, (int)value); } }
+        public bool supportsYCBCR420 { get { return TorraRiaPINVOKE.ShortVideoDescriptor_supportsYCBCR420_get(this.swigCPtr); } set { TorraRiaPINVOKE.ShortVideoDescriptor_supportsYCBCR420_set(this.swigCPtr, value); } }
         /// <summary>
         /// Creates and owns a new native descriptor, which is deleted on Dispose or finalization.
         /// </summary>
-        public ShortVideoDescriptor() : this(u.new_ShortVideoDescriptor(), true)
+        public ShortVideoDescriptor() : this(TorraRiaPINVOKE.new_ShortVideoDescriptor(), true)
         {
         }
 

@@ -32,7 +32,7 @@ namespace Obvoto.RENVIREL
 				if(swigCPtr.Handle != global::System.IntPtr.Zero) {
 					if(swigCMemOwn) {
 						swigCMemOwn = false;
-						EGAV.TORRARIAPINVOKE.delete_Sorting(swigCPtr);
+						TorraRiaPINVOKE.delete_Sorting(swigCPtr);
 					}
 					// A zero handle makes any later Dispose call do nothing.
 					swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
@@ -43,28 +43,28 @@ namespace Obvoto.RENVIREL
         public EGAVUTF8StringList GetSortCategoriesTitle(EGAVRecordingList inRecordingsList) {
             // Passing true makes the returned list own its native memory, so disposing that list
             // frees it.
-            EGAVUTF8StringList ret = new EGAVUTF8StringList(EGAV.TORRARIAPINVOKE.Sorting_GetSortCategoriesTitle(swigCPtr, EGAVRecordingList.getCPtr(inRecordingsList)), true);
+            EGAVUTF8StringList ret = new EGAVUTF8StringList(TorraRiaPINVOKE.Sorting_GetSortCategoriesTitle(swigCPtr, EGAVRecordingList.getCPtr(inRecordingsList)), true);
             // Native errors are queued during the call and thrown here, once the call has
             // returned.
-            if (EGAV.TORRARIAPINVOKE.SWIGPendingException.Pending) throw EGAV.TORRARIAPINVOKE.SWIGPendingException.Retrieve();
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public int GetSortCategoryTitle(EGAVRecordingMetaData inMetaData) {
-            int ret = EGAV.TORRARIAPINVOKE.Sorting_GetSortCategoryTitle(swigCPtr, EGAVRecordingMetaData.getCPtr(inMetaData));
-            if (EGAV.TORRARIAPINVOKE.SWIGPendingException.Pending) throw EGAV.TORRARIAPINVOKE.SWIGPendingException.Retrieve();
+            int ret = TorraRiaPINVOKE.Sorting_GetSortCategoryTitle(swigCPtr, EGAVRecordingMetaData.getCPtr(inMetaData));
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public EGAVUTF8StringList GetSortCategoriesGame(EGAVRecordingList inRecordingsList) {
-            EGAVUTF8StringList ret = new EGAVUTF8StringList(EGAV.TORRARIAPINVOKE.Sorting_GetSortCategoriesGame(swigCPtr, EGAVRecordingList.getCPtr(inRecordingsList)), true);
-            if (EGAV.TORRARIAPINVOKE.SWIGPendingException.Pending) throw EGAV.TORRARIAPINVOKE.SWIGPendingException.Retrieve();
+            EGAVUTF8StringList ret = new EGAVUTF8StringList(TorraRiaPINVOKE.Sorting_GetSortCategoriesGame(swigCPtr, EGAVRecordingList.getCPtr(inRecordingsList)), true);
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public int GetSortCategoryGame(EGAVRecordingMetaData inMetaData) {
-            int ret = EGAV.TORRARIAPINVOKE.Sorting_GetSortCategoryGame(swigCPtr, EGAVRecordingMetaData.getCPtr(inMetaData));
-            if (EGAV.TORRARIAPINVOKE.SWIGPendingException.Pending) throw EGAV.TORRARIAPINVOKE.SWIGPendingException.Retrieve();
+            int ret = TorraRiaPINVOKE.Sorting_GetSortCategoryGame(swigCPtr, EGAVRecordingMetaData.getCPtr(inMetaData));
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
@@ -99,17 +99,17 @@ namespace Obvoto.RENVIREL
         /// member.
         /// </summary>
         public static SortCategoryDate GetSortCategoryDate(EGAVRecordingMetaData inMetaData) {
-            int ret = EGAV.TORRARIAPINVOKE.Sorting_GetSortCategoryDate__SWIG_0(EGAVRecordingMetaData.getCPtr(inMetaData));
-            if (EGAV.TORRARIAPINVOKE.SWIGPendingException.Pending) throw EGAV.TORRARIAPINVOKE.SWIGPendingException.Retrieve();
+            int ret = TorraRiaPINVOKE.Sorting_GetSortCategoryDate__SWIG_0(EGAVRecordingMetaData.getCPtr(inMetaData));
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             return (SortCategoryDate)ret;
         }
 
         public static SortCategoryDate GetSortCategoryDate(Int64 inTimeUtc) {
-            return (SortCategoryDate)EGAV.TORRARIAPINVOKE.Sorting_GetSortCategoryDate__SWIG_1(inTimeUtc);
+            return (SortCategoryDate)TorraRiaPINVOKE.Sorting_GetSortCategoryDate__SWIG_1(inTimeUtc);
         }
 
         public static bool AppliesSortCategoryDate(Int64 inTimeUtc, SortCategoryDate inSortCategoryDate) {
-            return EGAV.TORRARIAPINVOKE.Sorting_AppliesSortCategoryDate(inTimeUtc, (int)inSortCategoryDate);
+            return TorraRiaPINVOKE.Sorting_AppliesSortCategoryDate(inTimeUtc, (int)inSortCategoryDate);
         }
 
         public enum SortCategorySize {
@@ -120,7 +120,7 @@ namespace Obvoto.RENVIREL
         }
 
         public static SortCategorySize GetSortCategorySize(Int64 inFileSize) {
-            return (SortCategorySize)EGAV.TORRARIAPINVOKE.Sorting_GetSortCategorySize(inFileSize);
+            return (SortCategorySize)TorraRiaPINVOKE.Sorting_GetSortCategorySize(inFileSize);
         }
 
         public enum SortCategoryLength {
@@ -132,19 +132,19 @@ namespace Obvoto.RENVIREL
         }
 
         public static SortCategoryLength GetSortCategoryLength(EGAVRecordingMetaData inMetaData) {
-            int ret = EGAV.TORRARIAPINVOKE.Sorting_GetSortCategoryLength(EGAVRecordingMetaData.getCPtr(inMetaData));
-            if (EGAV.TORRARIAPINVOKE.SWIGPendingException.Pending) throw EGAV.TORRARIAPINVOKE.SWIGPendingException.Retrieve();
+            int ret = TorraRiaPINVOKE.Sorting_GetSortCategoryLength(EGAVRecordingMetaData.getCPtr(inMetaData));
+            if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
             return (SortCategoryLength)ret;
         }
         
         public static bool UnitTest() {
-            return EGAV.TORRARIAPINVOKE.Sorting_UnitTest();
+            return TorraRiaPINVOKE.Sorting_UnitTest();
         }
         
         /// <summary>
         /// The new native object is owned by this wrapper and freed on disposal.
         /// </summary>
-        public Sorting() : this(TORRARIAPINVOKE.new_Sorting(), true) {
+        public Sorting() : this(TorraRiaPINVOKE.new_Sorting(), true) {
         }
 	}
 }

@@ -29,7 +29,7 @@ namespace Obvoto.RENVIREL
 				if(swigCPtr.Handle != IntPtr.Zero) {
 					if(swigCMemOwn) {
 						swigCMemOwn = false;
-						TORRARIAPINVOKE.delete_StandardTiming(swigCPtr);
+						TorraRiaPINVOKE.delete_StandardTiming(swigCPtr);
 					}
 					swigCPtr = new HandleRef(null, IntPtr.Zero);
 				}
@@ -41,28 +41,28 @@ namespace Obvoto.RENVIREL
 		/// </summary>
 		public int width {
 			set {
-				TORRARIAPINVOKE.StandardTiming_width_set(swigCPtr, value);
+				TorraRiaPINVOKE.StandardTiming_width_set(swigCPtr, value);
 			} 
 			get {
-				return TORRARIAPINVOKE.StandardTiming_width_get(swigCPtr);
+				return TorraRiaPINVOKE.StandardTiming_width_get(swigCPtr);
 			} 
 		}
 
 		public int height {
 			set {
-				TORRARIAPINVOKE.StandardTiming_height_set(swigCPtr, value);
+				TorraRiaPINVOKE.StandardTiming_height_set(swigCPtr, value);
 			} 
 			get {
-				return TORRARIAPINVOKE.StandardTiming_height_get(swigCPtr);
+				return TorraRiaPINVOKE.StandardTiming_height_get(swigCPtr);
 			} 
 		}
 
 		public int framerate {
 			set {
-				TORRARIAPINVOKE.StandardTiming_framerate_set(swigCPtr, value);
+				TorraRiaPINVOKE.StandardTiming_framerate_set(swigCPtr, value);
 			} 
 			get {
-				return TORRARIAPINVOKE.StandardTiming_framerate_get(swigCPtr);
+				return TorraRiaPINVOKE.StandardTiming_framerate_get(swigCPtr);
 			} 
 		}
 
@@ -72,14 +72,14 @@ namespace Obvoto.RENVIREL
 		/// </summary>
 		public AspectRatioStandardTiming aspectRatio {
 			set {
-				TORRARIAPINVOKE.StandardTiming_aspectRatio_set(swigCPtr, (int)value);
+				TorraRiaPINVOKE.StandardTiming_aspectRatio_set(swigCPtr, (int)value);
 			} 
 			get {
-				return (AspectRatioStandardTiming)TORRARIAPINVOKE.StandardTiming_aspectRatio_get(swigCPtr);
+				return (AspectRatioStandardTiming)TorraRiaPINVOKE.StandardTiming_aspectRatio_get(swigCPtr);
 			} 
 		}
 
-		public StandardTiming() : this(TORRARIAPINVOKE.new_StandardTiming(), true) {
+		public StandardTiming() : this(TorraRiaPINVOKE.new_StandardTiming(), true) {
 		}
 	}
 }

@@ -42,7 +42,7 @@ lock(this) {
         // The flag is cleared before the delete so a second Dispose can never free the same
         // pointer twice.
         swigCMemOwn = false;
-        u.delete_EGAVSmartFolderConstants(swigCPtr);
+        TorraRiaPINVOKE.delete_EGAVSmartFolderConstants(swigCPtr);
       }
       // Later calls through this wrapper pass a zero handle instead of a pointer to freed memory.
       swigCPtr = new HandleRef(null, IntPtr.Zero);
@@ -55,49 +55,49 @@ lock(this) {
   /// hold the value in a local inside tight loops.
   /// </summary>
   public static string And { get { 
-      return u.EGAVSmartFolderConstants_And_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_And_get();
   } }
   
   public static string Or { get { 
-      return u.EGAVSmartFolderConstants_Or_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_Or_get();
   } }
   
   public static char OpeningBracket { get { 
-      return u.EGAVSmartFolderConstants_OpeningBracket_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_OpeningBracket_get();
   } }
   
   public static char ClosingBracket { get { 
-      return u.EGAVSmartFolderConstants_ClosingBracket_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_ClosingBracket_get();
   } }
   
   public static char StringLimiter { get { 
-      return u.EGAVSmartFolderConstants_StringLimiter_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_StringLimiter_get();
   } }
   
   public static string EscapeStringLimiter { get { 
-      return u.EGAVSmartFolderConstants_EscapeStringLimiter_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_EscapeStringLimiter_get();
   } }
   
   public static char WhiteSpace { get { 
-      return u.EGAVSmartFolderConstants_WhiteSpace_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_WhiteSpace_get();
   } }
   
   public static string True { get { 
-      return u.EGAVSmartFolderConstants_True_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_True_get();
   } }
   
   public static string False { get { 
-      return u.EGAVSmartFolderConstants_False_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_False_get();
   } }
   
   public static string EmptySmartFolderId { get { 
-      return u.EGAVSmartFolderConstants_EmptySmartFolderId_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_EmptySmartFolderId_get();
   } }
   
   /// <summary>
   /// Allocates a fresh native instance that this wrapper owns and frees.
   /// </summary>
-  public EGAVSmartFolderConstants() : this(u.new_EGAVSmartFolderConstants(), true) {
+  public EGAVSmartFolderConstants() : this(TorraRiaPINVOKE.new_EGAVSmartFolderConstants(), true) {
   }
 
   /// <summary>
@@ -126,7 +126,7 @@ lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          u.delete_EGAVSmartFolderConstants_TargetProperties(swigCPtr);
+          TorraRiaPINVOKE.delete_EGAVSmartFolderConstants_TargetProperties(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -134,66 +134,66 @@ lock(this) {
 }
 
   public static string ContentTitle { get { 
-      return u.EGAVSmartFolderConstants_TargetProperties_ContentTitle_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TargetProperties_ContentTitle_get();
   } }
   
   public static string ContentGame { get { 
-      return u.EGAVSmartFolderConstants_TargetProperties_ContentGame_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TargetProperties_ContentGame_get();
   } }
   
   public static string ContentTags { get { 
-      return u.EGAVSmartFolderConstants_TargetProperties_ContentTags_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TargetProperties_ContentTags_get();
   } }
   
   public static string ContentRating { get { 
-      return u.EGAVSmartFolderConstants_TargetProperties_ContentRating_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TargetProperties_ContentRating_get();
   } }
   
   public static string FileSize { get { 
-      return u.EGAVSmartFolderConstants_TargetProperties_FileSize_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TargetProperties_FileSize_get();
   } }
   
   public static string FileDate { get { 
-      return u.EGAVSmartFolderConstants_TargetProperties_FileDate_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TargetProperties_FileDate_get();
   } }
   
   public static string FormatVideoWidth { get { 
-      return u.EGAVSmartFolderConstants_TargetProperties_FormatVideoWidth_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TargetProperties_FormatVideoWidth_get();
   } }
   
   public static string FormatVideoHeight { get { 
-      return u.EGAVSmartFolderConstants_TargetProperties_FormatVideoHeight_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TargetProperties_FormatVideoHeight_get();
   } }
   
   public static string FormatFrameRate { get { 
-      return u.EGAVSmartFolderConstants_TargetProperties_FormatFrameRate_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TargetProperties_FormatFrameRate_get();
   } }
   
   public static string FormatDuration { get { 
-      return u.EGAVSmartFolderConstants_TargetProperties_FormatDuration_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TargetProperties_FormatDuration_get();
   } }
   
   public static string FormatTimeShiftedPart { get { 
-      return u.EGAVSmartFolderConstants_TargetProperties_FormatTimeShiftedPart_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TargetProperties_FormatTimeShiftedPart_get();
   } }
   
   public static string FormatNeedsToneMapping { get { 
-      return u.EGAVSmartFolderConstants_TargetProperties_FormatNeedsToneMapping_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TargetProperties_FormatNeedsToneMapping_get();
   } }
   
   public static string MiscEncoder { get { 
-      return u.EGAVSmartFolderConstants_TargetProperties_MiscEncoder_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TargetProperties_MiscEncoder_get();
   } }
   
   public static string MiscSoftwareVersion { get { 
-      return u.EGAVSmartFolderConstants_TargetProperties_MiscSoftwareVersion_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TargetProperties_MiscSoftwareVersion_get();
   } }
   
   public static string Recording { get { 
-      return u.EGAVSmartFolderConstants_TargetProperties_Recording_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TargetProperties_Recording_get();
   } }
   
-  public TargetProperties() : this(u.new_EGAVSmartFolderConstants_TargetProperties(), true) {
+  public TargetProperties() : this(TorraRiaPINVOKE.new_EGAVSmartFolderConstants_TargetProperties(), true) {
   }
 
 }
@@ -223,7 +223,7 @@ lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          u.delete_EGAVSmartFolderConstants_Operations(swigCPtr);
+          TorraRiaPINVOKE.delete_EGAVSmartFolderConstants_Operations(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -235,62 +235,62 @@ lock(this) {
   /// Equals(a, b) here does not bind to it.
   /// </summary>
   public static string Equals { get { 
-      return u.EGAVSmartFolderConstants_Operations_Equals_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_Operations_Equals_get();
   } }
   
   public static string DoesNotEqual { get { 
-      return u.EGAVSmartFolderConstants_Operations_DoesNotEqual_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_Operations_DoesNotEqual_get();
   } }
   
   public static string LessThan { get { 
-      return u.EGAVSmartFolderConstants_Operations_LessThan_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_Operations_LessThan_get();
   } }
   
   public static string LessOrEqualThan { get { 
-      return u.EGAVSmartFolderConstants_Operations_LessOrEqualThan_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_Operations_LessOrEqualThan_get();
   } }
   
   public static string GreaterThan { get { 
-      return u.EGAVSmartFolderConstants_Operations_GreaterThan_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_Operations_GreaterThan_get();
   } }
   
   public static string GreaterOrEqualThan { get { 
-      return u.EGAVSmartFolderConstants_Operations_GreaterOrEqualThan_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_Operations_GreaterOrEqualThan_get();
   } }
   
   public static string Contains { get { 
-      return u.EGAVSmartFolderConstants_Operations_Contains_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_Operations_Contains_get();
   } }
   
   public static string DoesNotContain { get { 
-      return u.EGAVSmartFolderConstants_Operations_DoesNotContain_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_Operations_DoesNotContain_get();
   } }
   
   public static string StartsWith { get { 
-      return u.EGAVSmartFolderConstants_Operations_StartsWith_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_Operations_StartsWith_get();
   } }
   
   public static string EndsWith { get { 
-      return u.EGAVSmartFolderConstants_Operations_EndsWith_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_Operations_EndsWith_get();
   } }
   
   public static string Within { get { 
-      return u.EGAVSmartFolderConstants_Operations_Within_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_Operations_Within_get();
   } }
   
   public static string NotWithin { get { 
-      return u.EGAVSmartFolderConstants_Operations_NotWithin_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_Operations_NotWithin_get();
   } }
   
   public static string Matches { get { 
-      return u.EGAVSmartFolderConstants_Operations_Matches_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_Operations_Matches_get();
   } }
   
   public static string DoesNotMatch { get { 
-      return u.EGAVSmartFolderConstants_Operations_DoesNotMatch_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_Operations_DoesNotMatch_get();
   } }
   
-  public Operations() : this(u.new_EGAVSmartFolderConstants_Operations(), true) {
+  public Operations() : this(TorraRiaPINVOKE.new_EGAVSmartFolderConstants_Operations(), true) {
   }
 
 }
@@ -320,7 +320,7 @@ lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          u.delete_EGAVSmartFolderConstants_TimePeriods(swigCPtr);
+          TorraRiaPINVOKE.delete_EGAVSmartFolderConstants_TimePeriods(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -328,42 +328,42 @@ lock(this) {
 }
 
   public static string Today { get { 
-      return u.EGAVSmartFolderConstants_TimePeriods_Today_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TimePeriods_Today_get();
   } }
   
   public static string Yesterday { get { 
-      return u.EGAVSmartFolderConstants_TimePeriods_Yesterday_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TimePeriods_Yesterday_get();
   } }
   
   public static string ThisWeek { get { 
-      return u.EGAVSmartFolderConstants_TimePeriods_ThisWeek_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TimePeriods_ThisWeek_get();
   } }
   
   public static string LastWeek { get { 
-      return u.EGAVSmartFolderConstants_TimePeriods_LastWeek_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TimePeriods_LastWeek_get();
   } }
   
   public static string ThisMonth { get { 
-      return u.EGAVSmartFolderConstants_TimePeriods_ThisMonth_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TimePeriods_ThisMonth_get();
   } }
   
   public static string LastMonth { get { 
-      return u.EGAVSmartFolderConstants_TimePeriods_LastMonth_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TimePeriods_LastMonth_get();
   } }
   
   public static string ThisYear { get { 
-      return u.EGAVSmartFolderConstants_TimePeriods_ThisYear_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TimePeriods_ThisYear_get();
   } }
   
   public static string LastYear { get { 
-      return u.EGAVSmartFolderConstants_TimePeriods_LastYear_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TimePeriods_LastYear_get();
   } }
   
   public static string MoreThanTwoYears { get { 
-      return u.EGAVSmartFolderConstants_TimePeriods_MoreThanTwoYears_get();
+      return TorraRiaPINVOKE.EGAVSmartFolderConstants_TimePeriods_MoreThanTwoYears_get();
   } }
   
-  public TimePeriods() : this(u.new_EGAVSmartFolderConstants_TimePeriods(), true) {
+  public TimePeriods() : this(TorraRiaPINVOKE.new_EGAVSmartFolderConstants_TimePeriods(), true) {
   }
 
 }
@@ -394,7 +394,7 @@ lock(this) {
     if(swigCPtr.Handle != IntPtr.Zero) {
       if (swigCMemOwn) {
         swigCMemOwn = false;
-        u.delete_EGAVSmartFolderFilterBase(swigCPtr);
+        TorraRiaPINVOKE.delete_EGAVSmartFolderFilterBase(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
@@ -402,25 +402,25 @@ lock(this) {
 }
 
   public bool IsAtomic() {
-    bool ret = u.EGAVSmartFolderFilterBase_IsAtomic(swigCPtr);
+    bool ret = TorraRiaPINVOKE.EGAVSmartFolderFilterBase_IsAtomic(swigCPtr);
     return ret;
   }
 
   public bool IsComposite() {
-    bool ret = u.EGAVSmartFolderFilterBase_IsComposite(swigCPtr);
+    bool ret = TorraRiaPINVOKE.EGAVSmartFolderFilterBase_IsComposite(swigCPtr);
     return ret;
   }
 
   public EGAVSmartFolderAtomicFilter GetAtomicFilter() {
     // The returned wrapper owns its native object and frees it on Dispose, so dispose each result
     // you fetch.
-    EGAVSmartFolderAtomicFilter ret = new EGAVSmartFolderAtomicFilter(u.EGAVSmartFolderFilterBase_GetAtomicFilter(swigCPtr), true);
+    EGAVSmartFolderAtomicFilter ret = new EGAVSmartFolderAtomicFilter(TorraRiaPINVOKE.EGAVSmartFolderFilterBase_GetAtomicFilter(swigCPtr), true);
     return ret;
   }
 
   public EGAVSmartFolderCompositeFilter GetCompositeFilter() {
     // Owned by the returned wrapper, as with GetAtomicFilter.
-    EGAVSmartFolderCompositeFilter ret = new EGAVSmartFolderCompositeFilter(u.EGAVSmartFolderFilterBase_GetCompositeFilter(swigCPtr), true);
+    EGAVSmartFolderCompositeFilter ret = new EGAVSmartFolderCompositeFilter(TorraRiaPINVOKE.EGAVSmartFolderFilterBase_GetCompositeFilter(swigCPtr), true);
     return ret;
   }
 
@@ -447,7 +447,7 @@ lock(this) {
     if(swigCPtr.Handle != IntPtr.Zero) {
       if (swigCMemOwn) {
         swigCMemOwn = false;
-        u.delete_EGAVSmartFolderResult(swigCPtr);
+        TorraRiaPINVOKE.delete_EGAVSmartFolderResult(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
@@ -456,10 +456,10 @@ lock(this) {
 
   public EGAVResult mEgavResult {
     set {
-      u.EGAVSmartFolderResult_mEgavResult_set(swigCPtr, EGAVResult.getCPtr(value));
+      TorraRiaPINVOKE.EGAVSmartFolderResult_mEgavResult_set(swigCPtr, EGAVResult.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = u.EGAVSmartFolderResult_mEgavResult_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.EGAVSmartFolderResult_mEgavResult_get(swigCPtr);
       // A zero pointer yields null. Otherwise the wrapper does not own the object, so disposing it
       // never frees the native field, and it must not be used after this result is disposed.
       EGAVResult ret = (cPtr == IntPtr.Zero) ? null : new EGAVResult(cPtr, false);
@@ -469,20 +469,20 @@ lock(this) {
 
   public bool mBool {
     set {
-      u.EGAVSmartFolderResult_mBool_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVSmartFolderResult_mBool_set(swigCPtr, value);
     } 
     get {
-      bool ret = u.EGAVSmartFolderResult_mBool_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.EGAVSmartFolderResult_mBool_get(swigCPtr);
       return ret;
     } 
   }
 
   public EGAVUTF8StringList mSmartFolderIdList {
     set {
-      u.EGAVSmartFolderResult_mSmartFolderIdList_set(swigCPtr, EGAVUTF8StringList.getCPtr(value));
+      TorraRiaPINVOKE.EGAVSmartFolderResult_mSmartFolderIdList_set(swigCPtr, EGAVUTF8StringList.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = u.EGAVSmartFolderResult_mSmartFolderIdList_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.EGAVSmartFolderResult_mSmartFolderIdList_get(swigCPtr);
       // Non-owning view of the native list, with the same lifetime rule as mEgavResult.
       EGAVUTF8StringList ret = (cPtr == IntPtr.Zero) ? null : new EGAVUTF8StringList(cPtr, false);
       return ret;
@@ -492,11 +492,11 @@ lock(this) {
   public EGAVSmartFolderFilterBase GetSmartFolderFilterBase() {
     // Created with ownership false. Disposing the returned filter never frees it, and its lifetime
     // follows this result.
-    EGAVSmartFolderFilterBase ret = new EGAVSmartFolderFilterBase(u.EGAVSmartFolderResult_GetSmartFolderFilterBase(swigCPtr), false);
+    EGAVSmartFolderFilterBase ret = new EGAVSmartFolderFilterBase(TorraRiaPINVOKE.EGAVSmartFolderResult_GetSmartFolderFilterBase(swigCPtr), false);
     return ret;
   }
 
-  public EGAVSmartFolderResult() : this(u.new_EGAVSmartFolderResult(), true) {
+  public EGAVSmartFolderResult() : this(TorraRiaPINVOKE.new_EGAVSmartFolderResult(), true) {
   }
 
 }
@@ -530,7 +530,7 @@ lock(this) {
     if(swigCPtr.Handle != IntPtr.Zero) {
       if (swigCMemOwn) {
         swigCMemOwn = false;
-        u.delete_EGAVSourceDescriptor(swigCPtr);
+        TorraRiaPINVOKE.delete_EGAVSourceDescriptor(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
@@ -539,10 +539,10 @@ lock(this) {
 
   public EGAVUnitDescriptor mUnit {
     set {
-      u.EGAVSourceDescriptor_mUnit_set(swigCPtr, EGAVUnitDescriptor.getCPtr(value));
+      TorraRiaPINVOKE.EGAVSourceDescriptor_mUnit_set(swigCPtr, EGAVUnitDescriptor.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = u.EGAVSourceDescriptor_mUnit_get(swigCPtr);
+      IntPtr cPtr = TorraRiaPINVOKE.EGAVSourceDescriptor_mUnit_get(swigCPtr);
       EGAVUnitDescriptor ret = (cPtr == IntPtr.Zero) ? null : new EGAVUnitDescriptor(cPtr, false);
       return ret;
     } 
@@ -551,86 +551,86 @@ lock(this) {
   public EGAVSourceType mType {
     set {
       // Enum values cross as int.
-      u.EGAVSourceDescriptor_mType_set(swigCPtr, (int)value);
+      TorraRiaPINVOKE.EGAVSourceDescriptor_mType_set(swigCPtr, (int)value);
     } 
     get {
       // C# does not validate enum casts. A native value outside EGAVSourceType still comes back as
       // an unnamed enum value, so switch statements need a default branch.
-      EGAVSourceType ret = (EGAVSourceType)u.EGAVSourceDescriptor_mType_get(swigCPtr);
+      EGAVSourceType ret = (EGAVSourceType)TorraRiaPINVOKE.EGAVSourceDescriptor_mType_get(swigCPtr);
       return ret;
     } 
   }
 
   public EGAVSourceUsageType mUsageType {
     set {
-      u.EGAVSourceDescriptor_mUsageType_set(swigCPtr, (int)value);
+      TorraRiaPINVOKE.EGAVSourceDescriptor_mUsageType_set(swigCPtr, (int)value);
     } 
     get {
-      EGAVSourceUsageType ret = (EGAVSourceUsageType)u.EGAVSourceDescriptor_mUsageType_get(swigCPtr);
+      EGAVSourceUsageType ret = (EGAVSourceUsageType)TorraRiaPINVOKE.EGAVSourceDescriptor_mUsageType_get(swigCPtr);
       return ret;
     } 
   }
 
   public EGAVObvotoDeviceType mDeviceType {
     set {
-      u.EGAVSourceDescriptor_mDeviceType_set(swigCPtr, (int)value);
+      TorraRiaPINVOKE.EGAVSourceDescriptor_mDeviceType_set(swigCPtr, (int)value);
     } 
     get {
-      EGAVObvotoDeviceType ret = (EGAVObvotoDeviceType)u.EGAVSourceDescriptor_mDeviceType_get(swigCPtr);
+      EGAVObvotoDeviceType ret = (EGAVObvotoDeviceType)TorraRiaPINVOKE.EGAVSourceDescriptor_mDeviceType_get(swigCPtr);
       return ret;
     } 
   }
 
   public string mDevicePath {
     set {
-      u.EGAVSourceDescriptor_mDevicePath_set(swigCPtr, value);
-      // If u.aa.ta is set after the native call, the exception from u.aa.Retrieve() is thrown. The
+      TorraRiaPINVOKE.EGAVSourceDescriptor_mDevicePath_set(swigCPtr, value);
+      // If TorraRiaPINVOKE.SWIGPendingException.Pending is set after the native call, the exception from TorraRiaPINVOKE.SWIGPendingException.Retrieve() is thrown. The
       // same check follows every call below that has it.
-      if (u.aa.ta)
-        throw u.aa.Retrieve();
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending)
+        throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = u.EGAVSourceDescriptor_mDevicePath_get(swigCPtr);
-      if (u.aa.ta) throw u.aa.Retrieve();
+      string ret = TorraRiaPINVOKE.EGAVSourceDescriptor_mDevicePath_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public string mInstanceID {
     set {
-      u.EGAVSourceDescriptor_mInstanceID_set(swigCPtr, value);
-      if (u.aa.ta)
-        throw u.aa.Retrieve();
+      TorraRiaPINVOKE.EGAVSourceDescriptor_mInstanceID_set(swigCPtr, value);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending)
+        throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = u.EGAVSourceDescriptor_mInstanceID_get(swigCPtr);
-      if (u.aa.ta) throw u.aa.Retrieve();
+      string ret = TorraRiaPINVOKE.EGAVSourceDescriptor_mInstanceID_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public string mFriendlyName {
     set {
-      u.EGAVSourceDescriptor_mFriendlyName_set(swigCPtr, value);
-      if (u.aa.ta)
-        throw u.aa.Retrieve();
+      TorraRiaPINVOKE.EGAVSourceDescriptor_mFriendlyName_set(swigCPtr, value);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending)
+        throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = u.EGAVSourceDescriptor_mFriendlyName_get(swigCPtr);
-      if (u.aa.ta) throw u.aa.Retrieve();
+      string ret = TorraRiaPINVOKE.EGAVSourceDescriptor_mFriendlyName_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public string mDeviceName {
     set {
-      u.EGAVSourceDescriptor_mDeviceName_set(swigCPtr, value);
-      if (u.aa.ta)
-        throw u.aa.Retrieve();
+      TorraRiaPINVOKE.EGAVSourceDescriptor_mDeviceName_set(swigCPtr, value);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending)
+        throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = u.EGAVSourceDescriptor_mDeviceName_get(swigCPtr);
-      if (u.aa.ta) throw u.aa.Retrieve();
+      string ret = TorraRiaPINVOKE.EGAVSourceDescriptor_mDeviceName_get(swigCPtr);
+      if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -640,43 +640,43 @@ lock(this) {
   /// </summary>
   public bool IsActive {
     get {
-      bool ret = u.EGAVSourceDescriptor_IsActive_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.EGAVSourceDescriptor_IsActive_get(swigCPtr);
       return ret;
     } 
   }
 
   public int mDeviceCounter {
     set {
-      u.EGAVSourceDescriptor_mDeviceCounter_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVSourceDescriptor_mDeviceCounter_set(swigCPtr, value);
     } 
     get {
-      int ret = u.EGAVSourceDescriptor_mDeviceCounter_get(swigCPtr);
+      int ret = TorraRiaPINVOKE.EGAVSourceDescriptor_mDeviceCounter_get(swigCPtr);
       return ret;
     } 
   }
 
   public bool mSupportsMultipleHDMIInputs {
     set {
-      u.EGAVSourceDescriptor_mSupportsMultipleHDMIInputs_set(swigCPtr, value);
+      TorraRiaPINVOKE.EGAVSourceDescriptor_mSupportsMultipleHDMIInputs_set(swigCPtr, value);
     } 
     get {
-      bool ret = u.EGAVSourceDescriptor_mSupportsMultipleHDMIInputs_get(swigCPtr);
+      bool ret = TorraRiaPINVOKE.EGAVSourceDescriptor_mSupportsMultipleHDMIInputs_get(swigCPtr);
       return ret;
     } 
   }
 
   public bool IsEqual(EGAVSourceDescriptor inSourceDescriptor) {
     // A null argument reaches the native comparison as a zero handle (see getCPtr).
-    bool ret = u.EGAVSourceDescriptor_IsEqual(swigCPtr, EGAVSourceDescriptor.getCPtr(inSourceDescriptor));
-    if (u.aa.ta)
-      throw u.aa.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVSourceDescriptor_IsEqual(swigCPtr, EGAVSourceDescriptor.getCPtr(inSourceDescriptor));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending)
+      throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsNotEqual(EGAVSourceDescriptor inSourceDescriptor) {
-    bool ret = u.EGAVSourceDescriptor_IsNotEqual(swigCPtr, EGAVSourceDescriptor.getCPtr(inSourceDescriptor));
-    if (u.aa.ta)
-      throw u.aa.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVSourceDescriptor_IsNotEqual(swigCPtr, EGAVSourceDescriptor.getCPtr(inSourceDescriptor));
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending)
+      throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -685,20 +685,20 @@ lock(this) {
   /// debugger do not call it.
   /// </summary>
   public string toString() {
-    string ret = u.EGAVSourceDescriptor_toString(swigCPtr);
+    string ret = TorraRiaPINVOKE.EGAVSourceDescriptor_toString(swigCPtr);
     return ret;
   }
 
-  public EGAVSourceDescriptor() : this(u.new_EGAVSourceDescriptor__SWIG_0(), true) {
+  public EGAVSourceDescriptor() : this(TorraRiaPINVOKE.new_EGAVSourceDescriptor__SWIG_0(), true) {
   }
 
   /// <summary>
   /// Creates a new native copy of arg0 that this wrapper owns. A null arg0 is passed as a zero
-  /// handle, and the u.aa.ta check follows the copy.
+  /// handle, and the TorraRiaPINVOKE.SWIGPendingException.Pending check follows the copy.
   /// </summary>
-  public EGAVSourceDescriptor(EGAVSourceDescriptor arg0) : this(u.new_EGAVSourceDescriptor__SWIG_1(EGAVSourceDescriptor.getCPtr(arg0)), true) {
-    if (u.aa.ta)
-      throw u.aa.Retrieve();
+  public EGAVSourceDescriptor(EGAVSourceDescriptor arg0) : this(TorraRiaPINVOKE.new_EGAVSourceDescriptor__SWIG_1(EGAVSourceDescriptor.getCPtr(arg0)), true) {
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending)
+      throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -706,9 +706,9 @@ lock(this) {
   /// is passed as given, with no check made on this side.
   /// </summary>
   public static bool IsUsbDevice(string inDevicePath, ushort inUSBVID, ushort inUSBPID) {
-    bool ret = u.EGAVSourceDescriptor_IsUsbDevice__SWIG_0(inDevicePath, inUSBVID, inUSBPID);
-    if (u.aa.ta)
-      throw u.aa.Retrieve();
+    bool ret = TorraRiaPINVOKE.EGAVSourceDescriptor_IsUsbDevice__SWIG_0(inDevicePath, inUSBVID, inUSBPID);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending)
+      throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -716,12 +716,12 @@ lock(this) {
   /// Checks this descriptor's own device path against the given VID and PID.
   /// </summary>
   public bool IsUsbDevice(ushort inUSBVID, ushort inUSBPID) {
-    bool ret = u.EGAVSourceDescriptor_IsUsbDevice__SWIG_1(swigCPtr, inUSBVID, inUSBPID);
+    bool ret = TorraRiaPINVOKE.EGAVSourceDescriptor_IsUsbDevice__SWIG_1(swigCPtr, inUSBVID, inUSBPID);
     return ret;
   }
 
   public string ComparableDevicePath() {
-    string ret = u.EGAVSourceDescriptor_ComparableDevicePath(swigCPtr);
+    string ret = TorraRiaPINVOKE.EGAVSourceDescriptor_ComparableDevicePath(swigCPtr);
     return ret;
   }
 

@@ -45,7 +45,7 @@ public class UserStatistics : IDisposable {
           // Ownership is cleared before the delete, so this object never issues a second delete
           // for the same pointer.
           swigCMemOwn = false;
-          idPINVOKE.delete_UserStatistics(swigCPtr);
+          TorraRiaPINVOKE.delete_UserStatistics(swigCPtr);
         }
         // With the handle zeroed, later Dispose calls do nothing. Members called after Dispose
         // still run and pass this zero handle to native code.
@@ -57,7 +57,7 @@ public class UserStatistics : IDisposable {
   /// <summary>
   /// Creates a new native object that this wrapper owns and deletes on Dispose.
   /// </summary>
-  public UserStatistics() : this(idPINVOKE.new_UserStatistics(), true) {
+  public UserStatistics() : this(TorraRiaPINVOKE.new_UserStatistics(), true) {
   }
   /// <summary>
   /// ToString passes native code the integer value, not the name. Explicit values start groups at
@@ -213,113 +213,113 @@ public class UserStatistics : IDisposable {
   /// unchanged.
   /// </summary>
   public static string ToString(CUSTOM_PROPERTY pageView) {
-    return idPINVOKE.UserStatistics_ToString((int)pageView);
+    return TorraRiaPINVOKE.UserStatistics_ToString((int)pageView);
   }
 
   public bool Initialize(UserStatisticsInitParams inInitParams) {
-    bool ret = idPINVOKE.UserStatistics_Initialize(swigCPtr, UserStatisticsInitParams.getCPtr(inInitParams));
+    bool ret = TorraRiaPINVOKE.UserStatistics_Initialize(swigCPtr, UserStatisticsInitParams.getCPtr(inInitParams));
     // Errors raised natively during the call are held as a pending exception and rethrown here as
     // a managed one. Members without this check never rethrow a pending exception.
-    if (idPINVOKE.SWIGPendingException.Pending) throw idPINVOKE.SWIGPendingException.Retrieve();
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool Release() {
-    return idPINVOKE.UserStatistics_Release(swigCPtr);
+    return TorraRiaPINVOKE.UserStatistics_Release(swigCPtr);
   }
 
   public UserStatisticsConfiguration GetConfiguration() {
     // The returned wrapper owns the native configuration object and deletes it when it is disposed
     // or finalized.
-    UserStatisticsConfiguration ret = new UserStatisticsConfiguration(idPINVOKE.UserStatistics_GetConfiguration(swigCPtr), true);
+    UserStatisticsConfiguration ret = new UserStatisticsConfiguration(TorraRiaPINVOKE.UserStatistics_GetConfiguration(swigCPtr), true);
     return ret;
   }
 
   public void SetObvotoFirmwareString(string firmwareString) {
-    idPINVOKE.UserStatistics_SetObvotoFirmwareString(swigCPtr, firmwareString);
-    if (idPINVOKE.SWIGPendingException.Pending) throw idPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.UserStatistics_SetObvotoFirmwareString(swigCPtr, firmwareString);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public string GetObvotoFirmwareString() {
-    return idPINVOKE.UserStatistics_GetObvotoFirmwareString(swigCPtr);
+    return TorraRiaPINVOKE.UserStatistics_GetObvotoFirmwareString(swigCPtr);
   }
 
   public void SetPictureSettingChanged(USERSTATISTICS_PICTURE_PARAM param, bool wasChanged) {
-    idPINVOKE.UserStatistics_SetPictureSettingChanged(swigCPtr, (int)param, wasChanged);
+    TorraRiaPINVOKE.UserStatistics_SetPictureSettingChanged(swigCPtr, (int)param, wasChanged);
   }
 
   public bool GetPictureSettingChanged(USERSTATISTICS_PICTURE_PARAM param) {
-    return idPINVOKE.UserStatistics_GetPictureSettingChanged(swigCPtr, (int)param);
+    return TorraRiaPINVOKE.UserStatistics_GetPictureSettingChanged(swigCPtr, (int)param);
   }
 
   public void SetDeviceVideoBitrateFactor(double deviceVideoBitrateFactor) {
-    idPINVOKE.UserStatistics_SetDeviceVideoBitrateFactor(swigCPtr, deviceVideoBitrateFactor);
+    TorraRiaPINVOKE.UserStatistics_SetDeviceVideoBitrateFactor(swigCPtr, deviceVideoBitrateFactor);
   }
 
   public double GetDeviceVideoBitrateFactor() {
-    return idPINVOKE.UserStatistics_GetDeviceVideoBitrateFactor(swigCPtr);
+    return TorraRiaPINVOKE.UserStatistics_GetDeviceVideoBitrateFactor(swigCPtr);
   }
 
   public void SetObvotoAudioVideoEncodeProfileStrings(USERSTATISTICS_AUDIO_VIDEO_ENCODEPROFILE_PARAM param, string wasChanged) {
-    idPINVOKE.UserStatistics_SetObvotoAudioVideoEncodeProfileStrings(swigCPtr, (int)param, wasChanged);
-    if (idPINVOKE.SWIGPendingException.Pending) throw idPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.UserStatistics_SetObvotoAudioVideoEncodeProfileStrings(swigCPtr, (int)param, wasChanged);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public string GetObvotoAudioVideoEncodeProfileStrings(USERSTATISTICS_AUDIO_VIDEO_ENCODEPROFILE_PARAM param) {
-    return idPINVOKE.UserStatistics_GetObvotoAudioVideoEncodeProfileStrings(swigCPtr, (int)param);
+    return TorraRiaPINVOKE.UserStatistics_GetObvotoAudioVideoEncodeProfileStrings(swigCPtr, (int)param);
   }
 
   public void SetGameCaptureFirstSession(bool firstSession) {
-    idPINVOKE.UserStatistics_SetGameCaptureFirstSession(swigCPtr, firstSession);
+    TorraRiaPINVOKE.UserStatistics_SetGameCaptureFirstSession(swigCPtr, firstSession);
   }
 
   public bool GetGameCaptureFirstSession() {
-    return idPINVOKE.UserStatistics_GetGameCaptureFirstSession(swigCPtr);
+    return TorraRiaPINVOKE.UserStatistics_GetGameCaptureFirstSession(swigCPtr);
   }
 
   public string GetWebcamIdFromOverlays(string filePathOverlaysJson) {
-    string ret = idPINVOKE.UserStatistics_GetWebcamIdFromOverlays(swigCPtr, filePathOverlaysJson);
-    if (idPINVOKE.SWIGPendingException.Pending) throw idPINVOKE.SWIGPendingException.Retrieve();
+    string ret = TorraRiaPINVOKE.UserStatistics_GetWebcamIdFromOverlays(swigCPtr, filePathOverlaysJson);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void OnStartSession() {
-    idPINVOKE.UserStatistics_OnStartSession(swigCPtr);
+    TorraRiaPINVOKE.UserStatistics_OnStartSession(swigCPtr);
   }
 
   public void OnStopSession(int durationSec, int librarySizeMb) {
-    idPINVOKE.UserStatistics_OnStopSession(swigCPtr, durationSec, librarySizeMb);
+    TorraRiaPINVOKE.UserStatistics_OnStopSession(swigCPtr, durationSec, librarySizeMb);
   }
 
   public void OnRecordingStopped(bool flashbackContained, int flashbackSec, bool liveCommentaryContained, bool webcamContained, int videoLengthSec, int videoSizeMb, int bitrateMbps, string resolution) {
-    idPINVOKE.UserStatistics_OnRecordingStopped(swigCPtr, flashbackContained, flashbackSec, liveCommentaryContained, webcamContained, videoLengthSec, videoSizeMb, bitrateMbps, resolution);
-    if (idPINVOKE.SWIGPendingException.Pending) throw idPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.UserStatistics_OnRecordingStopped(swigCPtr, flashbackContained, flashbackSec, liveCommentaryContained, webcamContained, videoLengthSec, videoSizeMb, bitrateMbps, resolution);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void OnStreamingStopped(bool overlays, bool liveCommentary, bool webcam, string service, int durationSec, int bitrateMps, string resolution) {
-    idPINVOKE.UserStatistics_OnStreamingStopped(swigCPtr, overlays, liveCommentary, webcam, service, durationSec, bitrateMps, resolution);
-    if (idPINVOKE.SWIGPendingException.Pending) throw idPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.UserStatistics_OnStreamingStopped(swigCPtr, overlays, liveCommentary, webcam, service, durationSec, bitrateMps, resolution);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void OnExported(int exportDurationSec, int videoLengthSec, int videoSizeMb, string target) {
-    idPINVOKE.UserStatistics_OnExported(swigCPtr, exportDurationSec, videoLengthSec, videoSizeMb, target);
-    if (idPINVOKE.SWIGPendingException.Pending) throw idPINVOKE.SWIGPendingException.Retrieve();
+    TorraRiaPINVOKE.UserStatistics_OnExported(swigCPtr, exportDurationSec, videoLengthSec, videoSizeMb, target);
+    if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public bool HasIntervalElapsed() {
-    return idPINVOKE.UserStatistics_HasIntervalElapsed(swigCPtr);
+    return TorraRiaPINVOKE.UserStatistics_HasIntervalElapsed(swigCPtr);
   }
 
   public void CalculateStatistics() {
-    idPINVOKE.UserStatistics_CalculateStatistics(swigCPtr);
+    TorraRiaPINVOKE.UserStatistics_CalculateStatistics(swigCPtr);
   }
 
   public void CreateStringLists() {
-    idPINVOKE.UserStatistics_CreateStringLists(swigCPtr);
+    TorraRiaPINVOKE.UserStatistics_CreateStringLists(swigCPtr);
   }
 
   public int GetMetricsCount() {
-    return idPINVOKE.UserStatistics_GetMetricsCount(swigCPtr);
+    return TorraRiaPINVOKE.UserStatistics_GetMetricsCount(swigCPtr);
   }
 
   /// <summary>
@@ -327,29 +327,29 @@ public class UserStatistics : IDisposable {
   /// from GetMetricsCount.
   /// </summary>
   public string GetMetricsKey(int index) {
-    return idPINVOKE.UserStatistics_GetMetricsKey(swigCPtr, index);
+    return TorraRiaPINVOKE.UserStatistics_GetMetricsKey(swigCPtr, index);
   }
 
   /// <summary>
   /// Metric values are doubles, while property values are strings.
   /// </summary>
   public double GetMetricsValue(int index) {
-    return idPINVOKE.UserStatistics_GetMetricsValue(swigCPtr, index);
+    return TorraRiaPINVOKE.UserStatistics_GetMetricsValue(swigCPtr, index);
   }
 
   public int GetPropertiesCount() {
-    return idPINVOKE.UserStatistics_GetPropertiesCount(swigCPtr);
+    return TorraRiaPINVOKE.UserStatistics_GetPropertiesCount(swigCPtr);
   }
 
   /// <summary>
   /// Indexed like the metrics accessors, with GetPropertiesCount as the count.
   /// </summary>
   public string GetPropertiesKey(int index) {
-    return idPINVOKE.UserStatistics_GetPropertiesKey(swigCPtr, index);
+    return TorraRiaPINVOKE.UserStatistics_GetPropertiesKey(swigCPtr, index);
   }
 
   public string GetPropertiesValue(int index) {
-    return idPINVOKE.UserStatistics_GetPropertiesValue(swigCPtr, index);
+    return TorraRiaPINVOKE.UserStatistics_GetPropertiesValue(swigCPtr, index);
   }
 
 }

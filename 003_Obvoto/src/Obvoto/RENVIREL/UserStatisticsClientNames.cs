@@ -35,7 +35,7 @@ public class UserStatisticsClientNames : IDisposable {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          idPINVOKE.delete_UserStatisticsClientNames(swigCPtr);
+          TorraRiaPINVOKE.delete_UserStatisticsClientNames(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -46,7 +46,7 @@ public class UserStatisticsClientNames : IDisposable {
   /// The names are static, so no instance is needed to read them. An instance only owns a native
   /// object that Dispose deletes.
   /// </summary>
-  public UserStatisticsClientNames() : this(idPINVOKE.new_UserStatisticsClientNames(), true) {
+  public UserStatisticsClientNames() : this(TorraRiaPINVOKE.new_UserStatisticsClientNames(), true) {
   }
 
   /// <summary>
@@ -54,127 +54,127 @@ public class UserStatisticsClientNames : IDisposable {
   /// </summary>
   public static string EGCM {
     get {
-      return idPINVOKE.UserStatisticsClientNames_EGCM_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_EGCM_get();
     }
   }
 
   public static string EGCW_32 {
     get {
-      return idPINVOKE.UserStatisticsClientNames_EGCW_32_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_EGCW_32_get();
     }
   }
 
   public static string EGCW_64 {
     get {
-      return idPINVOKE.UserStatisticsClientNames_EGCW_64_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_EGCW_64_get();
     }
   }
 
   public static string OBS_32 {
     get {
-      return idPINVOKE.UserStatisticsClientNames_OBS_32_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_OBS_32_get();
     }
   }
 
   public static string OBS_64 {
     get {
-      return idPINVOKE.UserStatisticsClientNames_OBS_64_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_OBS_64_get();
     }
   }
 
   public static string OBS_MP_32 {
     get {
-      return idPINVOKE.UserStatisticsClientNames_OBS_MP_32_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_OBS_MP_32_get();
     }
   }
 
   public static string OBS_MP_64 {
     get {
-      return idPINVOKE.UserStatisticsClientNames_OBS_MP_64_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_OBS_MP_64_get();
     }
   }
 
   public static string STREAMLABS_OBS {
     get {
-      return idPINVOKE.UserStatisticsClientNames_STREAMLABS_OBS_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_STREAMLABS_OBS_get();
     }
   }
 
   public static string XSPLIT_BC_32 {
     get {
-      return idPINVOKE.UserStatisticsClientNames_XSPLIT_BC_32_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_XSPLIT_BC_32_get();
     }
   }
 
   public static string XSPLIT_GC_32 {
     get {
-      return idPINVOKE.UserStatisticsClientNames_XSPLIT_GC_32_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_XSPLIT_GC_32_get();
     }
   }
 
   public static string TS_GAMESHOW_64 {
     get {
-      return idPINVOKE.UserStatisticsClientNames_TS_GAMESHOW_64_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_TS_GAMESHOW_64_get();
     }
   }
 
   public static string VMIX_32 {
     get {
-      return idPINVOKE.UserStatisticsClientNames_VMIX_32_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_VMIX_32_get();
     }
   }
 
   public static string VMIX_64 {
     get {
-      return idPINVOKE.UserStatisticsClientNames_VMIX_64_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_VMIX_64_get();
     }
   }
 
   public static string INFINISCENE_32 {
     get {
-      return idPINVOKE.UserStatisticsClientNames_INFINISCENE_32_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_INFINISCENE_32_get();
     }
   }
 
   public static string GRAPHEDT_32 {
     get {
-      return idPINVOKE.UserStatisticsClientNames_GRAPHEDT_32_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_GRAPHEDT_32_get();
     }
   }
 
   public static string GRAPHEDT_64 {
     get {
-      return idPINVOKE.UserStatisticsClientNames_GRAPHEDT_64_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_GRAPHEDT_64_get();
     }
   }
 
   public static string VCF_OTHER {
     get {
-      return idPINVOKE.UserStatisticsClientNames_VCF_OTHER_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_VCF_OTHER_get();
     }
   }
 
   public static string EGSC_32 {
     get {
-      return idPINVOKE.UserStatisticsClientNames_EGSC_32_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_EGSC_32_get();
     }
   }
 
   public static string EGSC_64 {
     get {
-      return idPINVOKE.UserStatisticsClientNames_EGSC_64_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_EGSC_64_get();
     }
   }
 
   public static string GCW4 {
     get {
-      return idPINVOKE.UserStatisticsClientNames_GCW4_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_GCW4_get();
     }
   }
 
   public static string GCM4 {
     get {
-      return idPINVOKE.UserStatisticsClientNames_GCM4_get();
+      return TorraRiaPINVOKE.UserStatisticsClientNames_GCM4_get();
     }
   }
 
