@@ -17,10 +17,7 @@ namespace GameCapture.Views.Controls {
                 }
 
                 if(typeof(string) == value.GetType()) {
-                    // Each text is shown as given, without re-encoding,
-                    // before display.
-                    var content = value as string;
-                    items.Add(new TagItem(content));
+                    items.Add(new TagItem(value as string));
                     break;
                 }
                 if(value is System.Collections.IEnumerable) {

@@ -276,12 +276,7 @@ namespace GameCapture.Views.UserControls
 		                        tags += ",";
 		                    }
 
-		                    // Round-trips each tag through its UTF-8 bytes, so characters
-		                    // outside ASCII are kept as they are.
-		                    byte[] bytes = System.Text.Encoding.UTF8.GetBytes(item);
-		                    string utf8String = System.Text.Encoding.UTF8.GetString(bytes);
-
-		                    tags += utf8String;
+		                    tags += item;
 		                }
 
 		                App.AppSettings.Tags_Tags = tags;
