@@ -1,6 +1,6 @@
 // Stand-in for the Microsoft.AppCenter packages (core, Analytics and Crashes), which no registry here
 // serves. They are a crash and analytics reporting service; this stand-in has only the members that
-// AppCenterHelper (002) calls, and it sends nothing anywhere.
+// AppCenterHelper (GameCapture) calls, and it sends nothing anywhere.
 using System;
 using System.Threading.Tasks;
 

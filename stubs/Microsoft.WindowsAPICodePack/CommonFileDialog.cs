@@ -1,5 +1,5 @@
 // Stand-in for the file dialogs of Microsoft.WindowsAPICodePack.Dialogs, which no registry here serves.
-// Only the members that PreferencesWindow (002) and UnitWindow (003) call. The work is handed to the
+// Only the members that PreferencesWindow (GameCapture) and UnitWindow (Obvoto) call. The work is handed to the
 // framework's own dialogs: Microsoft.Win32.OpenFileDialog / SaveFileDialog for files and the WinForms
 // FolderBrowserDialog for folders.
 using System;

@@ -1,5 +1,5 @@
 // Stand-in for TaskbarManager of Microsoft.WindowsAPICodePack.Taskbar, which no registry here serves.
-// Only what CanvasViewModel (002) calls: the overlay icon on the program's taskbar button, set through the
+// Only what CanvasViewModel (GameCapture) calls: the overlay icon on the program's taskbar button, set through the
 // Windows shell's ITaskbarList3 (Windows 7 and later).
 using System;
 using System.Diagnostics;

@@ -1,6 +1,6 @@
 // Stand-in for D3D11Image of the Microsoft.Wpf.Interop.DirectX package, which no registry here serves.
 // The real one is a native renderer bridge (a D3D11 GPU surface shown as a WPF image); this plain
-// stand-in only has the members that CanvasViewModel and the players (002) call. It owns no surface,
+// stand-in only has the members that CanvasViewModel and the players (GameCapture) call. It owns no surface,
 // so it never raises OnRender and shows nothing.
 using System;
 using System.Windows.Interop;

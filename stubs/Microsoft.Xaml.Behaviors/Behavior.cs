@@ -1,5 +1,5 @@
 // Stand-in for Behavior<T> of the Microsoft.Xaml.Behaviors package, which no registry here serves.
-// Only what 002's ProgresBarAnimationBehavior uses: AssociatedObject and the attach/detach hooks,
+// Only what GameCapture's ProgresBarAnimationBehavior uses: AssociatedObject and the attach/detach hooks,
 // with Attach/Detach setting AssociatedObject and calling them.
 using System.Windows;
 

@@ -1,5 +1,5 @@
 // Stand-in for FileSvgReader of the SharpVectors packages, which no registry here serves.
-// Only the reading that SvgImage (002) calls: an SVG document from a URI or a stream, turned into a
+// Only the reading that SvgImage (GameCapture) calls: an SVG document from a URI or a stream, turned into a
 // WPF DrawingGroup. It reads the shapes that icons use (path, rect, circle, ellipse, line, polyline,
 // polygon, nested g/svg), solid fills and strokes, opacity, transforms and the viewBox; path data is
 // parsed by WPF itself. Gradients, patterns, text, <use> and CSS style sheets are not drawn.

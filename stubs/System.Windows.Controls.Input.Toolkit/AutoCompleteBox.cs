@@ -1,6 +1,6 @@
 // Stand-in for AutoCompleteBox of the WPF toolkit assembly System.Windows.Controls.Input.Toolkit, which
-// no registry here serves. Only what 002 uses: the control itself (PopoverRecording.xaml, TagItem), its
-// Text and ItemsSource (bound by the XAML of 002) and a template whose text box is named "Text"
+// no registry here serves. Only what GameCapture uses: the control itself (PopoverRecording.xaml, TagItem), its
+// Text and ItemsSource (bound by the XAML of GameCapture) and a template whose text box is named "Text"
 // (PopoverRecording.StartFocus, TagItem.OnInputBoxLoaded) and edits Text.
 // While the user types, a drop-down (a Popup, which AutoCompleteBoxHelper closes) lists the items of
 // ItemsSource that begin with the text; the one clicked there becomes Text.

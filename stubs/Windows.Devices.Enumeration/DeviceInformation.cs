@@ -1,6 +1,6 @@
 // Stand-in for the Windows Runtime types Windows.Devices.Enumeration.DeviceInformation,
 // DeviceInformationUpdate and DeviceInformationKind and Windows.Foundation.TypedEventHandler, with only
-// the members that 001's CSharpBridgeDeviceDiscovery calls. The watcher behind it browses DNS-SD over
+// the members that CSharpBridgeLibrary's CSharpBridgeDeviceDiscovery calls. The watcher behind it browses DNS-SD over
 // mDNS (see DeviceWatcher.cs and DnssdBrowser.cs).
 using System.Collections.Generic;
 

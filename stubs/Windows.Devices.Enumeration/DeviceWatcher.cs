@@ -1,6 +1,6 @@
 // Stand-in for the Windows Runtime type Windows.Devices.Enumeration.DeviceWatcher, with only the members
-// that 001's CSharpBridgeDeviceDiscovery calls. It handles the DNS-SD association endpoint services that
-// 001 asks for: the service type and domain come from the filter, the instances from DnssdBrowser.
+// that CSharpBridgeLibrary's CSharpBridgeDeviceDiscovery calls. It handles the DNS-SD association endpoint services that
+// CSharpBridgeLibrary asks for: the service type and domain come from the filter, the instances from DnssdBrowser.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -12,7 +12,7 @@ using BridgeLibrary = CSharpBridgeLibrary.CSharpBridgeLibrary;
 namespace Tests.Bridge
 {
     /// <summary>
-    /// The 001 tests run by themselves after the others: their sockets, threads and AppDomain would
+    /// The CSharpBridgeLibrary tests run by themselves after the others: their sockets, threads and AppDomain would
     /// otherwise hold up the thread pool that the others' timed steps wait for.
     /// </summary>
     [CollectionDefinition("Bridge", DisableParallelization = true)]

@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests.TorraRia
 {
     // The units window's property grid: an edited value goes to the engine through Api.Instance.Engine
-    // (the stand-in of stubs/RENVIRELEngine), where the observers 002 registers see it.
+    // (the stand-in of stubs/RENVIRELEngine), where the observers GameCapture registers see it.
     public class UnitPropertyTests
     {
         [Fact]

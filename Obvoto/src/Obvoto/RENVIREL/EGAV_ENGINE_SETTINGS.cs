@@ -371,7 +371,7 @@ public class EGAV_ENGINE_SETTINGS : global::System.IDisposable {
   }
 
   /// <summary>
-  /// The encoder configuration under the name 002 uses; the same native field as
+  /// The encoder configuration under the name GameCapture uses; the same native field as
   /// mVideoEncoderSettings.
   /// </summary>
   public EGAVVideoEncoderConfiguration mEncodingConfiguration {

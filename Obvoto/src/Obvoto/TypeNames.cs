@@ -1,5 +1,5 @@
-// The engine types stand under two prefixes: the wrappers use RENVIREL*, 002 and TorraRia EGAV*.
-// Each pair names one class. 002_GameCapture compiles this file too (linked in its project).
+// The engine types stand under two prefixes: the wrappers use RENVIREL*, GameCapture and TorraRia EGAV*.
+// Each pair names one class. GameCapture compiles this file too (linked in its project).
 global using EGAVCameraSettings = global::Obvoto.RENVIREL.RENVIRELCameraSettings;
 global using EGAVFilterDescriptor = global::Obvoto.RENVIREL.RENVIRELFilterDescriptor;
 global using EGAVFirmwareDesc = global::Obvoto.RENVIREL.RENVIRELFirmwareDesc;

@@ -60,7 +60,7 @@ public class EGAVManager : IDisposable {
   }
 
   /// <summary>
-  /// The same non-owning wrapper under the EGAV name that 002 and TorraRia call.
+  /// The same non-owning wrapper under the EGAV name that GameCapture and TorraRia call.
   /// </summary>
   public static RENVIRELManager GetEGAVManager() {
     return GetRENVIRELManager();
