@@ -4,7 +4,7 @@ using System;
 using System.Runtime.InteropServices;
 
 public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
-  private HandleRef im;
+  private HandleRef swigCPtr;
 
   /// <summary>
   /// The base class gets the pointer converted to its own native type, while this class keeps the
@@ -14,7 +14,7 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
   internal EGAVRecordingMetaData(IntPtr cPtr, bool cMemoryOwn) : base(TorraRiaPINVOKE.EGAVRecordingMetaData_SWIGUpcast(cPtr), cMemoryOwn) {
     // The HandleRef ties the native pointer to this wrapper, so the wrapper cannot be finalized
     // and its native memory freed while a native call using the pointer is still running.
-    im = new HandleRef(this, cPtr);
+    swigCPtr = new HandleRef(this, cPtr);
   }
 
   /// <summary>
@@ -22,7 +22,7 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
   /// NullReferenceException here. What native code does with the zero pointer is decided there.
   /// </summary>
   internal static HandleRef getCPtr(EGAVRecordingMetaData obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.im;
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
@@ -34,14 +34,14 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
     // The lock makes an explicit Dispose and the finalizer thread run one after the other, so the
     // flag and the handle are never checked halfway through a change.
     lock(this) {
-      if(im.Handle != IntPtr.Zero) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          TorraRiaPINVOKE.delete_EGAVRecordingMetaData(im);
+          TorraRiaPINVOKE.delete_EGAVRecordingMetaData(swigCPtr);
         }
         // After this, a second Dispose does nothing. Properties and methods would then pass a zero
         // handle to native code, so nothing may be used after Dispose.
-        im = new HandleRef(null, IntPtr.Zero);
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       base.Dispose(disposing);
     }
@@ -49,10 +49,10 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
   public int mMetadataVersion {
     set {
-      TorraRiaPINVOKE.EGAVRecordingMetaData_mMetadataVersion_set(im, value);
+      TorraRiaPINVOKE.EGAVRecordingMetaData_mMetadataVersion_set(swigCPtr, value);
     } 
     get {
-      int ret = TorraRiaPINVOKE.EGAVRecordingMetaData_mMetadataVersion_get(im);
+      int ret = TorraRiaPINVOKE.EGAVRecordingMetaData_mMetadataVersion_get(swigCPtr);
       return ret;
     } 
   }
@@ -61,10 +61,10 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
     set {
       // A null value reaches native code as a zero pointer, and this managed side never checks for
       // it.
-      TorraRiaPINVOKE.EGAVRecordingMetaData_mContent_set(im, Content.getCPtr(value));
+      TorraRiaPINVOKE.EGAVRecordingMetaData_mContent_set(swigCPtr, Content.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = TorraRiaPINVOKE.EGAVRecordingMetaData_mContent_get(im);
+      IntPtr cPtr = TorraRiaPINVOKE.EGAVRecordingMetaData_mContent_get(swigCPtr);
       // This wrapper does not own the native Content. It points into this record's native object
       // and holds no managed reference to it, so this record must stay alive and undisposed while
       // the result is used. Disposing the result frees nothing.
@@ -75,10 +75,10 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
   public File mFile {
     set {
-      TorraRiaPINVOKE.EGAVRecordingMetaData_mFile_set(im, File.getCPtr(value));
+      TorraRiaPINVOKE.EGAVRecordingMetaData_mFile_set(swigCPtr, File.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = TorraRiaPINVOKE.EGAVRecordingMetaData_mFile_get(im);
+      IntPtr cPtr = TorraRiaPINVOKE.EGAVRecordingMetaData_mFile_get(swigCPtr);
       // Same non-owning view as mContent: only valid while this record lives.
       File ret = (cPtr == IntPtr.Zero) ? null : new File(cPtr, false);
       return ret;
@@ -87,10 +87,10 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
   public Format mFormat {
     set {
-      TorraRiaPINVOKE.EGAVRecordingMetaData_mFormat_set(im, Format.getCPtr(value));
+      TorraRiaPINVOKE.EGAVRecordingMetaData_mFormat_set(swigCPtr, Format.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = TorraRiaPINVOKE.EGAVRecordingMetaData_mFormat_get(im);
+      IntPtr cPtr = TorraRiaPINVOKE.EGAVRecordingMetaData_mFormat_get(swigCPtr);
       // Same non-owning view as mContent: only valid while this record lives.
       Format ret = (cPtr == IntPtr.Zero) ? null : new Format(cPtr, false);
       return ret;
@@ -99,10 +99,10 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
   public Misc mMisc {
     set {
-      TorraRiaPINVOKE.EGAVRecordingMetaData_mMisc_set(im, Misc.getCPtr(value));
+      TorraRiaPINVOKE.EGAVRecordingMetaData_mMisc_set(swigCPtr, Misc.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = TorraRiaPINVOKE.EGAVRecordingMetaData_mMisc_get(im);
+      IntPtr cPtr = TorraRiaPINVOKE.EGAVRecordingMetaData_mMisc_get(swigCPtr);
       // Same non-owning view as mContent: only valid while this record lives.
       Misc ret = (cPtr == IntPtr.Zero) ? null : new Misc(cPtr, false);
       return ret;
@@ -111,14 +111,14 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
   public string mCustomData {
     set {
-      TorraRiaPINVOKE.EGAVRecordingMetaData_mCustomData_set(im, value);
+      TorraRiaPINVOKE.EGAVRecordingMetaData_mCustomData_set(swigCPtr, value);
       // Native code can record an exception during the call instead of throwing across the
       // boundary. This check rethrows it here, so a failed set or get surfaces as a managed
       // exception rather than a silent bad value.
       if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_mCustomData_get(im);
+      string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_mCustomData_get(swigCPtr);
       if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -129,12 +129,12 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
   /// native code.
   /// </summary>
   public string FileNameFromMetadata(long inCreationTimeUtc) {
-    string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_FileNameFromMetadata__SWIG_0(im, inCreationTimeUtc);
+    string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_FileNameFromMetadata__SWIG_0(swigCPtr, inCreationTimeUtc);
     return ret;
   }
 
   public string FileNameFromMetadata() {
-    string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_FileNameFromMetadata__SWIG_1(im);
+    string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_FileNameFromMetadata__SWIG_1(swigCPtr);
     return ret;
   }
 
@@ -143,12 +143,12 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
   /// native code.
   /// </summary>
   public string FilePathFromMetadata(long inCreationTimeUtc) {
-    string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_FilePathFromMetadata__SWIG_0(im, inCreationTimeUtc);
+    string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_FilePathFromMetadata__SWIG_0(swigCPtr, inCreationTimeUtc);
     return ret;
   }
 
   public string FilePathFromMetadata() {
-    string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_FilePathFromMetadata__SWIG_1(im);
+    string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_FilePathFromMetadata__SWIG_1(swigCPtr);
     return ret;
   }
 
@@ -156,28 +156,28 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
     set {
       // Any int value passes through the cast, including values that are not defined in the enum;
       // nothing here checks the range.
-      TorraRiaPINVOKE.EGAVRecordingMetaData_mThumbnailType_set(im, (int)value);
+      TorraRiaPINVOKE.EGAVRecordingMetaData_mThumbnailType_set(swigCPtr, (int)value);
     } 
     get {
       // The native value is cast without a check, so the result can be a number that no enum
       // member names.
-      EGAVThumbnailType ret = (EGAVThumbnailType)TorraRiaPINVOKE.EGAVRecordingMetaData_mThumbnailType_get(im);
+      EGAVThumbnailType ret = (EGAVThumbnailType)TorraRiaPINVOKE.EGAVRecordingMetaData_mThumbnailType_get(swigCPtr);
       return ret;
     } 
   }
 
   public ulong mThumbnailSize {
     set {
-      TorraRiaPINVOKE.EGAVRecordingMetaData_mThumbnailSize_set(im, value);
+      TorraRiaPINVOKE.EGAVRecordingMetaData_mThumbnailSize_set(swigCPtr, value);
     } 
     get {
-      ulong ret = TorraRiaPINVOKE.EGAVRecordingMetaData_mThumbnailSize_get(im);
+      ulong ret = TorraRiaPINVOKE.EGAVRecordingMetaData_mThumbnailSize_get(swigCPtr);
       return ret;
     } 
   }
 
   public bool HasThumbnailData() {
-    bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_HasThumbnailData(im);
+    bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_HasThumbnailData(swigCPtr);
     return ret;
   }
 
@@ -186,7 +186,7 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
   /// least inThumbnailSize long for the whole call.
   /// </summary>
   public bool SetThumbnail(EGAVThumbnailType inThumbnailType, IntPtr inThumbnail, ulong inThumbnailSize) {
-    bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_SetThumbnail(im, (int)inThumbnailType, inThumbnail, inThumbnailSize);
+    bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_SetThumbnail(swigCPtr, (int)inThumbnailType, inThumbnail, inThumbnailSize);
     return ret;
   }
 
@@ -194,12 +194,12 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
   /// The raw pointer is returned as is. The managed side neither copies it nor frees it.
   /// </summary>
   public IntPtr GetThumbnail() {
-    IntPtr ret = TorraRiaPINVOKE.EGAVRecordingMetaData_GetThumbnail(im);
+    IntPtr ret = TorraRiaPINVOKE.EGAVRecordingMetaData_GetThumbnail(swigCPtr);
     return ret;
   }
 
   public void ReleaseThumbnail() {
-    TorraRiaPINVOKE.EGAVRecordingMetaData_ReleaseThumbnail(im);
+    TorraRiaPINVOKE.EGAVRecordingMetaData_ReleaseThumbnail(swigCPtr);
   }
 
   /// <summary>
@@ -207,24 +207,24 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
   /// code pick its own default.
   /// </summary>
   public bool HasLiveCommentary(bool forceCachedLoockup) {
-    bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_HasLiveCommentary__SWIG_0(im, forceCachedLoockup);
+    bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_HasLiveCommentary__SWIG_0(swigCPtr, forceCachedLoockup);
     return ret;
   }
 
   public bool HasLiveCommentary() {
-    bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_HasLiveCommentary__SWIG_1(im);
+    bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_HasLiveCommentary__SWIG_1(swigCPtr);
     return ret;
   }
 
   public override string ToJSON() {
-    string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_ToJSON(im);
+    string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_ToJSON(swigCPtr);
     return ret;
   }
 
   public override EGAVResult FromJSON(string inJSONString) {
     // The result wrapper takes ownership of the native result (true), so the caller should dispose
     // it. A parse failure is reported in it, while native exceptions are rethrown below.
-    EGAVResult ret = new EGAVResult(TorraRiaPINVOKE.EGAVRecordingMetaData_FromJSON(im, inJSONString), true);
+    EGAVResult ret = new EGAVResult(TorraRiaPINVOKE.EGAVRecordingMetaData_FromJSON(swigCPtr, inJSONString), true);
     if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -233,19 +233,19 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
     // The returned wrapper does not own the object it points to, so disposing it never frees
     // native memory. Native errors come back through the pending-exception check below, not
     // through the return value.
-    EGAVRecordingMetaData ret = new EGAVRecordingMetaData(TorraRiaPINVOKE.EGAVRecordingMetaData_AssignFrom(im, EGAVRecordingMetaData.getCPtr(inMetaData)), false);
+    EGAVRecordingMetaData ret = new EGAVRecordingMetaData(TorraRiaPINVOKE.EGAVRecordingMetaData_AssignFrom(swigCPtr, EGAVRecordingMetaData.getCPtr(inMetaData)), false);
     if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsEqual(EGAVRecordingMetaData inMetaData) {
-    bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_IsEqual(im, EGAVRecordingMetaData.getCPtr(inMetaData));
+    bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_IsEqual(swigCPtr, EGAVRecordingMetaData.getCPtr(inMetaData));
     if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void CopyFrom(EGAVRecordingMetaData md) {
-    TorraRiaPINVOKE.EGAVRecordingMetaData_CopyFrom(im, EGAVRecordingMetaData.getCPtr(md));
+    TorraRiaPINVOKE.EGAVRecordingMetaData_CopyFrom(swigCPtr, EGAVRecordingMetaData.getCPtr(md));
     if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -276,7 +276,7 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
   }
 
   public class Content : global::System.IDisposable {
-    private HandleRef io;
+    private HandleRef swigCPtr;
     protected bool swigCMemOwn;
 
     /// <summary>
@@ -285,11 +285,11 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
     /// </summary>
     internal Content(IntPtr cPtr, bool cMemoryOwn) {
       swigCMemOwn = cMemoryOwn;
-      io = new HandleRef(this, cPtr);
+      swigCPtr = new HandleRef(this, cPtr);
     }
 
     internal static HandleRef getCPtr(Content obj) {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.io;
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
 
     /// <summary>
@@ -308,23 +308,23 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
     protected virtual void Dispose(bool disposing) {
       lock(this) {
-        if(io.Handle != IntPtr.Zero) {
+        if(swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            TorraRiaPINVOKE.delete_EGAVRecordingMetaData_Content(io);
+            TorraRiaPINVOKE.delete_EGAVRecordingMetaData_Content(swigCPtr);
           }
-          io = new HandleRef(null, IntPtr.Zero);
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
       }
     }
 
     public string mTitle {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mTitle_set(io, value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mTitle_set(swigCPtr, value);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       } 
       get {
-        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mTitle_get(io);
+        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mTitle_get(swigCPtr);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       } 
@@ -332,11 +332,11 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
     public string mGame {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mGame_set(io, value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mGame_set(swigCPtr, value);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       } 
       get {
-        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mGame_get(io);
+        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mGame_get(swigCPtr);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       } 
@@ -344,11 +344,11 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
     public string mComment {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mComment_set(io, value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mComment_set(swigCPtr, value);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       } 
       get {
-        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mComment_get(io);
+        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mComment_get(swigCPtr);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       } 
@@ -356,11 +356,11 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
     public string mDescription {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mDescription_set(io, value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mDescription_set(swigCPtr, value);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       } 
       get {
-        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mDescription_get(io);
+        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mDescription_get(swigCPtr);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       } 
@@ -368,10 +368,10 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
     public EGAVRecordingTags mTags {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mTags_set(io, EGAVRecordingTags.getCPtr(value));
+        TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mTags_set(swigCPtr, EGAVRecordingTags.getCPtr(value));
       } 
       get {
-        IntPtr cPtr = TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mTags_get(io);
+        IntPtr cPtr = TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mTags_get(swigCPtr);
         // This is a non-owning view into this Content's native object, so it is only valid while
         // this Content lives.
         EGAVRecordingTags ret = (cPtr == IntPtr.Zero) ? null : new EGAVRecordingTags(cPtr, false);
@@ -389,27 +389,27 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
       set {
         // The rating goes to native code unchecked; MinRating and MaxRating are not enforced on
         // this side.
-        TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mRating_set(io, value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mRating_set(swigCPtr, value);
       } 
       get {
-        int ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mRating_get(io);
+        int ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Content_mRating_get(swigCPtr);
         return ret;
       } 
     }
 
     public bool IsStarred() {
-      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Content_IsStarred(io);
+      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Content_IsStarred(swigCPtr);
       return ret;
     }
 
     public virtual bool IsEqual(Content inContent) {
-      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Content_IsEqual(io, Content.getCPtr(inContent));
+      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Content_IsEqual(swigCPtr, Content.getCPtr(inContent));
       if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public virtual bool IsNotEqual(Content inContent) {
-      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Content_IsNotEqual(io, Content.getCPtr(inContent));
+      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Content_IsNotEqual(swigCPtr, Content.getCPtr(inContent));
       if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -420,7 +420,7 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
   }
 
   public class File : global::System.IDisposable {
-    private HandleRef ip;
+    private HandleRef swigCPtr;
     protected bool swigCMemOwn;
 
     /// <summary>
@@ -429,11 +429,11 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
     /// </summary>
     internal File(IntPtr cPtr, bool cMemoryOwn) {
       swigCMemOwn = cMemoryOwn;
-      ip = new HandleRef(this, cPtr);
+      swigCPtr = new HandleRef(this, cPtr);
     }
 
     internal static HandleRef getCPtr(File obj) {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.ip;
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
 
     ~File() {
@@ -447,23 +447,23 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
     protected virtual void Dispose(bool disposing) {
       lock(this) {
-        if(ip.Handle != IntPtr.Zero) {
+        if(swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            TorraRiaPINVOKE.delete_EGAVRecordingMetaData_File(ip);
+            TorraRiaPINVOKE.delete_EGAVRecordingMetaData_File(swigCPtr);
           }
-          ip = new HandleRef(null, IntPtr.Zero);
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
       }
     }
 
     public string mLocation {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_File_mLocation_set(ip, value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_File_mLocation_set(swigCPtr, value);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       } 
       get {
-        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_mLocation_get(ip);
+        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_mLocation_get(swigCPtr);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       } 
@@ -471,11 +471,11 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
     public string mOriginalLocation {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_File_mOriginalLocation_set(ip, value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_File_mOriginalLocation_set(swigCPtr, value);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       } 
       get {
-        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_mOriginalLocation_get(ip);
+        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_mOriginalLocation_get(swigCPtr);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       } 
@@ -483,72 +483,72 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
     public long mFileSizeBytes {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_File_mFileSizeBytes_set(ip, value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_File_mFileSizeBytes_set(swigCPtr, value);
       } 
       get {
-        long ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_mFileSizeBytes_get(ip);
+        long ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_mFileSizeBytes_get(swigCPtr);
         return ret;
       } 
     }
 
     public long mCreationTimeUtc {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_File_mCreationTimeUtc_set(ip, value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_File_mCreationTimeUtc_set(swigCPtr, value);
       } 
       get {
-        long ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_mCreationTimeUtc_get(ip);
+        long ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_mCreationTimeUtc_get(swigCPtr);
         return ret;
       } 
     }
 
     public bool mRequiresTrimming {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_File_mRequiresTrimming_set(ip, value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_File_mRequiresTrimming_set(swigCPtr, value);
       } 
       get {
-        bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_mRequiresTrimming_get(ip);
+        bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_mRequiresTrimming_get(swigCPtr);
         return ret;
       } 
     }
 
     public int mClipNumber {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_File_mClipNumber_set(ip, value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_File_mClipNumber_set(swigCPtr, value);
       } 
       get {
-        int ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_mClipNumber_get(ip);
+        int ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_mClipNumber_get(swigCPtr);
         return ret;
       } 
     }
 
     public EGAVRecordingContentType.Type mClipContentType {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_File_mClipContentType_set(ip, (int)value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_File_mClipContentType_set(swigCPtr, (int)value);
       } 
       get {
-        EGAVRecordingContentType.Type ret = (EGAVRecordingContentType.Type)TorraRiaPINVOKE.EGAVRecordingMetaData_File_mClipContentType_get(ip);
+        EGAVRecordingContentType.Type ret = (EGAVRecordingContentType.Type)TorraRiaPINVOKE.EGAVRecordingMetaData_File_mClipContentType_get(swigCPtr);
         return ret;
       } 
     }
 
     public long mClipStartTimeUsec {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_File_mClipStartTimeUsec_set(ip, value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_File_mClipStartTimeUsec_set(swigCPtr, value);
       } 
       get {
-        long ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_mClipStartTimeUsec_get(ip);
+        long ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_mClipStartTimeUsec_get(swigCPtr);
         return ret;
       } 
     }
 
     public virtual bool IsEqual(File inFile) {
-      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_IsEqual(ip, File.getCPtr(inFile));
+      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_IsEqual(swigCPtr, File.getCPtr(inFile));
       if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public virtual bool IsNotEqual(File inFile) {
-      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_IsNotEqual(ip, File.getCPtr(inFile));
+      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_IsNotEqual(swigCPtr, File.getCPtr(inFile));
       if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -558,7 +558,7 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
     /// those fields change.
     /// </summary>
     public uint GetHashValue() {
-      uint ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_GetHashValue(ip);
+      uint ret = TorraRiaPINVOKE.EGAVRecordingMetaData_File_GetHashValue(swigCPtr);
       return ret;
     }
 
@@ -568,16 +568,16 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
   }
 
   public class Format : global::System.IDisposable {
-    private HandleRef iq;
+    private HandleRef swigCPtr;
     protected bool swigCMemOwn;
 
     internal Format(IntPtr cPtr, bool cMemoryOwn) {
       swigCMemOwn = cMemoryOwn;
-      iq = new HandleRef(this, cPtr);
+      swigCPtr = new HandleRef(this, cPtr);
     }
 
     internal static HandleRef getCPtr(Format obj) {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.iq;
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
 
     ~Format() {
@@ -591,22 +591,22 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
     protected virtual void Dispose(bool disposing) {
       lock(this) {
-        if(iq.Handle != IntPtr.Zero) {
+        if(swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            TorraRiaPINVOKE.delete_EGAVRecordingMetaData_Format(iq);
+            TorraRiaPINVOKE.delete_EGAVRecordingMetaData_Format(swigCPtr);
           }
-          iq = new HandleRef(null, IntPtr.Zero);
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
       }
     }
 
     public ALRAFENSizeInteger mVideoSize {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_Format_mVideoSize_set(iq, ALRAFENSizeInteger.getCPtr(value));
+        TorraRiaPINVOKE.EGAVRecordingMetaData_Format_mVideoSize_set(swigCPtr, ALRAFENSizeInteger.getCPtr(value));
       } 
       get {
-        IntPtr cPtr = TorraRiaPINVOKE.EGAVRecordingMetaData_Format_mVideoSize_get(iq);
+        IntPtr cPtr = TorraRiaPINVOKE.EGAVRecordingMetaData_Format_mVideoSize_get(swigCPtr);
         // This is a non-owning view into this Format, so this Format must outlive it.
         ALRAFENSizeInteger ret = (cPtr == IntPtr.Zero) ? null : new ALRAFENSizeInteger(cPtr, false);
         return ret;
@@ -615,20 +615,20 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
     public double mFramerate {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_Format_mFramerate_set(iq, value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_Format_mFramerate_set(swigCPtr, value);
       } 
       get {
-        double ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Format_mFramerate_get(iq);
+        double ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Format_mFramerate_get(swigCPtr);
         return ret;
       } 
     }
 
     public EGAVDuration mDuration {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_Format_mDuration_set(iq, EGAVDuration.getCPtr(value));
+        TorraRiaPINVOKE.EGAVRecordingMetaData_Format_mDuration_set(swigCPtr, EGAVDuration.getCPtr(value));
       } 
       get {
-        IntPtr cPtr = TorraRiaPINVOKE.EGAVRecordingMetaData_Format_mDuration_get(iq);
+        IntPtr cPtr = TorraRiaPINVOKE.EGAVRecordingMetaData_Format_mDuration_get(swigCPtr);
         // This is a non-owning view into this Format, so this Format must outlive it.
         EGAVDuration ret = (cPtr == IntPtr.Zero) ? null : new EGAVDuration(cPtr, false);
         return ret;
@@ -637,10 +637,10 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
     public EGAVDuration mTimeshiftedPart {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_Format_mTimeshiftedPart_set(iq, EGAVDuration.getCPtr(value));
+        TorraRiaPINVOKE.EGAVRecordingMetaData_Format_mTimeshiftedPart_set(swigCPtr, EGAVDuration.getCPtr(value));
       } 
       get {
-        IntPtr cPtr = TorraRiaPINVOKE.EGAVRecordingMetaData_Format_mTimeshiftedPart_get(iq);
+        IntPtr cPtr = TorraRiaPINVOKE.EGAVRecordingMetaData_Format_mTimeshiftedPart_get(swigCPtr);
         // This is a non-owning view into this Format, so this Format must outlive it.
         EGAVDuration ret = (cPtr == IntPtr.Zero) ? null : new EGAVDuration(cPtr, false);
         return ret;
@@ -648,13 +648,13 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
     }
 
     public virtual bool IsEqual(Format inFormat) {
-      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Format_IsEqual(iq, Format.getCPtr(inFormat));
+      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Format_IsEqual(swigCPtr, Format.getCPtr(inFormat));
       if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public virtual bool IsNotEqual(Format inFormat) {
-      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Format_IsNotEqual(iq, Format.getCPtr(inFormat));
+      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Format_IsNotEqual(swigCPtr, Format.getCPtr(inFormat));
       if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -665,16 +665,16 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
   }
 
   public class Misc : global::System.IDisposable {
-    private HandleRef ir;
+    private HandleRef swigCPtr;
     protected bool swigCMemOwn;
 
     internal Misc(IntPtr cPtr, bool cMemoryOwn) {
       swigCMemOwn = cMemoryOwn;
-      ir = new HandleRef(this, cPtr);
+      swigCPtr = new HandleRef(this, cPtr);
     }
 
     internal static HandleRef getCPtr(Misc obj) {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.ir;
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
 
     ~Misc() {
@@ -688,23 +688,23 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
     protected virtual void Dispose(bool disposing) {
       lock(this) {
-        if(ir.Handle != IntPtr.Zero) {
+        if(swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            TorraRiaPINVOKE.delete_EGAVRecordingMetaData_Misc(ir);
+            TorraRiaPINVOKE.delete_EGAVRecordingMetaData_Misc(swigCPtr);
           }
-          ir = new HandleRef(null, IntPtr.Zero);
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
       }
     }
 
     public string mEncoder {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mEncoder_set(ir, value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mEncoder_set(swigCPtr, value);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       } 
       get {
-        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mEncoder_get(ir);
+        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mEncoder_get(swigCPtr);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       } 
@@ -712,11 +712,11 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
     public string mEncoderSettings {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mEncoderSettings_set(ir, value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mEncoderSettings_set(swigCPtr, value);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       } 
       get {
-        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mEncoderSettings_get(ir);
+        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mEncoderSettings_get(swigCPtr);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       } 
@@ -724,11 +724,11 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
     public string mSoftware {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mSoftware_set(ir, value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mSoftware_set(swigCPtr, value);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       } 
       get {
-        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mSoftware_get(ir);
+        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mSoftware_get(swigCPtr);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       } 
@@ -736,11 +736,11 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
     public string mSoftwareVersion {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mSoftwareVersion_set(ir, value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mSoftwareVersion_set(swigCPtr, value);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       } 
       get {
-        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mSoftwareVersion_get(ir);
+        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mSoftwareVersion_get(swigCPtr);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       } 
@@ -748,30 +748,30 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
 
     public string mRecordingID {
       set {
-        TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mRecordingID_set(ir, value);
+        TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mRecordingID_set(swigCPtr, value);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       } 
       get {
-        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mRecordingID_get(ir);
+        string ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_mRecordingID_get(swigCPtr);
         if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       } 
     }
 
     public virtual bool IsEqual(Misc inMisc) {
-      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_IsEqual(ir, Misc.getCPtr(inMisc));
+      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_IsEqual(swigCPtr, Misc.getCPtr(inMisc));
       if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public virtual bool IsNotEqual(Misc inMisc) {
-      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_IsNotEqual(ir, Misc.getCPtr(inMisc));
+      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_IsNotEqual(swigCPtr, Misc.getCPtr(inMisc));
       if (TorraRiaPINVOKE.SWIGPendingException.Pending) throw TorraRiaPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public virtual bool IsHDR() {
-      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_IsHDR(ir);
+      bool ret = TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_IsHDR(swigCPtr);
       return ret;
     }
 
@@ -780,7 +780,7 @@ public class EGAVRecordingMetaData : EGAVJSONSerializationInterface {
     /// IsHDR does not return a stale answer.
     /// </summary>
     public virtual void UpdateIsHDR() {
-      TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_UpdateIsHDR(ir);
+      TorraRiaPINVOKE.EGAVRecordingMetaData_Misc_UpdateIsHDR(swigCPtr);
     }
 
     public Misc() : this(TorraRiaPINVOKE.new_EGAVRecordingMetaData_Misc(), true) {
