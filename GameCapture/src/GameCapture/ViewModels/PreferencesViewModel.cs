@@ -515,9 +515,8 @@ namespace GameCapture.ViewModels
                         // only when switching to a different device.
                         if (this.previousSourceDescriptor != null && this.previousSourceDescriptor.IsNotEqual(value))
                         {
-                            // Uses the newly selected source's display name.
-                            bool isEnable4K = this.currentSource != null && this.currentSource.DisplayName.Contains(StringTable.GetString(31355));
-                            ShowEnableHDRCheckbox = isEnable4K || Is4K60SPlus;
+                            // Is4K60SPlus was just set from the newly selected source by UpdateDeviceType.
+                            ShowEnableHDRCheckbox = Is4K60SPlus;
                             BaseClasses.ActionHelper.Execute(() =>
                             {
                                 ParentViewModel.ShowHiddenSettings = ShowHiddenSettings;
