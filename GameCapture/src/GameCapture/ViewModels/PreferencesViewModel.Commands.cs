@@ -135,7 +135,7 @@ namespace GameCapture.ViewModels
 				{
 					selectedEncoder = encoderDescriptor3;
 				}
-				else if (encoderDescriptor3.Type == EGAVVideoEncoderType.kEGAVVideoEncoderHardware)
+				else if (encoderDescriptor3.Type == EGAVVideoEncoderType.kEGAVVideoEncoderHardware && selectedEncoder?.MatchesSelector(App.EngineSettings.RecordingEncoderSelector) != true)
 				{
 					selectedEncoder = encoderDescriptor3;
 				}
@@ -261,9 +261,9 @@ namespace GameCapture.ViewModels
 				}
 				Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(delegate ()
 				{
-					if (!availableFormatItems.Any((VideoFormat x) => x.Equals(SelectedMaxRecordingVideoFormat)))
+					if (SelectedMaxRecordingVideoFormat != null && !filteredFormats.Any((VideoFormat x) => x.Equals(SelectedMaxRecordingVideoFormat)))
 					{
-						availableFormatItems.Add(SelectedMaxRecordingVideoFormat);
+						filteredFormats.Add(SelectedMaxRecordingVideoFormat);
 					}
 					// The current maximum recording format is kept even when it exceeds the limit,
 					// so the bound selection stays in the list.

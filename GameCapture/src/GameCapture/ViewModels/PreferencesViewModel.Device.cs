@@ -343,11 +343,10 @@ namespace GameCapture.ViewModels
 
 			// EDID
 
-			if (SelectedEDID != null && SelectedEDID.IsValid && multiviewInfo.Edid != null)
+			if (SelectedEDID != null && SelectedEDID.IsValid)
 			{
-				// Written whenever a valid EDID is selected and one was applied before, even if it
-				// is unchanged. The HDR flag goes to the device with the file and is recorded with
-				// it.
+				// Written whenever a valid EDID is selected, even if it is unchanged. The HDR flag
+				// goes to the device with the file and is recorded with it.
 				CaptureSettings.SetEDID(SelectedEDID.FilePath, EnableHDREDID);
 				multiviewInfo.Edid = SelectedEDID;
 				multiviewInfo.EdidHdrEnabled = EnableHDREDID;
@@ -653,7 +652,7 @@ namespace GameCapture.ViewModels
 
 		private async Task EnumerateSourcesAsync(bool resettingDefaults = false)
 		{
-			Task.Run(async () => {
+			await Task.Run(async () => {
 				// Grab a copy of the available sources
 				var allSources = TorraRia.Api.Instance.GetAllSources();
 

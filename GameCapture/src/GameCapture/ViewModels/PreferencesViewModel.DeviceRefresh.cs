@@ -456,9 +456,9 @@ namespace GameCapture.ViewModels
 			string videoSourceID = SourceSelector.GetMainCaptureSourceID();
 			if (!string.IsNullOrEmpty(videoSourceID))
 			{
-                // The value of the "always disable" property is stored as-is into the "always
-                // enable" field, and it defaults to true when there is no source.
-                isTonemappingAllowed = EGAVManager.GetEGAVManager().GetBoolProperty(videoSourceID, SwigEGAV.kPropertyVideoCaptureDeviceAlwaysDisableDeviceHDRTonemapping);
+                // The "always enable" field takes the negation of the "always disable" property,
+                // and it defaults to true when there is no source.
+                isTonemappingAllowed = !EGAVManager.GetEGAVManager().GetBoolProperty(videoSourceID, SwigEGAV.kPropertyVideoCaptureDeviceAlwaysDisableDeviceHDRTonemapping);
 			}
             
             if(System.Windows.Application.Current != null)
@@ -579,7 +579,7 @@ namespace GameCapture.ViewModels
                         "-> and it is outputting using the output format: " + SelectedEncoder.OutputFormat.toString());
                     ObservableCollection<EncodingCompressionType> CompressionTypes = new ObservableCollection<EncodingCompressionType>();
                     // The list order is meant to line up with the numeric OutputFormat, which is
-                    // used as an index below; an index beyond the list throws on the UI thread.
+                    // used as an index below; with one codec listed, that one is taken.
                     if (currentEncoder.SupportsH264)
                     {
 
@@ -590,7 +590,7 @@ namespace GameCapture.ViewModels
                         }
                         else
                         {
-                            CompressionTypes.Add(new EncodingCompressionType(EGAVVideoCompression.kCompressionHEVC));
+                            CompressionTypes.Add(new EncodingCompressionType(EGAVVideoCompression.kCompressionH264));
                         }
                     }
                     else
@@ -604,7 +604,7 @@ namespace GameCapture.ViewModels
                         EncodingFormats = CompressionTypes;
                         // SelectedEncoder is read here while currentEncoder was the one checked
                         // under the lock; a null SelectedEncoder throws inside this delegate.
-                        mEncodingFormat = EncodingFormats[(int)SelectedEncoder.OutputFormat];
+                        mEncodingFormat = EncodingFormats[Math.Min((int)SelectedEncoder.OutputFormat, EncodingFormats.Count - 1)];
                         App.TraceTerminate();
                     }));
                 }
